@@ -1,0 +1,12 @@
+namespace UI
+{
+    /// <summary>
+    /// DropDown is member zero and therefore the default display mode.
+    /// </summary>
+    public enum DisplayMode
+    {
+        DropDown,
+        EditableDropDown,
+        Search
+    }
+}

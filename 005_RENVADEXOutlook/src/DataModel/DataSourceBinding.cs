@@ -1,0 +1,33 @@
+using System.ServiceModel.Dispatcher;
+using System.Windows.Data;
+using System.Xml.Serialization;
+using RENVADEX.Office.Utilities;
+using RENVADEX.Shared.Constants;
+using RENVADEX.Shared.Utilities.Logging;
+using RENVADEX.Web.Services.Client.UserManagement;
+
+namespace RENVADEX.Outlook.DataModel
+{
+  /// <summary>
+  /// Describes where a bound value comes from. Invalid marks a source that could not be resolved.
+  /// </summary>
+  public enum DataSourceType : int
+  {
+    None,
+    User,
+    Qual,
+    DefaultValue,
+    DefaultKey,
+    Binding,
+    Selection,
+    Current,
+    Invalid
+  }
+
+  public enum SourceUpdateType
+  {
+    None, //do nothing
+    Reset, //reset text to current source
+    Merge //create new source entity with text as default value 
+  }
+}

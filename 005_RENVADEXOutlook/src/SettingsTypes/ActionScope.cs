@@ -1,0 +1,24 @@
+using RENVADEX.Core;
+using RENVADEX.Core.Utilities;
+using RENVADEX.Outlook.ViewModel;
+using RENVADEX.UI;
+using RENVADEX.UI.ViewModel.Common;
+using RENVADEX.UI.ViewModel.Details;
+using RENVADEX.UI.ViewModel.Search;
+using Microsoft.Win32;
+
+namespace SettingsTypes
+{
+    /// <summary>
+    /// Ask is the first member, so a default or zeroed value means ask.
+    /// </summary>
+    public enum ActionScope
+    {
+        /* Ask */
+        Ask,
+        /* Enable */
+        Enable,
+        /* Disable */
+        Disable
+    }
+}
