@@ -510,17 +510,22 @@ namespace RENVADEX.Error
                 throw new ObjectDisposedException(null, "This instance is already disposed");
             }
 
+            Thread thread;
             lock (_threadLock)
             {
-                Thread thread = _thread;
+                thread = _thread;
 
                 if (thread != null)
                 {
                     _logMessages.CompleteAdding();
                     crs.Cancel();
-                    thread.Join();
                 }
+            }
 
+            // Joined outside the lock: the logger thread takes it as it ends.
+            thread?.Join();
+            lock (_threadLock)
+            {
                 _thread = null;
                 _isLogging = false;
             }
