@@ -2,6 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
 
 namespace libMSO
 {
@@ -32,6 +35,28 @@ namespace libMSO
                 table.Rows.Add(row);
             }
             return table;
+        }
+
+        /// <summary>
+        /// Writes the records to a CSV file in the temp folder, one column per public property,
+        /// and opens it with the program that handles the file type (Excel).
+        /// </summary>
+        public static void ExportToExcel<T>(IList<T> data)
+        {
+            DataTable table = ConvertToDataTable(data);
+            string fileName = RENVADEX.Shared.Globals.GetTempFilePath(typeof(T).Name + "_" + DateTime.Now.ToString("yyyyMMdd_HHmmss") + ".csv");
+            using (StreamWriter writer = new StreamWriter(fileName, false, System.Text.Encoding.UTF8))
+            {
+                writer.WriteLine(string.Join(",", table.Columns.Cast<DataColumn>().Select(c => Quote(c.ColumnName))));
+                foreach (DataRow row in table.Rows)
+                    writer.WriteLine(string.Join(",", row.ItemArray.Select(v => Quote(Convert.ToString(v)))));
+            }
+            Process.Start(fileName);
+        }
+
+        private static string Quote(string value)
+        {
+            return "\"" + value.Replace("\"", "\"\"") + "\"";
         }
     }
 }

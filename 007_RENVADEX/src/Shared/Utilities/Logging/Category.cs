@@ -28,6 +28,11 @@ namespace RENVADEX.Shared.Utilities.Logging
         public void Trace(string message, params object[] args) => Write(LogLevel.Trace, message, args);
         public void Trace(Exception ex) => Write(LogLevel.Trace, ex);
 
+        public void Debug(string message) => Write(LogLevel.Debug, message);
+        public void Debug(string message, params object[] args) => Write(LogLevel.Debug, message, args);
+
+        public void Warning(Exception ex) => Write(LogLevel.Warning, ex);
+
         public override string ToString() => Name;
     }
 }

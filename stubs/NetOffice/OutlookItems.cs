@@ -1,0 +1,401 @@
+// Stand-in for NetOffice's Outlook items (mail, appointment, task, contact, document, report) kept
+// in memory by the host. OutlookItem is the stand-in's own base for what the items share; a saved
+// item lives in its folder, and an item saved as a file (the host's own XML, not .msg) is opened
+// again by OpenSharedItem or CreateItemFromTemplate.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Text.RegularExpressions;
+using System.Xml.Linq;
+using NetOffice.OutlookApi.Enums;
+
+namespace NetOffice.OutlookApi
+{
+    public abstract class OutlookItem : COMObject
+    {
+        protected OutlookItem() { Set(DateTime.Now, nameof(CreationTime)); }
+        protected OutlookItem(ICOMObject parentObject, object comProxy) : base(parentObject, comProxy) { }
+
+        public abstract OlObjectClass Class { get; }
+        public Application Application => Get<Application>();
+        public NameSpace Session => Application?.Session;
+        public object Parent => Get<object>();
+        public string EntryID => Get<string>();
+        public string MessageClass { get => Get<string>(); set => Set(value); }
+        public string Subject { get => Get<string>(); set => Set(value); }
+        public virtual string Body { get => Get<string>(); set => Set(value); }
+        public string Categories { get => Get<string>(); set => Set(value); }
+        public DateTime CreationTime => Get<DateTime>();
+        public DateTime LastModificationTime => Get<DateTime>();
+        public bool Saved => Get<bool>();
+        public int Size => Body?.Length ?? 0;
+        public Attachments Attachments => Child(() => new Attachments());
+        public UserProperties UserProperties => Child(() => new UserProperties());
+        public PropertyAccessor PropertyAccessor => Child(() => new PropertyAccessor(Raw));
+
+        /// <summary>
+        /// The item's window, made (hidden) on first use.
+        /// </summary>
+        public object GetInspector => Child(() => { var inspector = new Inspector(); inspector.Set(Raw.Peek(nameof(Application)), nameof(Application)); inspector.Set(Raw, nameof(Inspector.CurrentItem)); return inspector; }, "Inspector");
+
+        public void Display(object modal = null) => ((Inspector)GetInspector).Display(modal);
+
+        public void Close(OlInspectorClose saveMode)
+        {
+            if (Raw.Peek("Inspector") is Inspector inspector) inspector.Close(saveMode);
+            else if (saveMode == OlInspectorClose.olSave) Save();
+        }
+
+        /// <summary>
+        /// Gives the item its EntryID on the first save and keeps it in its folder (the default
+        /// folder of its kind when it has none).
+        /// </summary>
+        public void Save()
+        {
+            var item = (OutlookItem)Raw;
+            if (item.EntryID == null) item.Set(Guid.NewGuid().ToString("N").ToUpperInvariant() + Guid.NewGuid().ToString("N").ToUpperInvariant(), nameof(EntryID));
+            item.Set(DateTime.Now, nameof(LastModificationTime));
+            item.Set(true, nameof(Saved));
+            var folder = item.Peek(nameof(Parent)) as MAPIFolder ?? item.DefaultFolder();
+            item.Set(folder, nameof(Parent));
+            lock (folder.ItemList)
+                if (!folder.ItemList.Contains(item)) folder.ItemList.Add(item);
+        }
+
+        public void SaveAs(string path, object type = null) => ((OutlookItem)Raw).Write(path);
+
+        public void Delete() => ((OutlookItem)Raw).MoveTo(null);
+
+        public object Move(MAPIFolder destFldr)
+        {
+            ((OutlookItem)Raw).MoveTo(destFldr);
+            return Wrap(Raw);
+        }
+
+        public object Copy()
+        {
+            var copy = Copy((OutlookItem)Raw);
+            copy.Set(Raw.Peek(nameof(Parent)), nameof(Parent));
+            return Wrap(copy);
+        }
+
+        internal bool Matches(string query) =>
+            (Subject ?? string.Empty).IndexOf(query, StringComparison.CurrentCultureIgnoreCase) >= 0 || (Body ?? string.Empty).IndexOf(query, StringComparison.CurrentCultureIgnoreCase) >= 0;
+
+        internal void MoveTo(MAPIFolder folder)
+        {
+            if (Peek(nameof(Parent)) is MAPIFolder current)
+                lock (current.ItemList) current.ItemList.Remove(this);
+            Set(folder, nameof(Parent));
+            if (folder != null && EntryID != null) Save();
+        }
+
+        internal MAPIFolder DefaultFolder()
+        {
+            var session = (NameSpace)((Application)Peek(nameof(Application))).Peek(nameof(Application.Session));
+            var store = (Store)session.Peek(nameof(NameSpace.DefaultStore));
+            var kind = Class == OlObjectClass.olAppointment ? OlDefaultFolders.olFolderCalendar :
+                       Class == OlObjectClass.olTask ? OlDefaultFolders.olFolderTasks :
+                       Class == OlObjectClass.olContact ? OlDefaultFolders.olFolderContacts : OlDefaultFolders.olFolderDrafts;
+            return (MAPIFolder)store.Peek(kind.ToString());
+        }
+
+        internal static OlItemType ItemTypeOf(OlDefaultFolders folder) =>
+            folder == OlDefaultFolders.olFolderCalendar ? OlItemType.olAppointmentItem :
+            folder == OlDefaultFolders.olFolderTasks ? OlItemType.olTaskItem :
+            folder == OlDefaultFolders.olFolderContacts ? OlItemType.olContactItem : OlItemType.olMailItem;
+
+        internal static OutlookItem Create(OlItemType itemType, COMObject application, MAPIFolder folder)
+        {
+            OutlookItem item;
+            switch (itemType)
+            {
+                case OlItemType.olAppointmentItem: item = new AppointmentItem(); break;
+                case OlItemType.olTaskItem: item = new TaskItem(); break;
+                case OlItemType.olContactItem: item = new ContactItem(); break;
+                default: item = new MailItem(); break;
+            }
+            item.Set(application, nameof(Application));
+            item.Set(folder?.UnderlyingObject, nameof(Parent));
+            return item;
+        }
+
+        internal static OutlookItem Copy(OutlookItem item)
+        {
+            var copy = FromXml(ToXml(item), (COMObject)item.Peek(nameof(Application)));
+            copy.Set(null, nameof(EntryID));
+            return copy;
+        }
+
+        internal void Write(string path) => ToXml(this).Save(path);
+
+        internal static OutlookItem Load(string path, COMObject application)
+        {
+            XElement xml;
+            try { xml = XElement.Load(path); }
+            catch (Exception e) { throw new System.Runtime.InteropServices.COMException("Cannot open the file: " + path, e); }
+            return FromXml(xml, application);
+        }
+
+        // Links back to the host (application, folder, window, owner) are not written.
+        private static readonly string[] Links = { nameof(Application), nameof(Parent), "Inspector", "Owner" };
+
+        private static XElement ToXml(COMObject obj)
+        {
+            var xml = new XElement(obj.GetType().Name);
+            foreach (var value in obj.Snapshot().Where(v => v.Value != null && !Links.Contains(v.Key) && !v.Key.StartsWith("event:")))
+            {
+                if (value.Value is COMObject child)
+                    xml.Add(new XElement(value.Key, ToXml(child)));
+                else if (value.Value is IList list && value.Key == "List")
+                    xml.Add(new XElement(value.Key, list.OfType<COMObject>().Select(ToXml)));
+                else if (value.Value is byte[] data)
+                    xml.Add(new XElement(value.Key, new XAttribute("type", "bytes"), Convert.ToBase64String(data)));
+                else if (value.Value is IConvertible convertible)
+                    xml.Add(new XElement(value.Key, new XAttribute("type", value.Value.GetType().FullName), convertible.ToString(CultureInfo.InvariantCulture)));
+            }
+            return xml;
+        }
+
+        private static OutlookItem FromXml(XElement xml, COMObject application)
+        {
+            var item = (OutlookItem)FromXmlObject(xml);
+            item.Set(application, nameof(Application));
+            foreach (var owned in item.Snapshot().Select(v => v.Value).OfType<COMObject>())
+                owned.Set(item, "Owner");
+            return item;
+        }
+
+        private static COMObject FromXmlObject(XElement xml)
+        {
+            var type = typeof(OutlookItem).Assembly.GetTypes().First(t => t.Name == xml.Name.LocalName && typeof(COMObject).IsAssignableFrom(t));
+            var obj = (COMObject)Activator.CreateInstance(type, true);
+            foreach (var element in xml.Elements())
+            {
+                var typeName = (string)element.Attribute("type");
+                if (element.Name.LocalName == "List")
+                {
+                    var list = element.Elements().Select(FromXmlObject).ToList();
+                    list.ForEach(o => o.Set(obj, "Owner"));
+                    obj.Set(list.Cast<object>().ToList(), "List");
+                }
+                else if (typeName == null)
+                    obj.Set(FromXmlObject(element.Elements().First()), element.Name.LocalName);
+                else if (typeName == "bytes")
+                    obj.Set(Convert.FromBase64String(element.Value), element.Name.LocalName);
+                else
+                {
+                    var valueType = Type.GetType(typeName) ?? type.Assembly.GetType(typeName);
+                    obj.Set(valueType.IsEnum ? Enum.Parse(valueType, element.Value) : Convert.ChangeType(element.Value, valueType, CultureInfo.InvariantCulture), element.Name.LocalName);
+                }
+            }
+            return obj;
+        }
+    }
+
+    public class _MailItem : OutlookItem
+    {
+        public _MailItem()
+        {
+            MessageClass = "IPM.Note";
+            Set(Guid.NewGuid().ToString("N").ToUpperInvariant(), nameof(ConversationID));
+        }
+
+        public _MailItem(ICOMObject parentObject, object comProxy) : base(parentObject, comProxy) { }
+
+        public override OlObjectClass Class => OlObjectClass.olMail;
+        public Recipients Recipients => Child(() => { var recipients = new Recipients(); recipients.Set(Raw, "Owner"); return recipients; });
+        public string To { get => RecipientNames(OlMailRecipientType.olTo); set => SetRecipients(OlMailRecipientType.olTo, value); }
+        public string CC { get => RecipientNames(OlMailRecipientType.olCC); set => SetRecipients(OlMailRecipientType.olCC, value); }
+        public string BCC { get => RecipientNames(OlMailRecipientType.olBCC); set => SetRecipients(OlMailRecipientType.olBCC, value); }
+        public AddressEntry Sender { get => Get<AddressEntry>(); set => Set(value); }
+        public string SenderName { get => Get<string>(); set => Set(value); }
+        public string SenderEmailAddress { get => Get<string>(); set => Set(value); }
+        public string SenderEmailType { get => Get("SMTP"); set => Set(value); }
+        public Account SendUsingAccount { get => Get<Account>(); set => Set(value); }
+        public bool Sent => Get<bool>();
+        public DateTime SentOn => Get<DateTime>();
+        public DateTime ReceivedTime { get => Get<DateTime>(); set => Set(value); }
+        public bool UnRead { get => Get<bool>(); set => Set(value); }
+        public OlImportance Importance { get => Get(OlImportance.olImportanceNormal); set => Set(value); }
+        public string ConversationID => Get<string>();
+        public string ConversationTopic => Regex.Replace(Subject ?? string.Empty, @"^(\s*[a-zA-Z]{1,4}:\s*)+", string.Empty);
+        public OlBodyFormat BodyFormat { get => Get(OlBodyFormat.olFormatHTML); set => Set(value); }
+
+        /// <summary>
+        /// Body and HTMLBody are one content, as in Outlook: setting either one sets the other.
+        /// </summary>
+        public override string Body
+        {
+            get => base.Body;
+            set
+            {
+                base.Body = value;
+                Set("<html><body>" + WebUtility.HtmlEncode(value ?? string.Empty).Replace("\r\n", "\n").Replace("\n", "<br>\r\n") + "</body></html>", nameof(HTMLBody));
+            }
+        }
+
+        public string HTMLBody
+        {
+            get => Get<string>();
+            set
+            {
+                Set(value);
+                var text = Regex.Replace(value ?? string.Empty, @"<(head|style|script)[^>]*>.*?</\1>", string.Empty, RegexOptions.Singleline | RegexOptions.IgnoreCase);
+                text = Regex.Replace(text, @"<br[^>]*>|</p>|</div>|</tr>", "\r\n", RegexOptions.IgnoreCase);
+                base.Body = WebUtility.HtmlDecode(Regex.Replace(text, "<[^>]*>", string.Empty));
+            }
+        }
+
+        public Conversation GetConversation()
+        {
+            var conversation = new Conversation();
+            conversation.Set(ConversationID, nameof(Conversation.ConversationID));
+            conversation.Set(Raw.Peek(nameof(Application)), nameof(Application));
+            return Wrap<Conversation>(conversation);
+        }
+
+        public MailItem Reply() => Answer("RE: ", false);
+        public MailItem ReplyAll() => Answer("RE: ", true);
+
+        public MailItem Forward()
+        {
+            var forward = (MailItem)Create(OlItemType.olMailItem, (COMObject)Raw.Peek(nameof(Application)), null);
+            forward.Subject = "FW: " + ConversationTopic;
+            forward.HTMLBody = HTMLBody;
+            foreach (var attachment in Attachments.List.Cast<Attachment>())
+                forward.Attachments.List.Add(attachment);
+            forward.Set(ConversationID, nameof(ConversationID));
+            forward.Set(Raw, "InReplyTo");
+            return Wrap<MailItem>(forward);
+        }
+
+        /// <summary>
+        /// Sends from the current user: the mail is kept in Sent Items and its window closes.
+        /// </summary>
+        public void Send()
+        {
+            var mail = (_MailItem)Raw;
+            var session = (NameSpace)((Application)mail.Peek(nameof(Application))).Peek(nameof(Application.Session));
+            var user = (Recipient)session.Peek(nameof(NameSpace.CurrentUser));
+            mail.Set(user.Peek(nameof(Recipient.AddressEntry)), nameof(Sender));
+            mail.SenderName = user.Name;
+            mail.SenderEmailAddress = user.Address;
+            mail.Set(true, nameof(Sent));
+            mail.Set(DateTime.Now, nameof(SentOn));
+            if (mail.Peek("Inspector") is Inspector inspector) inspector.Close(OlInspectorClose.olDiscard);
+            mail.MoveTo((MAPIFolder)((Store)session.Peek(nameof(NameSpace.DefaultStore))).Peek(OlDefaultFolders.olFolderSentMail.ToString()));
+            mail.Save();
+        }
+
+        private MailItem Answer(string prefix, bool all)
+        {
+            var mail = (_MailItem)Raw;
+            var answer = (MailItem)Create(OlItemType.olMailItem, (COMObject)mail.Peek(nameof(Application)), null);
+            answer.Subject = prefix + ConversationTopic;
+            answer.HTMLBody = "<html><body><br><hr>" + WebUtility.HtmlEncode("From: " + SenderName + " Sent: " + SentOn + " Subject: " + Subject) + "<br>" + HTMLBody + "</body></html>";
+            answer.Set(ConversationID, nameof(ConversationID));
+            answer.Set(mail, "InReplyTo");
+            var session = (NameSpace)((Application)mail.Peek(nameof(Application))).Peek(nameof(Application.Session));
+            var me = ((Recipient)session.Peek(nameof(NameSpace.CurrentUser))).Address;
+            var answerRecipients = (Recipients)answer.Recipients.Raw;
+            if (!string.IsNullOrEmpty(SenderEmailAddress))
+                answer.Recipients.Add(SenderName ?? SenderEmailAddress).Address = SenderEmailAddress;
+            if (all)
+                foreach (Recipient recipient in ((Recipients)Recipients.Raw).List.Cast<Recipient>().Where(r => !string.Equals(r.Address, me, StringComparison.OrdinalIgnoreCase) && r.Type != (int)OlMailRecipientType.olBCC))
+                {
+                    var copy = answer.Recipients.Add(recipient.Name);
+                    copy.Address = recipient.Address;
+                    copy.Type = recipient.Type;
+                }
+            return Wrap<MailItem>(answer);
+        }
+
+        private string RecipientNames(OlMailRecipientType type) =>
+            string.Join("; ", ((Recipients)Recipients.Raw).List.Cast<Recipient>().Where(r => r.Type == (int)type).Select(r => r.Name));
+
+        private void SetRecipients(OlMailRecipientType type, string names)
+        {
+            var recipients = (Recipients)Recipients.Raw;
+            lock (recipients.List) recipients.List.RemoveAll(r => ((Recipient)r).Type == (int)type);
+            foreach (var name in (names ?? string.Empty).Split(';').Select(n => n.Trim()).Where(n => n.Length > 0))
+                recipients.Add(name).Type = (int)type;
+        }
+
+        internal override object MapiProperty(string schemaName) =>
+            schemaName.EndsWith("0x0065001F") ? SenderEmailType : schemaName.EndsWith("0x5D01001F") ? SenderEmailAddress : null;
+    }
+
+    public class MailItem : _MailItem
+    {
+        public MailItem() { }
+        public MailItem(ICOMObject parentObject, object comProxy) : base(parentObject, comProxy) { }
+    }
+
+    public class AppointmentItem : OutlookItem
+    {
+        public AppointmentItem() { MessageClass = "IPM.Appointment"; }
+        public AppointmentItem(ICOMObject parentObject, object comProxy) : base(parentObject, comProxy) { }
+
+        public override OlObjectClass Class => OlObjectClass.olAppointment;
+        public DateTime Start { get => Get<DateTime>(); set => Set(value); }
+        public DateTime End { get => Get<DateTime>(); set => Set(value); }
+        public string Location { get => Get<string>(); set => Set(value); }
+        public bool ReminderSet { get => Get<bool>(); set => Set(value); }
+    }
+
+    public class TaskItem : OutlookItem
+    {
+        public TaskItem() { MessageClass = "IPM.Task"; }
+        public TaskItem(ICOMObject parentObject, object comProxy) : base(parentObject, comProxy) { }
+
+        public override OlObjectClass Class => OlObjectClass.olTask;
+        public DateTime DueDate { get => Get<DateTime>(); set => Set(value); }
+        public bool ReminderSet { get => Get<bool>(); set => Set(value); }
+        public DateTime ReminderTime { get => Get<DateTime>(); set => Set(value); }
+    }
+
+    public class ContactItem : OutlookItem
+    {
+        public ContactItem() { MessageClass = "IPM.Contact"; }
+        public ContactItem(ICOMObject parentObject, object comProxy) : base(parentObject, comProxy) { }
+
+        public override OlObjectClass Class => OlObjectClass.olContact;
+        public string FullName => string.Join(" ", new[] { FirstName, MiddleName, LastName }.Where(n => !string.IsNullOrWhiteSpace(n)));
+        public string FirstName { get => Get<string>(); set => Set(value); }
+        public string MiddleName { get => Get<string>(); set => Set(value); }
+        public string LastName { get => Get<string>(); set => Set(value); }
+        public string Title { get => Get<string>(); set => Set(value); }
+        public string CompanyName { get => Get<string>(); set => Set(value); }
+        public string JobTitle { get => Get<string>(); set => Set(value); }
+        public string Department { get => Get<string>(); set => Set(value); }
+        public string Email1Address { get => Get<string>(); set => Set(value); }
+        public string Email1DisplayName { get => Get<string>(); set => Set(value); }
+        public string IMAddress { get => Get<string>(); set => Set(value); }
+        public string CompanyMainTelephoneNumber { get => Get<string>(); set => Set(value); }
+        public string HomeTelephoneNumber { get => Get<string>(); set => Set(value); }
+        public string MobileTelephoneNumber { get => Get<string>(); set => Set(value); }
+        public string BusinessFaxNumber { get => Get<string>(); set => Set(value); }
+        public string PagerNumber { get => Get<string>(); set => Set(value); }
+    }
+
+    public class DocumentItem : OutlookItem
+    {
+        public DocumentItem() { MessageClass = "IPM.Document"; }
+        public DocumentItem(ICOMObject parentObject, object comProxy) : base(parentObject, comProxy) { }
+
+        public override OlObjectClass Class => OlObjectClass.olDocument;
+    }
+
+    public class ReportItem : OutlookItem
+    {
+        public ReportItem() { MessageClass = "REPORT.IPM.Note"; }
+        public ReportItem(ICOMObject parentObject, object comProxy) : base(parentObject, comProxy) { }
+
+        public override OlObjectClass Class => OlObjectClass.olReport;
+    }
+}
