@@ -166,12 +166,12 @@ namespace NetOffice
         }
 
         /// <summary>
-        /// The host does the thing: every wrapper's handler of that event is called. Arguments
-        /// passed by reference come back in args.
+        /// The host does the thing: every wrapper's handler of that event is called, with the
+        /// arguments made only when there is a handler.
         /// </summary>
-        internal void Raise(string eventName, params object[] args)
+        internal void Raise(string eventName, Func<object[]> args = null)
         {
-            (Peek("event:" + eventName) as Delegate)?.DynamicInvoke(args);
+            (Peek("event:" + eventName) as Delegate)?.DynamicInvoke(args?.Invoke() ?? new object[0]);
         }
 
         /// <summary>

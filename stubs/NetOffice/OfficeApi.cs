@@ -32,7 +32,7 @@ namespace NetOffice.OfficeApi
             {
                 if (Visible == value) return;
                 Set(value);
-                Raw.Raise(nameof(CustomTaskPane.VisibleStateChangeEvent), Raw.Wrap(Raw));
+                Raw.Raise(nameof(CustomTaskPane.VisibleStateChangeEvent), () => new object[] { Raw.Wrap(Raw) });
             }
         }
 
@@ -68,7 +68,7 @@ namespace NetOffice.OfficeApi
 
         public _CustomTaskPane CreateCTP(string cTPAxID, string cTPTitle, object cTPParentWindow)
         {
-            var type = Type.GetTypeFromProgID(cTPAxID, false) ?? AppDomain.CurrentDomain.GetAssemblies()
+            var type = AppDomain.CurrentDomain.GetAssemblies()
                 .SelectMany(a => { try { return a.GetTypes(); } catch { return new Type[0]; } })
                 .FirstOrDefault(t => t.GetCustomAttributes(typeof(ProgIdAttribute), false).OfType<ProgIdAttribute>().Any(p => p.Value == cTPAxID));
             if (type == null)

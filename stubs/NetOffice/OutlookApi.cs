@@ -35,8 +35,8 @@ namespace NetOffice.OutlookApi
             Set(new Explorers(), nameof(Explorers));
             Set(new Inspectors(), nameof(Inspectors));
             var explorer = new Explorer();
-            explorer.Init(this, session.GetDefaultFolder(OlDefaultFolders.olFolderInbox));
-            Explorers.Open(explorer);
+            explorer.Init(this, (MAPIFolder)((Store)session.Peek(nameof(NameSpace.DefaultStore))).Peek(OlDefaultFolders.olFolderInbox.ToString()));
+            ((Explorers)Peek(nameof(Explorers))).Open(explorer);
         }
 
         public Application(ICOMObject parentObject, object comProxy) : base(parentObject, comProxy) { }
@@ -64,7 +64,6 @@ namespace NetOffice.OutlookApi
         public object CreateItemFromTemplate(string templatePath, object inFolder = null)
         {
             var item = OutlookItem.Load(templatePath, Raw);
-            item.Set(null, nameof(OutlookItem.EntryID));
             item.Set(false, nameof(MailItem.Sent));
             return Wrap(item);
         }
@@ -73,6 +72,18 @@ namespace NetOffice.OutlookApi
         {
             Set(window, "ActiveWindow");
             Set(window, window is Explorer ? "ActiveExplorer" : "ActiveInspector");
+        }
+
+        /// <summary>
+        /// A closed window is active no more: the last one still open takes its place.
+        /// </summary>
+        internal void Closed(COMObject window)
+        {
+            var explorers = ((Explorers)Peek(nameof(Explorers))).List;
+            var inspectors = ((Inspectors)Peek(nameof(Inspectors))).List;
+            if (Peek("ActiveExplorer") == window) lock (explorers) Set(explorers.LastOrDefault(), "ActiveExplorer");
+            if (Peek("ActiveInspector") == window) lock (inspectors) Set(inspectors.LastOrDefault(), "ActiveInspector");
+            if (Peek("ActiveWindow") == window) Set(Peek("ActiveInspector") ?? Peek("ActiveExplorer"), "ActiveWindow");
         }
     }
 
@@ -144,7 +155,7 @@ namespace NetOffice.OutlookApi
             return Wrap<AddressEntry>(entry);
         }
 
-        public object OpenSharedItem(string path) => Wrap(OutlookItem.Load(path, Get<Application>().Raw));
+        public object OpenSharedItem(string path) => Wrap(OutlookItem.Load(path, (COMObject)Raw.Peek(nameof(Application))));
 
         public bool CompareEntryIDs(string firstEntryID, string secondEntryID) => string.Equals(firstEntryID, secondEntryID, StringComparison.OrdinalIgnoreCase);
 
@@ -251,10 +262,12 @@ namespace NetOffice.OutlookApi
             Set(kind, "Kind");
             Name = name;
             Set(Guid.NewGuid().ToString("N").ToUpperInvariant(), nameof(EntryID));
-            Set(new _Folders(), nameof(Folders));
-            Set(new _Items(), nameof(Items));
-            Folders.Raw.Set(this, "Owner");
-            Items.Raw.Set(this, "Owner");
+            var folders = new _Folders();
+            var items = new _Items();
+            folders.Set(this, "Owner");
+            items.Set(this, "Owner");
+            Set(folders, nameof(Folders));
+            Set(items, nameof(Items));
         }
 
         public OlObjectClass Class => OlObjectClass.olFolder;
@@ -288,7 +301,7 @@ namespace NetOffice.OutlookApi
         {
             var owner = (MAPIFolder)Raw.Peek("Owner");
             var folder = new Folder();
-            folder.Init(owner.Application.Raw as Application, owner.Get<Store>(), name, type is OlDefaultFolders kind ? kind : owner.Get<OlDefaultFolders>(name: "Kind"));
+            folder.Init((Application)owner.Peek(nameof(Application)), (Store)owner.Peek(nameof(Store)), name, type is OlDefaultFolders kind ? kind : owner.Get<OlDefaultFolders>(name: "Kind"));
             folder.Set(owner, nameof(MAPIFolder.Parent));
             return AddRaw(folder);
         }
@@ -311,7 +324,7 @@ namespace NetOffice.OutlookApi
         public object Add(object type = null)
         {
             var owner = (MAPIFolder)Raw.Peek("Owner");
-            return Wrap(OutlookItem.Create(type is OlItemType itemType ? itemType : owner.DefaultItemType, owner.Get<Application>().Raw, owner));
+            return Wrap(OutlookItem.Create(type is OlItemType itemType ? itemType : owner.DefaultItemType, (COMObject)owner.Peek(nameof(Application)), owner));
         }
     }
 
@@ -346,13 +359,15 @@ namespace NetOffice.OutlookApi
 
         public void Activate()
         {
-            ((Application)Application.Raw).Activated(Raw);
+            ((Application)Raw.Peek(nameof(Application))).Activated(Raw);
             Raw.Raise(nameof(Explorer.ActivateEvent));
         }
 
         public void Close()
         {
-            ((Explorers)Application.Explorers.Raw).List.Remove(Raw);
+            var explorers = (Explorers)((Application)Raw.Peek(nameof(Application))).Peek(nameof(Application.Explorers));
+            lock (explorers.List) explorers.List.Remove(Raw);
+            ((Application)Raw.Peek(nameof(Application))).Closed(Raw);
             Raw.Raise(nameof(Explorer.CloseEvent));
         }
 
@@ -418,7 +433,7 @@ namespace NetOffice.OutlookApi
         internal Explorer Open(Explorer explorer)
         {
             lock (List) List.Add(explorer);
-            Raw.Raise(nameof(NewExplorerEvent), explorer.Wrap(explorer));
+            Raw.Raise(nameof(NewExplorerEvent), () => new object[] { explorer.Wrap(explorer) });
             explorer.Activate();
             return explorer;
         }
@@ -451,19 +466,23 @@ namespace NetOffice.OutlookApi
 
         public bool IsWordMail() => true;
 
+        private Inspectors Inspectors => (Inspectors)((Application)Raw.Peek(nameof(Application))).Peek(nameof(Application.Inspectors));
+
         public void Activate()
         {
-            ((Application)Application.Raw).Activated(Raw);
+            ((Application)Raw.Peek(nameof(Application))).Activated(Raw);
             Raw.Raise(nameof(Inspector.ActivateEvent));
         }
 
+        /// <summary>
+        /// Opens the item's window: the first time, the host's NewInspector event fires.
+        /// </summary>
         public void Display(object modal = null)
         {
-            var inspectors = (Inspectors)Application.Inspectors.Raw;
             bool isNew;
-            lock (inspectors.List)
-                if (isNew = !inspectors.List.Contains(Raw)) inspectors.List.Add(Raw);
-            if (isNew) inspectors.Raise(nameof(Inspectors.NewInspectorEvent), inspectors.Wrap(Raw));
+            lock (Inspectors.List)
+                if (isNew = !Inspectors.List.Contains(Raw)) Inspectors.List.Add(Raw);
+            if (isNew) Inspectors.Raise(nameof(Inspectors.NewInspectorEvent), () => new object[] { Inspectors.Wrap(Raw) });
             Activate();
         }
 
@@ -471,7 +490,8 @@ namespace NetOffice.OutlookApi
         {
             var item = (OutlookItem)Raw.Peek(nameof(CurrentItem));
             if (saveMode == OlInspectorClose.olSave) item.Save();
-            ((Inspectors)Application.Inspectors.Raw).List.Remove(Raw);
+            lock (Inspectors.List) Inspectors.List.Remove(Raw);
+            ((Application)Raw.Peek(nameof(Application))).Closed(Raw);
             item.Set(null, "Inspector");
             Raw.Raise(nameof(Inspector.CloseEvent));
         }
@@ -632,11 +652,14 @@ namespace NetOffice.OutlookApi
         public Recipients() { }
         public Recipients(ICOMObject parentObject, object comProxy) : base(parentObject, comProxy) { }
 
-        public Recipient Add(string name)
+        public Recipient Add(string name) => Wrap<Recipient>(Append(name));
+
+        internal Recipient Append(string name)
         {
             var recipient = new Recipient { Name = name, Type = (int)OlMailRecipientType.olTo };
             recipient.Set(Raw, "Owner");
-            return AddRaw(recipient);
+            lock (List) List.Add(recipient);
+            return recipient;
         }
 
         public void Remove(int index)

@@ -34,15 +34,18 @@ namespace NetOffice.OutlookApi
         public bool Saved => Get<bool>();
         public int Size => Body?.Length ?? 0;
         public Attachments Attachments => Child(() => new Attachments());
+        internal Attachments AttachmentList => Own(() => new Attachments(), nameof(Attachments));
         public UserProperties UserProperties => Child(() => new UserProperties());
         public PropertyAccessor PropertyAccessor => Child(() => new PropertyAccessor(Raw));
 
         /// <summary>
         /// The item's window, made (hidden) on first use.
         /// </summary>
-        public object GetInspector => Child(() => { var inspector = new Inspector(); inspector.Set(Raw.Peek(nameof(Application)), nameof(Application)); inspector.Set(Raw, nameof(Inspector.CurrentItem)); return inspector; }, "Inspector");
+        public object GetInspector => Wrap(Window);
 
-        public void Display(object modal = null) => ((Inspector)GetInspector).Display(modal);
+        public void Display(object modal = null) => Window.Display(modal);
+
+        private Inspector Window => Raw.Own(() => { var inspector = new Inspector(); inspector.Set(Raw.Peek(nameof(Application)), nameof(Application)); inspector.Set(Raw, nameof(Inspector.CurrentItem)); return inspector; }, "Inspector");
 
         public void Close(OlInspectorClose saveMode)
         {
@@ -126,9 +129,7 @@ namespace NetOffice.OutlookApi
 
         internal static OutlookItem Copy(OutlookItem item)
         {
-            var copy = FromXml(ToXml(item), (COMObject)item.Peek(nameof(Application)));
-            copy.Set(null, nameof(EntryID));
-            return copy;
+            return FromXml(ToXml(item), (COMObject)item.Peek(nameof(Application)));
         }
 
         internal void Write(string path) => ToXml(this).Save(path);
@@ -165,6 +166,7 @@ namespace NetOffice.OutlookApi
         {
             var item = (OutlookItem)FromXmlObject(xml);
             item.Set(application, nameof(Application));
+            item.Set(null, nameof(EntryID));
             foreach (var owned in item.Snapshot().Select(v => v.Value).OfType<COMObject>())
                 owned.Set(item, "Owner");
             return item;
@@ -208,7 +210,8 @@ namespace NetOffice.OutlookApi
         public _MailItem(ICOMObject parentObject, object comProxy) : base(parentObject, comProxy) { }
 
         public override OlObjectClass Class => OlObjectClass.olMail;
-        public Recipients Recipients => Child(() => { var recipients = new Recipients(); recipients.Set(Raw, "Owner"); return recipients; });
+        public Recipients Recipients => Wrap<Recipients>(RecipientList);
+        internal Recipients RecipientList => Raw.Own(() => { var recipients = new Recipients(); recipients.Set(Raw, "Owner"); return recipients; }, nameof(Recipients));
         public string To { get => RecipientNames(OlMailRecipientType.olTo); set => SetRecipients(OlMailRecipientType.olTo, value); }
         public string CC { get => RecipientNames(OlMailRecipientType.olCC); set => SetRecipients(OlMailRecipientType.olCC, value); }
         public string BCC { get => RecipientNames(OlMailRecipientType.olBCC); set => SetRecipients(OlMailRecipientType.olBCC, value); }
@@ -259,19 +262,28 @@ namespace NetOffice.OutlookApi
             return Wrap<Conversation>(conversation);
         }
 
-        public MailItem Reply() => Answer("RE: ", false);
-        public MailItem ReplyAll() => Answer("RE: ", true);
-
-        public MailItem Forward()
+        /// <summary>
+        /// The answer to the sender and to every other recipient but the current user.
+        /// </summary>
+        public MailItem ReplyAll()
         {
-            var forward = (MailItem)Create(OlItemType.olMailItem, (COMObject)Raw.Peek(nameof(Application)), null);
-            forward.Subject = "FW: " + ConversationTopic;
-            forward.HTMLBody = HTMLBody;
-            foreach (var attachment in Attachments.List.Cast<Attachment>())
-                forward.Attachments.List.Add(attachment);
-            forward.Set(ConversationID, nameof(ConversationID));
-            forward.Set(Raw, "InReplyTo");
-            return Wrap<MailItem>(forward);
+            var mail = (_MailItem)Raw;
+            var answer = (MailItem)Create(OlItemType.olMailItem, (COMObject)mail.Peek(nameof(Application)), null);
+            answer.Subject = "RE: " + ConversationTopic;
+            answer.HTMLBody = "<html><body><br><hr>" + WebUtility.HtmlEncode("From: " + SenderName + " Sent: " + SentOn + " Subject: " + Subject) + "<br>" + HTMLBody + "</body></html>";
+            answer.Set(ConversationID, nameof(ConversationID));
+            answer.Set(mail, "InReplyTo");
+            var session = (NameSpace)((Application)mail.Peek(nameof(Application))).Peek(nameof(Application.Session));
+            var me = ((Recipient)session.Peek(nameof(NameSpace.CurrentUser))).Address;
+            if (!string.IsNullOrEmpty(SenderEmailAddress))
+                answer.RecipientList.Append(SenderName ?? SenderEmailAddress).Address = SenderEmailAddress;
+            foreach (Recipient recipient in RecipientList.List.Cast<Recipient>().Where(r => !string.Equals(r.Address, me, StringComparison.OrdinalIgnoreCase) && r.Type != (int)OlMailRecipientType.olBCC))
+            {
+                var copy = answer.RecipientList.Append(recipient.Name);
+                copy.Address = recipient.Address;
+                copy.Type = recipient.Type;
+            }
+            return Wrap<MailItem>(answer);
         }
 
         /// <summary>
@@ -292,38 +304,14 @@ namespace NetOffice.OutlookApi
             mail.Save();
         }
 
-        private MailItem Answer(string prefix, bool all)
-        {
-            var mail = (_MailItem)Raw;
-            var answer = (MailItem)Create(OlItemType.olMailItem, (COMObject)mail.Peek(nameof(Application)), null);
-            answer.Subject = prefix + ConversationTopic;
-            answer.HTMLBody = "<html><body><br><hr>" + WebUtility.HtmlEncode("From: " + SenderName + " Sent: " + SentOn + " Subject: " + Subject) + "<br>" + HTMLBody + "</body></html>";
-            answer.Set(ConversationID, nameof(ConversationID));
-            answer.Set(mail, "InReplyTo");
-            var session = (NameSpace)((Application)mail.Peek(nameof(Application))).Peek(nameof(Application.Session));
-            var me = ((Recipient)session.Peek(nameof(NameSpace.CurrentUser))).Address;
-            var answerRecipients = (Recipients)answer.Recipients.Raw;
-            if (!string.IsNullOrEmpty(SenderEmailAddress))
-                answer.Recipients.Add(SenderName ?? SenderEmailAddress).Address = SenderEmailAddress;
-            if (all)
-                foreach (Recipient recipient in ((Recipients)Recipients.Raw).List.Cast<Recipient>().Where(r => !string.Equals(r.Address, me, StringComparison.OrdinalIgnoreCase) && r.Type != (int)OlMailRecipientType.olBCC))
-                {
-                    var copy = answer.Recipients.Add(recipient.Name);
-                    copy.Address = recipient.Address;
-                    copy.Type = recipient.Type;
-                }
-            return Wrap<MailItem>(answer);
-        }
-
         private string RecipientNames(OlMailRecipientType type) =>
-            string.Join("; ", ((Recipients)Recipients.Raw).List.Cast<Recipient>().Where(r => r.Type == (int)type).Select(r => r.Name));
+            string.Join("; ", RecipientList.List.Cast<Recipient>().Where(r => r.Type == (int)type).Select(r => r.Name));
 
         private void SetRecipients(OlMailRecipientType type, string names)
         {
-            var recipients = (Recipients)Recipients.Raw;
-            lock (recipients.List) recipients.List.RemoveAll(r => ((Recipient)r).Type == (int)type);
+            lock (RecipientList.List) RecipientList.List.RemoveAll(r => ((Recipient)r).Type == (int)type);
             foreach (var name in (names ?? string.Empty).Split(';').Select(n => n.Trim()).Where(n => n.Length > 0))
-                recipients.Add(name).Type = (int)type;
+                RecipientList.Append(name).Type = (int)type;
         }
 
         internal override object MapiProperty(string schemaName) =>

@@ -10,22 +10,30 @@ namespace RENVADEX.Shared.Extensions
         /// </summary>
         public static string GetLastInnerMessage(this Exception ex)
         {
+            return ex.GetLastInnerException()?.Message;
+        }
+
+        /// <summary>
+        /// The innermost exception; for an AggregateException, its first inner one's.
+        /// </summary>
+        public static Exception GetLastInnerException(this Exception ex)
+        {
             if (ex == null)
                 return null;
             while (true)
             {
                 var inner = ex is AggregateException agg && agg.InnerExceptions.Count > 0 ? agg.InnerExceptions[0] : ex.InnerException;
                 if (inner == null)
-                    return ex.Message;
+                    return ex;
                 ex = inner;
             }
         }
 
         /// <summary>
-        /// True when the object's type, a base type or an interface has this full or short name,
+        /// True when the exception's type, a base type or an interface has this full or short name,
         /// so types of assemblies that may not be loaded can be tested.
         /// </summary>
-        public static bool Is(this object obj, string typeName)
+        public static bool Is(this Exception obj, string typeName)
         {
             if (obj == null || string.IsNullOrEmpty(typeName))
                 return false;
