@@ -14,11 +14,8 @@ namespace NetOffice.OfficeApi
         public _CustomTaskPane() { }
         public _CustomTaskPane(ICOMObject parentObject, object comProxy) : base(parentObject, comProxy) { }
 
-        public string Title { get => Get<string>(); set => Set(value); }
-        public object Window { get => Get<object>(); set => Set(value); }
         public object ContentControl { get => Get<object>(); set => Set(value); }
         public int Width { get => Get<int>(); set => Set(value); }
-        public int Height { get => Get<int>(); set => Set(value); }
         public MsoCTPDockPosition DockPosition { get => Get<MsoCTPDockPosition>(); set => Set(value); }
         public MsoCTPDockPositionRestrict DockPositionRestrict { get => Get<MsoCTPDockPositionRestrict>(); set => Set(value); }
 
@@ -74,8 +71,6 @@ namespace NetOffice.OfficeApi
             if (type == null)
                 throw new COMException("Class not registered: " + cTPAxID);
             var pane = new CustomTaskPane();
-            pane.Title = cTPTitle;
-            pane.Window = cTPParentWindow;
             pane.ContentControl = Activator.CreateInstance(type);
             return (CustomTaskPane)Wrap(pane);
         }

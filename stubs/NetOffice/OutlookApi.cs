@@ -35,14 +35,12 @@ namespace NetOffice.OutlookApi
             Set(new Explorers(), nameof(Explorers));
             Set(new Inspectors(), nameof(Inspectors));
             var explorer = new Explorer();
-            explorer.Init(this, (MAPIFolder)((Store)session.Peek(nameof(NameSpace.DefaultStore))).Peek(OlDefaultFolders.olFolderInbox.ToString()));
+            explorer.Init(this, (MAPIFolder)((Store)session.Peek("DefaultStore")).Peek(OlDefaultFolders.olFolderInbox.ToString()));
             ((Explorers)Peek(nameof(Explorers))).Open(explorer);
         }
 
         public Application(ICOMObject parentObject, object comProxy) : base(parentObject, comProxy) { }
 
-        public OlObjectClass Class => OlObjectClass.olApplication;
-        public string Name => "Outlook";
         public string Version { get => Get("16.0.0.0"); set => Set(value); }
         public NameSpace Session => Get<NameSpace>();
         public Explorers Explorers => Get<Explorers>();
@@ -94,37 +92,29 @@ namespace NetOffice.OutlookApi
 
         internal void Init(Application application)
         {
-            Set(application, nameof(Application));
+            Set(application, "Application");
             var user = new AddressEntry { Name = Environment.UserName, Address = Environment.UserName + "@localhost", Type = "EX", AddressEntryUserType = OlAddressEntryUserType.olExchangeUserAddressEntry };
             user.Set(new ExchangeUser { Name = Environment.UserName, FirstName = Environment.UserName, LastName = string.Empty, PrimarySmtpAddress = user.Address }, "ExchangeUser");
             var recipient = new Recipient { Name = user.Name, Address = user.Address, Type = (int)OlMailRecipientType.olTo, Resolved = true };
             recipient.Set(user, nameof(Recipient.AddressEntry));
             Set(recipient, nameof(CurrentUser));
-            var account = new Account { DisplayName = user.Address, SmtpAddress = user.Address, UserName = user.Name };
+            var account = new Account { SmtpAddress = user.Address };
             account.Set(recipient, nameof(Account.CurrentUser));
             Set(account, "DefaultAccount");
-            var accounts = new Accounts();
-            accounts.List.Add(account);
-            Set(accounts, nameof(Accounts));
             var stores = new Stores();
             var store = new Store();
             store.Init(application, user.Address, OlExchangeStoreType.olPrimaryExchangeMailbox);
             stores.List.Add(store);
             Set(stores, nameof(Stores));
-            Set(store, nameof(DefaultStore));
+            Set(store, "DefaultStore");
         }
 
-        public OlObjectClass Class => OlObjectClass.olNamespace;
-        public Application Application => Get<Application>();
         public Recipient CurrentUser => Get<Recipient>();
-        public Accounts Accounts => Get<Accounts>();
         public Stores Stores => Get<Stores>();
-        public Store DefaultStore => Get<Store>();
-        public _Folders Folders => Wrap<_Folders>(Stores.Select(s => s.Raw.Peek("Root")).FirstOrDefault());
         public OlExchangeConnectionMode ExchangeConnectionMode { get => Get(OlExchangeConnectionMode.olCachedConnectedFull); set => Set(value); }
         public AddressLists AddressLists => Child(() => new AddressLists());
 
-        public MAPIFolder GetDefaultFolder(OlDefaultFolders folderType) => DefaultStore.GetDefaultFolder(folderType);
+        public MAPIFolder GetDefaultFolder(OlDefaultFolders folderType) => Wrap<MAPIFolder>(((Store)Raw.Peek("DefaultStore")).DefaultFolder(folderType));
 
         /// <summary>
         /// A saved item, looked for in every folder of every store; an unknown EntryID throws as
@@ -155,7 +145,7 @@ namespace NetOffice.OutlookApi
             return Wrap<AddressEntry>(entry);
         }
 
-        public object OpenSharedItem(string path) => Wrap(OutlookItem.Load(path, (COMObject)Raw.Peek(nameof(Application))));
+        public object OpenSharedItem(string path) => Wrap(OutlookItem.Load(path, (COMObject)Raw.Peek("Application")));
 
         public bool CompareEntryIDs(string firstEntryID, string secondEntryID) => string.Equals(firstEntryID, secondEntryID, StringComparison.OrdinalIgnoreCase);
 
@@ -194,17 +184,8 @@ namespace NetOffice.OutlookApi
         public Account() { }
         public Account(ICOMObject parentObject, object comProxy) : base(parentObject, comProxy) { }
 
-        public string DisplayName { get => Get<string>(); set => Set(value); }
         public string SmtpAddress { get => Get<string>(); set => Set(value); }
-        public string UserName { get => Get<string>(); set => Set(value); }
         public Recipient CurrentUser => Get<Recipient>();
-    }
-
-    public class Accounts : COMCollection<Account>
-    {
-        public Accounts() { }
-        public Accounts(ICOMObject parentObject, object comProxy) : base(parentObject, comProxy) { }
-        internal override string NameOf(object raw) => ((Account)raw).DisplayName;
     }
 
     public class Store : COMObject
@@ -226,28 +207,26 @@ namespace NetOffice.OutlookApi
             {
                 var sub = new Folder();
                 sub.Init(application, this, Regex.Replace(folder.ToString().Substring("olFolder".Length), "(?<=[a-z])(?=[A-Z])", " "), folder);
-                sub.Set(root, nameof(MAPIFolder.Parent));
+                sub.Set(root, "Parent");
                 root.FolderList.Add(sub);
                 Set(sub, folder.ToString());
             }
         }
 
-        public OlObjectClass Class => OlObjectClass.olStore;
         public string DisplayName { get => Get<string>(); set => Set(value); }
         public string StoreID => Get<string>();
         public OlExchangeStoreType ExchangeStoreType { get => Get<OlExchangeStoreType>(); set => Set(value); }
 
-        public MAPIFolder GetRootFolder() => Wrap<MAPIFolder>(Raw.Peek("Root"));
+        public MAPIFolder GetDefaultFolder(OlDefaultFolders folderType) => Wrap<MAPIFolder>(DefaultFolder(folderType));
 
-        public MAPIFolder GetDefaultFolder(OlDefaultFolders folderType) =>
-            Wrap<MAPIFolder>(Raw.Peek(folderType.ToString()) ?? throw new COMException("The folder does not exist: " + folderType));
+        internal MAPIFolder DefaultFolder(OlDefaultFolders folderType) =>
+            (MAPIFolder)Raw.Peek(folderType.ToString()) ?? throw new COMException("The folder does not exist: " + folderType);
     }
 
     public class Stores : COMCollection<Store>
     {
         public Stores() { }
         public Stores(ICOMObject parentObject, object comProxy) : base(parentObject, comProxy) { }
-        internal override string NameOf(object raw) => ((Store)raw).DisplayName;
     }
 
     public class MAPIFolder : COMObject
@@ -257,8 +236,8 @@ namespace NetOffice.OutlookApi
 
         internal void Init(Application application, Store store, string name, OlDefaultFolders kind)
         {
-            Set(application, nameof(Application));
-            Set(store, nameof(Store));
+            Set(application, "Application");
+            Set(store, "Store");
             Set(kind, "Kind");
             Name = name;
             Set(Guid.NewGuid().ToString("N").ToUpperInvariant(), nameof(EntryID));
@@ -270,17 +249,13 @@ namespace NetOffice.OutlookApi
             Set(items, nameof(Items));
         }
 
-        public OlObjectClass Class => OlObjectClass.olFolder;
         public string Name { get => Get<string>(); set => Set(value); }
         public string EntryID => Get<string>();
-        public string StoreID => Store.StoreID;
-        public Store Store => Get<Store>();
-        public Application Application => Get<Application>();
-        public object Parent => Get<object>();
-        public string FolderPath => (Parent is MAPIFolder parent ? parent.FolderPath : "\\") + "\\" + Name;
+        public string StoreID => ((Store)Raw.Peek("Store")).StoreID;
+        public string FolderPath => (Raw.Peek("Parent") is MAPIFolder parent ? parent.FolderPath : "\\") + "\\" + Name;
         public _Folders Folders => Get<_Folders>();
         public _Items Items => Get<_Items>();
-        public OlItemType DefaultItemType => OutlookItem.ItemTypeOf(Get<OlDefaultFolders>(name: "Kind"));
+        internal OlItemType DefaultItemType => OutlookItem.ItemTypeOf(Get<OlDefaultFolders>(name: "Kind"));
 
         internal List<object> ItemList => ((_Items)Raw.Peek(nameof(Items))).List;
         internal List<object> FolderList => ((_Folders)Raw.Peek(nameof(Folders))).List;
@@ -301,16 +276,10 @@ namespace NetOffice.OutlookApi
         {
             var owner = (MAPIFolder)Raw.Peek("Owner");
             var folder = new Folder();
-            folder.Init((Application)owner.Peek(nameof(Application)), (Store)owner.Peek(nameof(Store)), name, type is OlDefaultFolders kind ? kind : owner.Get<OlDefaultFolders>(name: "Kind"));
-            folder.Set(owner, nameof(MAPIFolder.Parent));
+            folder.Init((Application)owner.Peek("Application"), (Store)owner.Peek("Store"), name, type is OlDefaultFolders kind ? kind : owner.Get<OlDefaultFolders>(name: "Kind"));
+            folder.Set(owner, "Parent");
             return AddRaw(folder);
         }
-    }
-
-    public class Folders : _Folders
-    {
-        public Folders() { }
-        public Folders(ICOMObject parentObject, object comProxy) : base(parentObject, comProxy) { }
     }
 
     public class _Items : COMCollection<COMObject>
@@ -324,14 +293,8 @@ namespace NetOffice.OutlookApi
         public object Add(object type = null)
         {
             var owner = (MAPIFolder)Raw.Peek("Owner");
-            return Wrap(OutlookItem.Create(type is OlItemType itemType ? itemType : owner.DefaultItemType, (COMObject)owner.Peek(nameof(Application)), owner));
+            return Wrap(OutlookItem.Create(type is OlItemType itemType ? itemType : owner.DefaultItemType, (COMObject)owner.Peek("Application"), owner));
         }
-    }
-
-    public class Items : _Items
-    {
-        public Items() { }
-        public Items(ICOMObject parentObject, object comProxy) : base(parentObject, comProxy) { }
     }
 
     public class _Explorer : COMObject
@@ -349,13 +312,11 @@ namespace NetOffice.OutlookApi
         }
 
         public OlObjectClass Class => OlObjectClass.olExplorer;
-        public Application Application => Get<Application>();
-        public string Caption => CurrentFolder?.Name + " - Outlook";
         public MAPIFolder CurrentFolder { get => Get<MAPIFolder>(); set { Set(value); ClearSelection(); } }
         public Selection Selection => Get<Selection>();
         public NavigationPane NavigationPane => Get<NavigationPane>();
-        public OlWindowState WindowState { get => Get(OlWindowState.olNormalWindow); set => Set(value); }
-        public string SearchText => Get<string>();
+
+        private List<object> SelectionList => ((Selection)Raw.Peek(nameof(Selection))).List;
 
         public void Activate()
         {
@@ -371,35 +332,27 @@ namespace NetOffice.OutlookApi
             Raw.Raise(nameof(Explorer.CloseEvent));
         }
 
-        public void Display() => Activate();
-
         /// <summary>
         /// Instant search: the found items of the current folder become the selection.
         /// </summary>
         public void Search(string query, OlSearchScope searchScope)
         {
-            Set(query, nameof(SearchText));
-            var folders = searchScope == OlSearchScope.olSearchScopeCurrentFolder ? new[] { CurrentFolder } : Application.Session.AllFolders();
+            var session = (NameSpace)((Application)Raw.Peek(nameof(Application))).Peek(nameof(Application.Session));
+            var folders = searchScope == OlSearchScope.olSearchScopeCurrentFolder ? new[] { (MAPIFolder)Raw.Peek(nameof(CurrentFolder)) } : session.AllFolders();
             var found = folders.SelectMany(f => f.ItemList.Cast<OutlookItem>()).Where(i => i.Matches(query)).ToList();
-            lock (Selection.List) { Selection.List.Clear(); Selection.List.AddRange(found); }
+            lock (SelectionList) { SelectionList.Clear(); SelectionList.AddRange(found); }
             Raw.Raise(nameof(Explorer.SelectionChangeEvent));
         }
 
         public void AddToSelection(object item)
         {
-            lock (Selection.List) Selection.List.Add(((COMObject)item).UnderlyingObject);
-            Raw.Raise(nameof(Explorer.SelectionChangeEvent));
-        }
-
-        public void RemoveFromSelection(object item)
-        {
-            lock (Selection.List) Selection.List.Remove(((COMObject)item).UnderlyingObject);
+            lock (SelectionList) SelectionList.Add(((COMObject)item).UnderlyingObject);
             Raw.Raise(nameof(Explorer.SelectionChangeEvent));
         }
 
         public void ClearSelection()
         {
-            lock (Selection.List) Selection.List.Clear();
+            lock (SelectionList) SelectionList.Clear();
             Raw.Raise(nameof(Explorer.SelectionChangeEvent));
         }
     }
@@ -424,9 +377,9 @@ namespace NetOffice.OutlookApi
 
         public Explorer Add(object folder, OlFolderDisplayMode displayMode = OlFolderDisplayMode.olFolderDisplayNormal)
         {
+            var raw = (MAPIFolder)((COMObject)folder).Raw;
             var explorer = new Explorer();
-            var application = (Application)((COMObject)folder).Raw.Peek(nameof(Application));
-            explorer.Init(application, Wrap<MAPIFolder>(folder));
+            explorer.Init((Application)raw.Peek("Application"), raw);
             return Wrap<Explorer>(Open(explorer));
         }
 
@@ -454,9 +407,7 @@ namespace NetOffice.OutlookApi
         public _Inspector(ICOMObject parentObject, object comProxy, Type comProxyType) : base(parentObject, comProxy, comProxyType) { }
 
         public OlObjectClass Class => OlObjectClass.olInspector;
-        public Application Application => Get<Application>();
         public object CurrentItem => Get<object>();
-        public string Caption => (Raw.Peek(nameof(CurrentItem)) as OutlookItem)?.Subject;
         public OlWindowState WindowState { get => Get(OlWindowState.olNormalWindow); set => Set(value); }
 
         /// <summary>
@@ -523,7 +474,7 @@ namespace NetOffice.OutlookApi
         public NavigationModules Modules => Child(() => new NavigationModules());
     }
 
-    public class NavigationModules : COMCollection<NavigationModule>
+    public class NavigationModules : COMObject
     {
         public NavigationModules() { }
         public NavigationModules(ICOMObject parentObject, object comProxy) : base(parentObject, comProxy) { }
@@ -600,19 +551,11 @@ namespace NetOffice.OutlookApi
         public Conversation(ICOMObject parentObject, object comProxy) : base(parentObject, comProxy) { }
 
         public OlObjectClass Class => OlObjectClass.olConversation;
-        public string ConversationID => Get<string>();
 
         /// <summary>
-        /// The saved mails of the conversation that answer none of the others.
+        /// The items that start the conversation, as the host put them.
         /// </summary>
-        public SimpleItems GetRootItems()
-        {
-            var items = new SimpleItems();
-            var session = ((Application)Raw.Peek(nameof(Application))).Session;
-            items.List.AddRange(session.AllFolders().SelectMany(f => f.ItemList.OfType<MailItem>())
-                .Where(m => m.ConversationID == ConversationID && m.Get<object>(name: "InReplyTo") == null));
-            return Wrap<SimpleItems>(items);
-        }
+        public SimpleItems GetRootItems() => Child(() => new SimpleItems(), "RootItems");
     }
 
     public class SimpleItems : COMCollection<COMObject>
@@ -626,17 +569,31 @@ namespace NetOffice.OutlookApi
         public Recipient() { }
         public Recipient(ICOMObject parentObject, object comProxy) : base(parentObject, comProxy) { }
 
-        public OlObjectClass Class => OlObjectClass.olRecipient;
         public string Name { get => Get<string>(); set => Set(value); }
         public string Address { get => Get<string>(); set => Set(value); }
         public int Type { get => Get<int>(); set => Set(value); }
         public bool Resolved { get => Get<bool>(); set => Set(value); }
         public int Index => ((Recipients)Raw.Peek("Owner"))?.List.IndexOf(Raw) + 1 ?? 0;
 
-        public AddressEntry AddressEntry => Child(() => new AddressEntry { Name = Name, Address = Address, Type = "SMTP", AddressEntryUserType = OlAddressEntryUserType.olSmtpAddressEntry });
+        /// <summary>
+        /// The host's entry of the recipient; an SMTP entry follows the recipient's name and address.
+        /// </summary>
+        public AddressEntry AddressEntry
+        {
+            get
+            {
+                var entry = Raw.Own(() => new AddressEntry { Type = "SMTP", AddressEntryUserType = OlAddressEntryUserType.olSmtpAddressEntry }, nameof(AddressEntry));
+                if (entry.Type == "SMTP")
+                {
+                    entry.Name = Name;
+                    entry.Address = Address;
+                }
+                return Wrap<AddressEntry>(entry);
+            }
+        }
 
         /// <summary>
-        /// A name that is an SMTP address, or that names the current user, resolves.
+        /// A recipient with an address, or whose name holds an SMTP address, resolves.
         /// </summary>
         public bool Resolve()
         {
@@ -675,7 +632,6 @@ namespace NetOffice.OutlookApi
         public AddressEntry() { Set(Guid.NewGuid().ToString("N").ToUpperInvariant(), nameof(ID)); }
         public AddressEntry(ICOMObject parentObject, object comProxy) : base(parentObject, comProxy) { }
 
-        public OlObjectClass Class => OlObjectClass.olAddressEntry;
         public string ID => Get<string>();
         public string Name { get => Get<string>(); set => Set(value); }
         public string Address { get => Get<string>(); set => Set(value); }
@@ -700,9 +656,6 @@ namespace NetOffice.OutlookApi
         public string FirstName { get => Get<string>(); set => Set(value); }
         public string LastName { get => Get<string>(); set => Set(value); }
         public string PrimarySmtpAddress { get => Get<string>(); set => Set(value); }
-        public string Department { get => Get<string>(); set => Set(value); }
-        public string JobTitle { get => Get<string>(); set => Set(value); }
-        public string BusinessTelephoneNumber { get => Get<string>(); set => Set(value); }
     }
 
     public class AddressList : COMObject
@@ -710,7 +663,6 @@ namespace NetOffice.OutlookApi
         public AddressList() { }
         public AddressList(ICOMObject parentObject, object comProxy) : base(parentObject, comProxy) { }
 
-        public string Name { get => Get<string>(); set => Set(value); }
         public MAPIFolder GetContactsFolder() => Get<MAPIFolder>(name: "ContactsFolder");
     }
 
@@ -746,12 +698,9 @@ namespace NetOffice.OutlookApi
         public Attachment() { }
         public Attachment(ICOMObject parentObject, object comProxy) : base(parentObject, comProxy) { }
 
-        public OlObjectClass Class => OlObjectClass.olAttachment;
         public string FileName { get => Get<string>(); set => Set(value); }
         public string DisplayName { get => Get<string>(); set => Set(value); }
         public OlAttachmentType Type { get => Get(OlAttachmentType.olByValue); set => Set(value); }
-        public int Size => Get<byte[]>(name: "Data")?.Length ?? 0;
-        public int Index => ((Attachments)Raw.Peek("Owner"))?.List.IndexOf(Raw) + 1 ?? 0;
         public PropertyAccessor PropertyAccessor => Child(() => new PropertyAccessor(Raw));
 
         /// <summary>
@@ -761,12 +710,6 @@ namespace NetOffice.OutlookApi
         {
             if (Raw.Peek("Item") is OutlookItem item) item.Write(path);
             else File.WriteAllBytes(path, Get<byte[]>(name: "Data") ?? new byte[0]);
-        }
-
-        public void Delete()
-        {
-            var owner = (Attachments)Raw.Peek("Owner");
-            lock (owner.List) owner.List.Remove(Raw);
         }
 
         internal override object MapiProperty(string schemaName) => schemaName.EndsWith("0x37140003") ? (object)0 : null;
@@ -801,11 +744,6 @@ namespace NetOffice.OutlookApi
             attachment.DisplayName = displayName as string ?? attachment.FileName;
             return AddRaw(attachment);
         }
-
-        public void Remove(int index)
-        {
-            lock (List) List.RemoveAt(index - 1);
-        }
     }
 
     public class UserProperty : COMObject
@@ -832,16 +770,11 @@ namespace NetOffice.OutlookApi
         /// The property of that name, or null.
         /// </summary>
         public UserProperty Find(string name, object custom = null) => this[name];
-
-        public void Remove(int index)
-        {
-            lock (List) List.RemoveAt(index - 1);
-        }
     }
 
     /// <summary>
-    /// MAPI properties by their schema name: those set are read back; the host works out a few
-    /// from the object's values; any other is unknown, as in Outlook.
+    /// MAPI properties by their schema name: the host works out those the add-in reads from the
+    /// object's values; any other is unknown, as in Outlook.
     /// </summary>
     public class PropertyAccessor : COMObject
     {
@@ -849,19 +782,7 @@ namespace NetOffice.OutlookApi
         internal PropertyAccessor(COMObject owner) { Set(owner, "Owner"); }
         public PropertyAccessor(ICOMObject parentObject, object comProxy) : base(parentObject, comProxy) { }
 
-        private Dictionary<string, object> Properties => Raw.Own(() => new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase), "Properties");
-
-        public object GetProperty(string schemaName)
-        {
-            lock (Properties)
-                if (Properties.TryGetValue(schemaName, out object value)) return value;
-            return ((COMObject)Raw.Peek("Owner"))?.MapiProperty(schemaName)
-                ?? throw new COMException("The property \"" + schemaName + "\" is unknown or cannot be found.");
-        }
-
-        public void SetProperty(string schemaName, object value)
-        {
-            lock (Properties) Properties[schemaName] = value;
-        }
+        public object GetProperty(string schemaName) =>
+            ((COMObject)Raw.Peek("Owner"))?.MapiProperty(schemaName) ?? throw new COMException("The property \"" + schemaName + "\" is unknown or cannot be found.");
     }
 }

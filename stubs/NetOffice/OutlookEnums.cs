@@ -4,9 +4,8 @@ namespace NetOffice.OutlookApi.Enums
 {
     public enum OlObjectClass
     {
-        olApplication = 0, olNamespace = 1, olFolder = 2, olRecipient = 4, olAttachment = 5, olAddressEntry = 8,
         olAppointment = 26, olExplorer = 34, olInspector = 35, olContact = 40, olDocument = 41, olMail = 43,
-        olReport = 46, olTask = 48, olSelection = 74, olStore = 84, olConversation = 178
+        olReport = 46, olTask = 48, olSelection = 74, olConversation = 178
     }
     public enum OlItemType { olMailItem = 0, olAppointmentItem = 1, olContactItem = 2, olTaskItem = 3 }
     public enum OlDefaultFolders
@@ -34,6 +33,5 @@ namespace NetOffice.OutlookApi.Enums
         olExchangeUserAddressEntry = 0, olExchangeRemoteUserAddressEntry = 5, olOutlookContactAddressEntry = 10, olSmtpAddressEntry = 30
     }
     public enum OlDefaultSelectNamesDisplayMode { olDefaultMail = 1, olDefaultDelegates = 7 }
-    public enum OlImportance { olImportanceLow = 0, olImportanceNormal = 1, olImportanceHigh = 2 }
     public enum OlFolderDisplayMode { olFolderDisplayNormal = 0, olFolderDisplayFolderOnly = 1, olFolderDisplayNoNavigation = 2 }
 }

@@ -17,22 +17,13 @@ namespace NetOffice.OutlookApi
 {
     public abstract class OutlookItem : COMObject
     {
-        protected OutlookItem() { Set(DateTime.Now, nameof(CreationTime)); }
+        protected OutlookItem() { }
         protected OutlookItem(ICOMObject parentObject, object comProxy) : base(parentObject, comProxy) { }
 
         public abstract OlObjectClass Class { get; }
-        public Application Application => Get<Application>();
-        public NameSpace Session => Application?.Session;
-        public object Parent => Get<object>();
         public string EntryID => Get<string>();
-        public string MessageClass { get => Get<string>(); set => Set(value); }
         public string Subject { get => Get<string>(); set => Set(value); }
         public virtual string Body { get => Get<string>(); set => Set(value); }
-        public string Categories { get => Get<string>(); set => Set(value); }
-        public DateTime CreationTime => Get<DateTime>();
-        public DateTime LastModificationTime => Get<DateTime>();
-        public bool Saved => Get<bool>();
-        public int Size => Body?.Length ?? 0;
         public Attachments Attachments => Child(() => new Attachments());
         internal Attachments AttachmentList => Own(() => new Attachments(), nameof(Attachments));
         public UserProperties UserProperties => Child(() => new UserProperties());
@@ -61,46 +52,29 @@ namespace NetOffice.OutlookApi
         {
             var item = (OutlookItem)Raw;
             if (item.EntryID == null) item.Set(Guid.NewGuid().ToString("N").ToUpperInvariant() + Guid.NewGuid().ToString("N").ToUpperInvariant(), nameof(EntryID));
-            item.Set(DateTime.Now, nameof(LastModificationTime));
-            item.Set(true, nameof(Saved));
-            var folder = item.Peek(nameof(Parent)) as MAPIFolder ?? item.DefaultFolder();
-            item.Set(folder, nameof(Parent));
+            var folder = item.Peek("Parent") as MAPIFolder ?? item.DefaultFolder();
+            item.Set(folder, "Parent");
             lock (folder.ItemList)
                 if (!folder.ItemList.Contains(item)) folder.ItemList.Add(item);
         }
 
         public void SaveAs(string path, object type = null) => ((OutlookItem)Raw).Write(path);
 
-        public void Delete() => ((OutlookItem)Raw).MoveTo(null);
-
-        public object Move(MAPIFolder destFldr)
-        {
-            ((OutlookItem)Raw).MoveTo(destFldr);
-            return Wrap(Raw);
-        }
-
-        public object Copy()
-        {
-            var copy = Copy((OutlookItem)Raw);
-            copy.Set(Raw.Peek(nameof(Parent)), nameof(Parent));
-            return Wrap(copy);
-        }
-
         internal bool Matches(string query) =>
             (Subject ?? string.Empty).IndexOf(query, StringComparison.CurrentCultureIgnoreCase) >= 0 || (Body ?? string.Empty).IndexOf(query, StringComparison.CurrentCultureIgnoreCase) >= 0;
 
         internal void MoveTo(MAPIFolder folder)
         {
-            if (Peek(nameof(Parent)) is MAPIFolder current)
+            if (Peek("Parent") is MAPIFolder current)
                 lock (current.ItemList) current.ItemList.Remove(this);
-            Set(folder, nameof(Parent));
-            if (folder != null && EntryID != null) Save();
+            Set(folder, "Parent");
+            Save();
         }
 
         internal MAPIFolder DefaultFolder()
         {
-            var session = (NameSpace)((Application)Peek(nameof(Application))).Peek(nameof(Application.Session));
-            var store = (Store)session.Peek(nameof(NameSpace.DefaultStore));
+            var session = (NameSpace)((Application)Peek("Application")).Peek(nameof(Application.Session));
+            var store = (Store)session.Peek("DefaultStore");
             var kind = Class == OlObjectClass.olAppointment ? OlDefaultFolders.olFolderCalendar :
                        Class == OlObjectClass.olTask ? OlDefaultFolders.olFolderTasks :
                        Class == OlObjectClass.olContact ? OlDefaultFolders.olFolderContacts : OlDefaultFolders.olFolderDrafts;
@@ -122,14 +96,16 @@ namespace NetOffice.OutlookApi
                 case OlItemType.olContactItem: item = new ContactItem(); break;
                 default: item = new MailItem(); break;
             }
-            item.Set(application, nameof(Application));
-            item.Set(folder?.UnderlyingObject, nameof(Parent));
+            item.Set(application, "Application");
+            item.Set(folder?.UnderlyingObject, "Parent");
+            if (item is MailItem mail)
+                mail.Set(((NameSpace)application.Peek(nameof(Application.Session))).Peek("DefaultAccount"), nameof(MailItem.SendUsingAccount));
             return item;
         }
 
         internal static OutlookItem Copy(OutlookItem item)
         {
-            return FromXml(ToXml(item), (COMObject)item.Peek(nameof(Application)));
+            return FromXml(ToXml(item), (COMObject)item.Peek("Application"));
         }
 
         internal void Write(string path) => ToXml(this).Save(path);
@@ -143,7 +119,7 @@ namespace NetOffice.OutlookApi
         }
 
         // Links back to the host (application, folder, window, owner) are not written.
-        private static readonly string[] Links = { nameof(Application), nameof(Parent), "Inspector", "Owner" };
+        private static readonly string[] Links = { "Application", "Parent", "Inspector", "Owner" };
 
         private static XElement ToXml(COMObject obj)
         {
@@ -165,7 +141,7 @@ namespace NetOffice.OutlookApi
         private static OutlookItem FromXml(XElement xml, COMObject application)
         {
             var item = (OutlookItem)FromXmlObject(xml);
-            item.Set(application, nameof(Application));
+            item.Set(application, "Application");
             item.Set(null, nameof(EntryID));
             foreach (var owned in item.Snapshot().Select(v => v.Value).OfType<COMObject>())
                 owned.Set(item, "Owner");
@@ -201,11 +177,7 @@ namespace NetOffice.OutlookApi
 
     public class _MailItem : OutlookItem
     {
-        public _MailItem()
-        {
-            MessageClass = "IPM.Note";
-            Set(Guid.NewGuid().ToString("N").ToUpperInvariant(), nameof(ConversationID));
-        }
+        public _MailItem() { }
 
         public _MailItem(ICOMObject parentObject, object comProxy) : base(parentObject, comProxy) { }
 
@@ -223,10 +195,6 @@ namespace NetOffice.OutlookApi
         public bool Sent => Get<bool>();
         public DateTime SentOn => Get<DateTime>();
         public DateTime ReceivedTime { get => Get<DateTime>(); set => Set(value); }
-        public bool UnRead { get => Get<bool>(); set => Set(value); }
-        public OlImportance Importance { get => Get(OlImportance.olImportanceNormal); set => Set(value); }
-        public string ConversationID => Get<string>();
-        public string ConversationTopic => Regex.Replace(Subject ?? string.Empty, @"^(\s*[a-zA-Z]{1,4}:\s*)+", string.Empty);
         public OlBodyFormat BodyFormat { get => Get(OlBodyFormat.olFormatHTML); set => Set(value); }
 
         /// <summary>
@@ -254,14 +222,6 @@ namespace NetOffice.OutlookApi
             }
         }
 
-        public Conversation GetConversation()
-        {
-            var conversation = new Conversation();
-            conversation.Set(ConversationID, nameof(Conversation.ConversationID));
-            conversation.Set(Raw.Peek(nameof(Application)), nameof(Application));
-            return Wrap<Conversation>(conversation);
-        }
-
         /// <summary>
         /// The answer to the sender and to every other recipient but the current user.
         /// </summary>
@@ -269,10 +229,8 @@ namespace NetOffice.OutlookApi
         {
             var mail = (_MailItem)Raw;
             var answer = (MailItem)Create(OlItemType.olMailItem, (COMObject)mail.Peek(nameof(Application)), null);
-            answer.Subject = "RE: " + ConversationTopic;
+            answer.Subject = "RE: " + Regex.Replace(Subject ?? string.Empty, @"^(\s*[a-zA-Z]{1,4}:\s*)+", string.Empty);
             answer.HTMLBody = "<html><body><br><hr>" + WebUtility.HtmlEncode("From: " + SenderName + " Sent: " + SentOn + " Subject: " + Subject) + "<br>" + HTMLBody + "</body></html>";
-            answer.Set(ConversationID, nameof(ConversationID));
-            answer.Set(mail, "InReplyTo");
             var session = (NameSpace)((Application)mail.Peek(nameof(Application))).Peek(nameof(Application.Session));
             var me = ((Recipient)session.Peek(nameof(NameSpace.CurrentUser))).Address;
             if (!string.IsNullOrEmpty(SenderEmailAddress))
@@ -300,8 +258,7 @@ namespace NetOffice.OutlookApi
             mail.Set(true, nameof(Sent));
             mail.Set(DateTime.Now, nameof(SentOn));
             if (mail.Peek("Inspector") is Inspector inspector) inspector.Close(OlInspectorClose.olDiscard);
-            mail.MoveTo((MAPIFolder)((Store)session.Peek(nameof(NameSpace.DefaultStore))).Peek(OlDefaultFolders.olFolderSentMail.ToString()));
-            mail.Save();
+            mail.MoveTo((MAPIFolder)((Store)session.Peek("DefaultStore")).Peek(OlDefaultFolders.olFolderSentMail.ToString()));
         }
 
         private string RecipientNames(OlMailRecipientType type) =>
@@ -326,19 +283,18 @@ namespace NetOffice.OutlookApi
 
     public class AppointmentItem : OutlookItem
     {
-        public AppointmentItem() { MessageClass = "IPM.Appointment"; }
+        public AppointmentItem() { }
         public AppointmentItem(ICOMObject parentObject, object comProxy) : base(parentObject, comProxy) { }
 
         public override OlObjectClass Class => OlObjectClass.olAppointment;
         public DateTime Start { get => Get<DateTime>(); set => Set(value); }
         public DateTime End { get => Get<DateTime>(); set => Set(value); }
-        public string Location { get => Get<string>(); set => Set(value); }
         public bool ReminderSet { get => Get<bool>(); set => Set(value); }
     }
 
     public class TaskItem : OutlookItem
     {
-        public TaskItem() { MessageClass = "IPM.Task"; }
+        public TaskItem() { }
         public TaskItem(ICOMObject parentObject, object comProxy) : base(parentObject, comProxy) { }
 
         public override OlObjectClass Class => OlObjectClass.olTask;
@@ -349,11 +305,10 @@ namespace NetOffice.OutlookApi
 
     public class ContactItem : OutlookItem
     {
-        public ContactItem() { MessageClass = "IPM.Contact"; }
+        public ContactItem() { }
         public ContactItem(ICOMObject parentObject, object comProxy) : base(parentObject, comProxy) { }
 
         public override OlObjectClass Class => OlObjectClass.olContact;
-        public string FullName => string.Join(" ", new[] { FirstName, MiddleName, LastName }.Where(n => !string.IsNullOrWhiteSpace(n)));
         public string FirstName { get => Get<string>(); set => Set(value); }
         public string MiddleName { get => Get<string>(); set => Set(value); }
         public string LastName { get => Get<string>(); set => Set(value); }
@@ -373,7 +328,7 @@ namespace NetOffice.OutlookApi
 
     public class DocumentItem : OutlookItem
     {
-        public DocumentItem() { MessageClass = "IPM.Document"; }
+        public DocumentItem() { }
         public DocumentItem(ICOMObject parentObject, object comProxy) : base(parentObject, comProxy) { }
 
         public override OlObjectClass Class => OlObjectClass.olDocument;
@@ -381,7 +336,7 @@ namespace NetOffice.OutlookApi
 
     public class ReportItem : OutlookItem
     {
-        public ReportItem() { MessageClass = "REPORT.IPM.Note"; }
+        public ReportItem() { }
         public ReportItem(ICOMObject parentObject, object comProxy) : base(parentObject, comProxy) { }
 
         public override OlObjectClass Class => OlObjectClass.olReport;
