@@ -7,7 +7,6 @@ using NetOffice.OfficeApi.Enums;
 namespace NetOffice.OfficeApi
 {
     public delegate void CustomTaskPane_VisibleStateChangeEventHandler(_CustomTaskPane customTaskPaneInst);
-    public delegate void CustomTaskPane_DockPositionStateChangeEventHandler(_CustomTaskPane customTaskPaneInst);
 
     public class _CustomTaskPane : COMObject
     {
