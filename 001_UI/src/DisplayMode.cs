@@ -7,6 +7,10 @@ namespace UI
     {
         DropDown,
         EditableDropDown,
-        Search
+        Search,
+        /// <summary>
+        /// Every item shows, whatever the filter.
+        /// </summary>
+        None
     }
 }

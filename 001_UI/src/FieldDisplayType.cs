@@ -8,5 +8,7 @@ namespace UI
         Read,
         Edit,
         Editable,
+        Modify = Edit,
+        TextBox = 3,
     }
 }

@@ -8,5 +8,12 @@ namespace UI
         Partial,
         StartWith,
         Strict,
+        // The names callers use: Contains is a partial match, StartingWith and Leading match at a
+        // word start, Exact and EqualTo match the whole text.
+        Contains = Partial,
+        StartingWith = StartWith,
+        Leading = StartWith,
+        Exact = Strict,
+        EqualTo = Strict,
     }
 }

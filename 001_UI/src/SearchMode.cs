@@ -7,5 +7,13 @@ namespace UI
     {
         Instant,
         Delayed,
+        /// <summary>
+        /// Filtering the shown items follows the text as it is typed.
+        /// </summary>
+        Filter = Instant,
+        /// <summary>
+        /// A search runs when asked for (Enter).
+        /// </summary>
+        Search = Delayed,
     }
 }

@@ -1,10 +1,9 @@
 namespace UI.Controls
 {
-	using UI.Extensions;
 	using GalaSoft.MvvmLight;
 	using GalaSoft.MvvmLight.Messaging;
 	using RENVADEX.Shared.Utilities.Logging;
-	using Microsoft.Windows.Shell;
+	using System.Windows.Shell;
 	using System;
 	using System.Windows;
 	using System.Windows.Controls;

@@ -9,5 +9,11 @@ namespace UI.Error
         WARNING = 0,
         ERROR = 1,
         FATAL = 2,
+        Warning = WARNING,
+        Error = ERROR,
+        /// <summary>
+        /// A message about a field the user cannot change.
+        /// </summary>
+        ReadOnly = 3,
     }
 }
