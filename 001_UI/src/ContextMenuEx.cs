@@ -3,7 +3,7 @@ using System.Windows.Controls;
 namespace UI
 {
     /// <summary>
-    /// A context menu declared as a resource of the control it belongs to.
+    /// The UI library's context menu; callers use it as a plain ContextMenu.
     /// </summary>
     public class ContextMenuEx : ContextMenu
     {

@@ -1,13 +1,14 @@
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
+using RENVADEX.Shared.Utilities;
 
 namespace UI
 {
     /// <summary>
-    /// A text box that raises Search: in Instant (Filter) mode on every change of the text, in
-    /// Delayed (Search) mode on Enter. Escape clears the text and raises OnClear. SearchScope
-    /// tells what the text searches; a change of it raises ScopeChanged.
+    /// A text box that raises Search: in Instant (Filter) mode when the text has changed and typing
+    /// pauses, in Delayed (Search) mode on Enter. Escape clears the text and raises OnClear.
+    /// SearchScope tells what the text searches; a change of it raises ScopeChanged.
     /// </summary>
     public class SearchTextBox : TextBox
     {
@@ -20,6 +21,9 @@ namespace UI
             new PropertyMetadata(null, (d, e) => ((SearchTextBox)d).RaiseEvent(new RoutedEventArgs(ScopeChangedEvent))));
         public static readonly DependencyProperty SelectedValueProperty = DependencyProperty.Register("SelectedValue", typeof(object), typeof(SearchTextBox),
             new PropertyMetadata(null, (d, e) => ((SearchTextBox)d).SearchScope = e.NewValue));
+
+        // The pause in typing, in milliseconds, after which Instant mode searches.
+        private readonly DelayedActionToken _instantSearch = new DelayedActionToken(500);
 
         public event RoutedEventHandler Search
         {
@@ -67,6 +71,7 @@ namespace UI
 
         public void RaiseSearchEvent()
         {
+            _instantSearch.Cancel();
             IsSearchTriggered = !string.IsNullOrEmpty(Text);
             RaiseEvent(new RoutedEventArgs(SearchEvent));
         }
@@ -77,6 +82,7 @@ namespace UI
         public void ClearText()
         {
             Text = string.Empty;
+            _instantSearch.Cancel();
             IsSearchTriggered = false;
             RaiseEvent(new RoutedEventArgs(OnClearEvent));
         }
@@ -92,7 +98,7 @@ namespace UI
             if (string.IsNullOrEmpty(Text))
                 IsSearchTriggered = false;
             if (SearchMode == SearchMode.Instant)
-                RaiseSearchEvent();
+                _instantSearch.InvokeAction(RaiseSearchEvent, Dispatcher);
         }
 
         protected override void OnKeyDown(KeyEventArgs e)
