@@ -66,21 +66,21 @@ namespace RENVADEX.Core
                 }
 
                 cts = new CancellationTokenSource();
-                Task.Factory.StartNew(() =>
+                System.Threading.Tasks.Task.Factory.StartNew(() =>
                 {
                     return Save(cts.Token);
                 }, cts.Token).ConfigureAwait(false);
             }
         }
 
-        private async Task Save(CancellationToken ct)
+        private async System.Threading.Tasks.Task Save(CancellationToken ct)
         {
             try
             {
                 // This wait is what merges repeated invalidations. Cancellation is checked only
                 // after it, so a superseded save still waits the full five seconds, then returns
                 // without writing.
-                await Task.Delay(5000);
+                await System.Threading.Tasks.Task.Delay(5000);
                 if (ct.IsCancellationRequested)
                 {
                     return;

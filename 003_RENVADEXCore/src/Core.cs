@@ -19,8 +19,9 @@ namespace RENVADEX.Core
         /// reads back if it changes.
         /// </summary>
         [XmlEnum("DORVIMEX Remedy RENVADEX")]
-        Remedy = 0,
-        ServiceNow = 1
+        DORVIMEXRemedy = 0,
+        ServiceNow = 1,
+        BWA = 2
     }
 
     /// <summary>
@@ -50,7 +51,7 @@ namespace RENVADEX.Core
         [Description("Replace Pattern")] ReplacePattern = 6
     }
 
-    public enum AuthenticationTypes { Unknown, Password, RSSO }
+    public enum AuthenticationTypes { Unknown, Password, RSSO, Token }
 
     /// <summary>
     /// Runs one call against a service proxy and hands back its result.

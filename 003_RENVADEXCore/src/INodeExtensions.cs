@@ -1,4 +1,4 @@
-using QuickSearchExpression;
+using static RENVADEX.Core.QuickSearchExpression;
 using System;
 using System.Collections.Generic;
 using System.Linq;

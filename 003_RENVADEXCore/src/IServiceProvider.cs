@@ -6,7 +6,6 @@ using System.ServiceModel.Description;
 using System.Threading.Tasks;
 
 using RENVADEX.Core.DORVIMEX.AR;
-using RENVADEX.Core.Collections;
 using RENVADEX.Core.SOAP;
 
 namespace RENVADEX.Core
@@ -33,7 +32,7 @@ namespace RENVADEX.Core
         /// <summary>
         /// Async counterpart of InitCheck, taking the same arguments.
         /// </summary>
-        Task InitCheckAsync(RENVADEXServer server, GetCredentialProxy credentialProxy);
+        System.Threading.Tasks.Task InitCheckAsync(RENVADEXServer server, GetCredentialProxy credentialProxy);
         void UpdateApplicationProfile(RENVADEXServer server, GetCredentialProxy credentialProxy);
         void ValidateServerLicense(RENVADEXServer server, GetCredentialProxy credentialProxy, Type interfaceType);
         void RegisterUser(RENVADEXServer server, GetCredentialProxy credentialProxy, string userEmail, string userName);

@@ -8,7 +8,6 @@ using System.Linq.Expressions;
 using System.Reflection;
 using System.Security.Principal;
 using System.Text;
-using RENVADEX.Core.TOPS.Script;
 using RENVADEX.Shared.Utilities;
 using RENVADEX.Shared.Utilities.Logging;
 using Microsoft.CSharp;

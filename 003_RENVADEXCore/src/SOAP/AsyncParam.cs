@@ -5,14 +5,10 @@ namespace RENVADEX.Core.SOAP
     using System.ServiceModel;
     using RENVADEX.Shared;
     using RENVADEX.Core.Tags;
-    using RENVADEX.Core.ProfileManager;
     using System.Management.Automation.Runspaces;
     using System.Windows.Threading;
     using System.DirectoryServices.AccountManagement;
-    using DataType = RENVADEX.Shared.ManagementPack.DataType;
-    using InstanceProperty = RENVADEX.Shared.ManagementPack.InstanceProperty;
     using System.Windows.Forms;
-    using RENVADEX.Core.Module;
 
     // ReSharper disable once InconsistentNaming
     public class AsyncParam<T>

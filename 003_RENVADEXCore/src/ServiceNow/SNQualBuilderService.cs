@@ -1,5 +1,4 @@
 using RENVADEX.Core.SOAP;
-using RENVADEX.Core.TOPS.Script;
 using RENVADEX.Shared.Utilities.Logging;
 using System;
 using System.Linq;

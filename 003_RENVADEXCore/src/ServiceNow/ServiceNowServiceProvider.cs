@@ -1,15 +1,13 @@
 using RENVADEX.Core.REST;
-using RENVADEX.Core.ServiceNow.JSON;
 using RENVADEX.Core.SOAP;
 using RENVADEX.Shared;
 using RENVADEX.Shared.Extensions;
-using RENVADEX.Shared.Install;
 using RENVADEX.Shared.Utilities;
 using RENVADEX.Shared.Utilities.Logging;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using Newtonsoft.Json.Serialization;
-using QuickSearchExpression;
+using static RENVADEX.Core.QuickSearchExpression;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -141,7 +139,7 @@ namespace RENVADEX.Core.ServiceNow
         public async Task<IEnumerable<IID>> ExecQueryAsync<T>(RENVADEXServer server, GetCredentialProxy credentialProxy, RenvadexQuery<T> query, ICoreProvider provider, Func<RenvadexProvider, object, IID> ItemFactory)
            where T : QueryViewBase<T>
         {
-            return await Task.Run<IEnumerable<IID>>(() =>
+            return await System.Threading.Tasks.Task.Run<IEnumerable<IID>>(() =>
             {
                 SNResponse<SNBaseObject[]> response = null;
 
@@ -230,9 +228,9 @@ namespace RENVADEX.Core.ServiceNow
             endpoint.Behaviors.Add(serviceEndPointCredentials);
         }
 
-        public async Task InitCheckAsync(RENVADEXServer server, GetCredentialProxy credentialProxy)
+        public async System.Threading.Tasks.Task InitCheckAsync(RENVADEXServer server, GetCredentialProxy credentialProxy)
         {
-            await Task.Run
+            await System.Threading.Tasks.Task.Run
             (
                 () =>
                 {
@@ -477,7 +475,7 @@ namespace RENVADEX.Core.ServiceNow
 
         public async Task<FieldMatch[]> GetFieldsAsync(RENVADEXServer server, GetCredentialProxy credentialProxy, string form)
         {
-            return await Task.Run(() =>
+            return await System.Threading.Tasks.Task.Run(() =>
            {
                return new FieldMatch[0];
            }).ConfigureAwait(false);
@@ -485,7 +483,7 @@ namespace RENVADEX.Core.ServiceNow
 
         public async Task<SortItem[]> GetSortItems(RENVADEXServer server, GetCredentialProxy credentialProxy, string formName, string contentType)
         {
-            return await Task.Run(() =>
+            return await System.Threading.Tasks.Task.Run(() =>
             {
                 Assembly assembly = Assembly.GetExecutingAssembly();
                 // Empty parts are dropped. For example, formName "incident" with a null

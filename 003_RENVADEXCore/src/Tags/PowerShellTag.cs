@@ -25,7 +25,8 @@ namespace RENVADEX.Core.Tags
         {
             if (runspace != null)
             {
-                var pipeline = runspace.CreatePipeline(command);
+                var pipeline = PowerShell.Create().AddScript(command);
+                pipeline.Runspace = runspace;
 
                 var results = pipeline.Invoke();
 

@@ -1,7 +1,4 @@
-using RENVADEX.Core.Connections.Tasks;
 using RENVADEX.Shared;
-using RENVADEX.Shared.HTML;
-using RENVADEX.Shared.Script;
 
 namespace RENVADEX.Core.Tags
 {

@@ -1,8 +1,5 @@
 using System;
 using System.Text.RegularExpressions;
-using RENVADEX.Core.Actions;
-using RENVADEX.Core.Controls;
-using RENVADEX.Core.Extensions;
 using RENVADEX.Shared;
 
 namespace RENVADEX.Core.Tags

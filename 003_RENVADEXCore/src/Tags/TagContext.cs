@@ -8,7 +8,6 @@ namespace RENVADEX.Core.Tags
     using System.Collections.Generic;
     using System.Text.RegularExpressions;
     using System.Management.Automation;
-    using RENVADEX.Core.Module;
 
     /// <summary>
     /// Holds a value either directly or through a getter evaluated on first read, plus a flag

@@ -1,5 +1,3 @@
-using RENVADEX.Shared.DORVIMEX;
-using RENVADEX.Shared.Mathematics.QuickSearchParser.Token;
 using System;
 using System.Linq;
 using System.Linq.Expressions;

@@ -1,4 +1,3 @@
-using RENVADEX.Core.Extensions;
 using RENVADEX.Shared.Utilities.Logging;
 using System;
 using System.Collections.Generic;

@@ -14,20 +14,14 @@ using System.Collections;
 using System.Text.RegularExpressions;
 using RENVADEX.Core.SOAP;
 using RENVADEX.Core.SOAP.Remedy;
-using CredentialManagement;
 using System.Net.NetworkInformation;
-using RENVADEX.Shared.Models.DORVIMEX.ARserver;
-using helper = RENVADEX.Core.SOAP.Remedy.RemedySrvExtensions;
+using helper = RENVADEX.Core.DORVIMEX.AR.RemedySrvExtensions;
 using RENVADEX.Shared;
 using RENVADEX.Core.SOAP.Remedy.SRV;
 using System.ComponentModel;
-using RENVADEX.Shared.Models.QSE;
-using RENVADEX.Shared.Providers;
 using RENVADEX.Core.DORVIMEX.AR;
-using QuickSearchExpression;
+using static RENVADEX.Core.QuickSearchExpression;
 using System.Diagnostics;
-using RENVADEX.Core.SOAP.Remedy.AOI;
-using RENVADEX.Core.SOAP.Remedy.CFG;
 using System.Web.Script.Serialization;
 using RENVADEX.Shared.Utilities;
 
@@ -165,7 +159,7 @@ namespace RENVADEX.Core.DORVIMEX.AR
 		public void InitBasicHttpBinding(RENVADEXServer server, BasicHttpBinding basicHttpBinding) { }
 		public void InitService(RENVADEXServer server, NetworkCredential credential, ServiceEndpoint endpoint) { }
 
-		public async Task InitCheckAsync(RENVADEXServer server, GetCredentialProxy credentialProxy)
+		public async System.Threading.Tasks.Task InitCheckAsync(RENVADEXServer server, GetCredentialProxy credentialProxy)
 		{
 			await Task.Run(() => InitCheck(server, credentialProxy));
 		}

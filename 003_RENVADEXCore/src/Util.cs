@@ -1,0 +1,34 @@
+using System.IO;
+using System.IO.Compression;
+using System.Text;
+
+namespace RENVADEX.Core
+{
+    public static class Util
+    {
+        /// <summary>
+        /// GZip of the UTF-8 text.
+        /// </summary>
+        public static byte[] Zip(string text)
+        {
+            using (var output = new MemoryStream())
+            {
+                using (var gzip = new GZipStream(output, CompressionMode.Compress))
+                {
+                    var bytes = Encoding.UTF8.GetBytes(text);
+                    gzip.Write(bytes, 0, bytes.Length);
+                }
+                return output.ToArray();
+            }
+        }
+
+        public static string Unzip(byte[] data)
+        {
+            using (var gzip = new GZipStream(new MemoryStream(data), CompressionMode.Decompress))
+            using (var reader = new StreamReader(gzip, Encoding.UTF8))
+            {
+                return reader.ReadToEnd();
+            }
+        }
+    }
+}
