@@ -50,7 +50,7 @@ namespace RENVADEX.Core.SOAP.Remedy
             // needed. The async path has to read GetListResponse1 from the response object
             // instead. Both send the same credentials twice: once to Call and once inside the
             // AuthenticationInfo header of the request.
-            return server.Call(credential, authentication, (RenvadexService) => RenvadexService.GetList(
+            return server.Call<ApplicationProfile_PortTypeClient, ApplicationProfile_PortType, AppProfile[]>(credential, authentication, (RenvadexService) => RenvadexService.GetList(
                 _authenticationInfo, new InputMapping5()
                 {
                     Qualification = Qualification,
@@ -112,7 +112,7 @@ namespace RENVADEX.Core.SOAP.Remedy
             // rather than a NullReferenceException. Callers must treat null as distinct from an
             // empty result. The response wrapper exposes the array as GetListResponse1, unlike the
             // user and enum lists, which use GetListResponse.
-            return (await server.Call(credential, authentication, async (RenvadexService) => await RenvadexService.GetListAsync(
+            return (await server.Call<ApplicationProfile_PortTypeClient, ApplicationProfile_PortType, Task<GetListResponse>>(credential, authentication, async (RenvadexService) => await RenvadexService.GetListAsync(
                 _authenticationInfo, new InputMapping5()
                 {
                     Qualification = Qualification,
@@ -158,7 +158,7 @@ namespace RENVADEX.Core.SOAP.Remedy
             // Same filter and paging fields as the profile list, but sent as InputMapping6 so the
             // service runs its GetLastModifyDate operation. The result is AppProfileBase rather
             // than the full AppProfile.
-            return server.Call(credential, authentication, (RenvadexService) => RenvadexService.GetLastModifyDate(
+            return server.Call<ApplicationProfile_PortTypeClient, ApplicationProfile_PortType, AppProfileBase[]>(credential, authentication, (RenvadexService) => RenvadexService.GetLastModifyDate(
                 _authenticationInfo, new InputMapping6()
                 {
                     Qualification = Qualification,
@@ -217,7 +217,7 @@ namespace RENVADEX.Core.SOAP.Remedy
 
             // A null response from Call becomes a null array here. The payload property is
             // GetLastModifyDateResponse1.
-            return (await server.Call(credential, authentication, async (RenvadexService) => await RenvadexService.GetLastModifyDateAsync(
+            return (await server.Call<ApplicationProfile_PortTypeClient, ApplicationProfile_PortType, Task<GetLastModifyDateResponse>>(credential, authentication, async (RenvadexService) => await RenvadexService.GetLastModifyDateAsync(
                 _authenticationInfo, new InputMapping6()
                 {
                     Qualification = Qualification,
@@ -267,7 +267,7 @@ namespace RENVADEX.Core.SOAP.Remedy
 
             // Only the Request_ID of the created record is kept; the rest of the response is
             // dropped. A null response gives a null id instead of throwing.
-            return server.Call(credential, authentication, (RenvadexService) => RenvadexService.Create(
+            return server.Call<UserRegistry_PortTypeClient, UserRegistry_PortType, OutputMapping1>(credential, authentication, (RenvadexService) => RenvadexService.Create(
                 _authenticationInfo, Create1_7255e238))?.Request_ID;
         }
 
@@ -321,7 +321,7 @@ namespace RENVADEX.Core.SOAP.Remedy
             await Create_20f930f2Proxy(Create_20f930f2);
 
             // Returns only Request_ID, or null when Call returns null.
-            return (await server.Call(credential, authentication, async (RenvadexService) => await RenvadexService.CreateAsync(
+            return (await server.Call<UserRegistry_PortTypeClient, UserRegistry_PortType, Task<CreateResponse>>(credential, authentication, async (RenvadexService) => await RenvadexService.CreateAsync(
                 _authenticationInfo, Create_20f930f2)))?.Request_ID;
         }
 
@@ -358,7 +358,7 @@ namespace RENVADEX.Core.SOAP.Remedy
             // InputMapping61 selects the user registry list operation. The same Qualification,
             // startRecord and maxLimit strings are passed through unchanged, so paging is
             // expressed as text and not validated here.
-            return server.Call(credential, authentication, (RenvadexService) => RenvadexService.GetList(
+            return server.Call<UserRegistry_PortTypeClient, UserRegistry_PortType, UserRegistry[]>(credential, authentication, (RenvadexService) => RenvadexService.GetList(
                 _authenticationInfo, new InputMapping61()
                 {
                     Qualification = Qualification,
@@ -416,7 +416,7 @@ namespace RENVADEX.Core.SOAP.Remedy
 
             // The array is read from GetListResponse, not GetListResponse1 as for application
             // profiles. A null response gives null.
-            return (await server.Call(credential, authentication, async (RenvadexService) => await RenvadexService.GetListAsync(
+            return (await server.Call<UserRegistry_PortTypeClient, UserRegistry_PortType, Task<GetListResponse1>>(credential, authentication, async (RenvadexService) => await RenvadexService.GetListAsync(
                 _authenticationInfo, new InputMapping61()
                 {
                     Qualification = Qualification,
@@ -461,7 +461,7 @@ namespace RENVADEX.Core.SOAP.Remedy
             Set1_da20cae3Proxy(Set1_da20cae3);
 
             // Only Request_ID is returned from the update response. A null response gives null.
-            return server.Call(credential, authentication, (RenvadexService) => RenvadexService.Set(
+            return server.Call<UserRegistry_PortTypeClient, UserRegistry_PortType, OutputMapping3>(credential, authentication, (RenvadexService) => RenvadexService.Set(
                 _authenticationInfo, Set1_da20cae3))?.Request_ID;
         }
 
@@ -511,7 +511,7 @@ namespace RENVADEX.Core.SOAP.Remedy
             await Set_cac37a83Proxy(Set_cac37a83);
 
             // Returns Request_ID, or null when Call returns null.
-            return (await server.Call(credential, authentication, async (RenvadexService) => await RenvadexService.SetAsync(
+            return (await server.Call<UserRegistry_PortTypeClient, UserRegistry_PortType, Task<SetResponse>>(credential, authentication, async (RenvadexService) => await RenvadexService.SetAsync(
                 _authenticationInfo, Set_cac37a83)))?.Request_ID;
         }
 
@@ -547,7 +547,7 @@ namespace RENVADEX.Core.SOAP.Remedy
 
             // InputMapping51 selects the enum value list operation, and the result type is
             // OutputMapping5EnumValues. Filter and paging strings pass through unchanged.
-            return server.Call(credential, authentication, (RenvadexService) => RenvadexService.GetList(
+            return server.Call<FormFieldEnumValuesLookup_PortTypeClient, FormFieldEnumValuesLookup_PortType, OutputMapping5EnumValues[]>(credential, authentication, (RenvadexService) => RenvadexService.GetList(
                _authenticationInfo, new InputMapping51()
                {
                    Qualification = Qualification,
@@ -604,7 +604,7 @@ namespace RENVADEX.Core.SOAP.Remedy
             _authenticationInfo.authentication = authentication;
 
             // Reads GetListResponse from the response. A null response gives a null array.
-            return (await server.Call(credential, authentication, async (RenvadexService) => await RenvadexService.GetListAsync(
+            return (await server.Call<FormFieldEnumValuesLookup_PortTypeClient, FormFieldEnumValuesLookup_PortType, Task<GetListResponse2>>(credential, authentication, async (RenvadexService) => await RenvadexService.GetListAsync(
                _authenticationInfo, new InputMapping51()
                {
                    Qualification = Qualification,
@@ -650,7 +650,7 @@ namespace RENVADEX.Core.SOAP.Remedy
 
             // InputMapping52 selects the field property list operation, which returns
             // FieldProperty items. Filter and paging strings are passed as given.
-            return server.Call(credential, authentication, (RenvadexService) => RenvadexService.GetList(
+            return server.Call<DataProperties_PortTypeClient, DataProperties_PortType, FieldProperty[]>(credential, authentication, (RenvadexService) => RenvadexService.GetList(
                 _authenticationInfo, new InputMapping52()
                 {
                     Qualification = Qualification,

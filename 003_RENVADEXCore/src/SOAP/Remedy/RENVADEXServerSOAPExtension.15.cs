@@ -56,7 +56,7 @@ namespace RENVADEX.Core.SOAP.Remedy
             // The callback proxy gets the service client and the authentication header, and it
             // chooses the operation. Its result is returned unchanged, so a null reply gives null
             // and is not turned into an error here.
-            return (await server.Call(credential, authentication, async (RENVADEX.Core.SOAP.Remedy.SRM.SRM_RequestInterface_PortTypeClient RenvadexService) => await Set_a9e2fa8dProxy.Invoke(RenvadexService, _authenticationInfo)));
+            return (await server.Call<SRM.SRM_RequestInterface_PortTypeClient, SRM.SRM_RequestInterface_PortType, Task<string>>(credential, authentication, async (RENVADEX.Core.SOAP.Remedy.SRM.SRM_RequestInterface_PortTypeClient RenvadexService) => await Set_a9e2fa8dProxy.Invoke(RenvadexService, _authenticationInfo)));
         }
 
         /// <summary>
@@ -94,7 +94,7 @@ namespace RENVADEX.Core.SOAP.Remedy
             // The blocking GetList returns the array directly, so nothing needs unwrapping.
             // Qualification, startRecord and maxLimit go to the server as strings without parsing,
             // so a value that is not a number is only rejected by the server.
-            return server.Call(credential, authentication, (RENVADEX.Core.SOAP.Remedy.SRM.SRM_RequestInterface_PortTypeClient RenvadexService) => RenvadexService.GetList(_authenticationInfo, new InputMapping51 { Qualification = Qualification, startRecord = startRecord, maxLimit = maxLimit }));
+            return server.Call<SRM.SRM_RequestInterface_PortTypeClient, SRM.SRM_RequestInterface_PortType, SRM.Request[]>(credential, authentication, (RENVADEX.Core.SOAP.Remedy.SRM.SRM_RequestInterface_PortTypeClient RenvadexService) => RenvadexService.GetList(_authenticationInfo, new InputMapping51 { Qualification = Qualification, startRecord = startRecord, maxLimit = maxLimit }));
         }
 
         /// <summary>
@@ -151,7 +151,7 @@ namespace RENVADEX.Core.SOAP.Remedy
             // The reply wrapper is null-propagated, so a missing reply gives a null array instead
             // of a NullReferenceException. A caller must treat null and an empty array as two
             // different outcomes.
-            return (await server.Call(credential, authentication, async (RENVADEX.Core.SOAP.Remedy.SRM.SRM_RequestInterface_PortTypeClient RenvadexService) => await RenvadexService.GetListAsync(_authenticationInfo, new InputMapping51 { Qualification = Qualification, startRecord = startRecord, maxLimit = maxLimit })))?.GetListResponse;
+            return (await server.Call<SRM.SRM_RequestInterface_PortTypeClient, SRM.SRM_RequestInterface_PortType, Task<SRM.GetListResponse1>>(credential, authentication, async (RENVADEX.Core.SOAP.Remedy.SRM.SRM_RequestInterface_PortTypeClient RenvadexService) => await RenvadexService.GetListAsync(_authenticationInfo, new InputMapping51 { Qualification = Qualification, startRecord = startRecord, maxLimit = maxLimit })))?.GetListResponse;
         }
 
         /// <summary>
@@ -186,7 +186,7 @@ namespace RENVADEX.Core.SOAP.Remedy
             _authenticationInfo.authentication = authentication;
             // Only BaseRequest is kept from the reply. A null reply gives a null RequestLight, not
             // an exception.
-            return server.Call(credential, authentication, (RENVADEX.Core.SOAP.Remedy.SRM.SRM_RequestInterface_PortTypeClient RenvadexService) => RenvadexService.GetLastModifyDate(_authenticationInfo, new InputMapping61 { Request_ID = Request_ID }))?.BaseRequest;
+            return server.Call<SRM.SRM_RequestInterface_PortTypeClient, SRM.SRM_RequestInterface_PortType, SRM.OutputMapping61>(credential, authentication, (RENVADEX.Core.SOAP.Remedy.SRM.SRM_RequestInterface_PortTypeClient RenvadexService) => RenvadexService.GetLastModifyDate(_authenticationInfo, new InputMapping61 { Request_ID = Request_ID }))?.BaseRequest;
         }
 
         /// <summary>
@@ -233,7 +233,7 @@ namespace RENVADEX.Core.SOAP.Remedy
             _authenticationInfo.password = credential.Password;
             _authenticationInfo.authentication = authentication;
             // As in the blocking version, a null reply gives a null RequestLight.
-            return (await server.Call(credential, authentication, async (RENVADEX.Core.SOAP.Remedy.SRM.SRM_RequestInterface_PortTypeClient RenvadexService) => await RenvadexService.GetLastModifyDateAsync(_authenticationInfo, new InputMapping61 { Request_ID = Request_ID })))?.BaseRequest;
+            return (await server.Call<SRM.SRM_RequestInterface_PortTypeClient, SRM.SRM_RequestInterface_PortType, Task<SRM.GetLastModifyDateResponse>>(credential, authentication, async (RENVADEX.Core.SOAP.Remedy.SRM.SRM_RequestInterface_PortTypeClient RenvadexService) => await RenvadexService.GetLastModifyDateAsync(_authenticationInfo, new InputMapping61 { Request_ID = Request_ID })))?.BaseRequest;
         }
 
         /// <summary>
@@ -270,7 +270,7 @@ namespace RENVADEX.Core.SOAP.Remedy
             // point gives a null Approval. InputMapping2 is fully qualified because the AP and CHG
             // namespaces both define a type with that name and both are imported, so the bare name
             // would be ambiguous.
-            return (await server.Call(credential, authentication, async (RENVADEX.Core.SOAP.Remedy.AP.AP_DetailSignature_PortTypeClient RenvadexService) => await RenvadexService.GetAsync(_authenticationInfo, new RENVADEX.Core.SOAP.Remedy.AP.InputMapping2 { Request_ID = Request_ID })))?.GetResponse1?.Approval;
+            return (await server.Call<AP.AP_DetailSignature_PortTypeClient, AP.AP_DetailSignature_PortType, Task<AP.GetResponse>>(credential, authentication, async (RENVADEX.Core.SOAP.Remedy.AP.AP_DetailSignature_PortTypeClient RenvadexService) => await RenvadexService.GetAsync(_authenticationInfo, new RENVADEX.Core.SOAP.Remedy.AP.InputMapping2 { Request_ID = Request_ID })))?.GetResponse1?.Approval;
         }
         #endregion
 
@@ -292,7 +292,7 @@ namespace RENVADEX.Core.SOAP.Remedy
             _authenticationInfo.authentication = authentication;
             // The change is taken from two null-propagated levels, so an empty reply gives null
             // instead of throwing.
-            return (await server.Call(credential, authentication, async (RENVADEX.Core.SOAP.Remedy.CHG.CHG_ChangeInterface_PortTypeClient RenvadexService) => await RenvadexService.GetChangeAsync(_authenticationInfo, new GetInputMap { Infrastructure_Change_ID = Infrastructure_Change_ID })))?.GetChangeResponse1?.Change;
+            return (await server.Call<CHG.CHG_ChangeInterface_PortTypeClient, CHG.CHG_ChangeInterface_PortType, Task<CHG.GetChangeResponse>>(credential, authentication, async (RENVADEX.Core.SOAP.Remedy.CHG.CHG_ChangeInterface_PortTypeClient RenvadexService) => await RenvadexService.GetChangeAsync(_authenticationInfo, new GetInputMap { Infrastructure_Change_ID = Infrastructure_Change_ID })))?.GetChangeResponse1?.Change;
         }
         /// <summary>
         /// Renvoi la liste des demandes de changement
@@ -312,7 +312,7 @@ namespace RENVADEX.Core.SOAP.Remedy
             _authenticationInfo.authentication = authentication;
             // A null reply or a null GetChangeListResponse1 gives a null array. Paging values are
             // passed to the server as strings without checking.
-            return (await server.Call(credential, authentication, async (RENVADEX.Core.SOAP.Remedy.CHG.CHG_ChangeInterface_PortTypeClient RenvadexService) => await RenvadexService.GetChangeListAsync(_authenticationInfo, new GetListInputMap { Qualification = Qualification, startRecord = startRecord, maxLimit = maxLimit })))?.GetChangeListResponse1?.Changes;
+            return (await server.Call<CHG.CHG_ChangeInterface_PortTypeClient, CHG.CHG_ChangeInterface_PortType, Task<CHG.GetChangeListResponse>>(credential, authentication, async (RENVADEX.Core.SOAP.Remedy.CHG.CHG_ChangeInterface_PortTypeClient RenvadexService) => await RenvadexService.GetChangeListAsync(_authenticationInfo, new GetListInputMap { Qualification = Qualification, startRecord = startRecord, maxLimit = maxLimit })))?.GetChangeListResponse1?.Changes;
         }
 
         /// <summary>
@@ -336,7 +336,7 @@ namespace RENVADEX.Core.SOAP.Remedy
             await SetChange_b1ae92b2Proxy.Invoke(SetChange_b1ae92b2);
             // Only Request_ID is returned from the creation reply. It is null when the reply or
             // SetChangeResponse1 is missing.
-            return (await server.Call(credential, authentication, async (RENVADEX.Core.SOAP.Remedy.CHG.CHG_ChangeInterface_PortTypeClient RenvadexService) => await RenvadexService.SetChangeAsync(_authenticationInfo, SetChange_b1ae92b2)))?.SetChangeResponse1?.Request_ID;
+            return (await server.Call<CHG.CHG_ChangeInterface_PortTypeClient, CHG.CHG_ChangeInterface_PortType, Task<CHG.SetChangeResponse>>(credential, authentication, async (RENVADEX.Core.SOAP.Remedy.CHG.CHG_ChangeInterface_PortTypeClient RenvadexService) => await RenvadexService.SetChangeAsync(_authenticationInfo, SetChange_b1ae92b2)))?.SetChangeResponse1?.Request_ID;
         }
 
         /// <summary>
@@ -357,7 +357,7 @@ namespace RENVADEX.Core.SOAP.Remedy
             _authenticationInfo.authentication = authentication;
             // InputMapping2 is the CHG type, qualified to tell it apart from the AP type of the
             // same name. A missing reply level gives a null array of work notes.
-            return (await server.Call(credential, authentication, async (RENVADEX.Core.SOAP.Remedy.CHG.CHG_ChangeInterface_PortTypeClient RenvadexService) => await RenvadexService.GetChangeWorkInfoListAsync(_authenticationInfo, new RENVADEX.Core.SOAP.Remedy.CHG.InputMapping2 { Qualification = Qualification, startRecord = startRecord, maxLimit = maxLimit })))?.GetChangeWorkInfoListResponse1?.ChangeWorkInfo;
+            return (await server.Call<CHG.CHG_ChangeInterface_PortTypeClient, CHG.CHG_ChangeInterface_PortType, Task<CHG.GetChangeWorkInfoListResponse>>(credential, authentication, async (RENVADEX.Core.SOAP.Remedy.CHG.CHG_ChangeInterface_PortTypeClient RenvadexService) => await RenvadexService.GetChangeWorkInfoListAsync(_authenticationInfo, new RENVADEX.Core.SOAP.Remedy.CHG.InputMapping2 { Qualification = Qualification, startRecord = startRecord, maxLimit = maxLimit })))?.GetChangeWorkInfoListResponse1?.ChangeWorkInfo;
         }
         #endregion
     }
