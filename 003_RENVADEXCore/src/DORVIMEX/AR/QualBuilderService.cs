@@ -427,7 +427,7 @@ namespace RENVADEX.Core.DORVIMEX.AR
 
                 // Compiling runs on a worker thread; the await makes the runner attached to the
                 // provider before the script runs below.
-                await Task.Run(() => BuildQual(provider, qual));
+                await System.Threading.Tasks.Task.Run(() => BuildQual(provider, qual));
 
                 return await RunClientScriptAsync(server, credentialProxy, provider).ConfigureAwait(false);
             }

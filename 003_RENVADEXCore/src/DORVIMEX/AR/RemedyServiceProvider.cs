@@ -161,7 +161,7 @@ namespace RENVADEX.Core.DORVIMEX.AR
 
 		public async System.Threading.Tasks.Task InitCheckAsync(RENVADEXServer server, GetCredentialProxy credentialProxy)
 		{
-			await Task.Run(() => InitCheck(server, credentialProxy));
+			await System.Threading.Tasks.Task.Run(() => InitCheck(server, credentialProxy));
 		}
 		/// <summary>
 		/// This is double-checked initialisation. The flag is tested without the lock, and again
@@ -652,7 +652,7 @@ namespace RENVADEX.Core.DORVIMEX.AR
 							{
 								if (OBOScope == null || (expirationDate.HasValue && expirationDate.Value < DateTime.Now))
 								{
-									var scope = await Task.Run(async () => await server.ServiceAsyncOBO(cred, "GET_OBO_UNION_SCOPE", "$USER$"));
+									var scope = await System.Threading.Tasks.Task.Run(async () => await server.ServiceAsyncOBO(cred, "GET_OBO_UNION_SCOPE", "$USER$"));
 									var tableQual2 = scope?.TableQual2;
 									expirationDate = scope?.ExpirationDate;
 									
@@ -1470,7 +1470,7 @@ namespace RENVADEX.Core.DORVIMEX.AR
 				if (String.IsNullOrWhiteSpace(server.Locale)) filters.Add(QualBuilder.QualEquals("Locale", Keywords.NULL));
 				else filters.Add(QualBuilder.OR(QualBuilder.QualLike("Locale", server.Locale + "%"), QualBuilder.QualEquals("Locale", Keywords.NULL)));
 				var filter = QualBuilder.AND(filters.ToArray());
-				var Providers = await Task.Run(() => server.GetDataProviderList(credentialProxy, filter, "0", "1000")).ConfigureAwait(false);
+				var Providers = await System.Threading.Tasks.Task.Run(() => server.GetDataProviderList(credentialProxy, filter, "0", "1000")).ConfigureAwait(false);
 				if (Providers != null && Providers.Any())
 				{
 					var sorted = Providers.Where(p => p.API <= CURRENT_API).OrderBy(p => p.API).GroupBy(p => p.ProviderName).Select(p => GetValueOrDefault(p, server.Locale)).ToArray();
@@ -1731,7 +1731,7 @@ namespace RENVADEX.Core.DORVIMEX.AR
 						// table being built. Callers that received the list from SearchMenuItems
 						// hold the same instance and see it refilled in place.
 						_searchMenuItems.Clear();
-						await Task.Run(() =>
+						await System.Threading.Tasks.Task.Run(() =>
 						{
 							// Search fields for the exact session locale are tried first. Only
 							// when that returns nothing are the locale-less (NULL) records used,
@@ -1928,7 +1928,7 @@ namespace RENVADEX.Core.DORVIMEX.AR
 			else filters.Add(QualBuilder.OR(QualBuilder.QualLike("Locale", server.Locale + "%"), QualBuilder.QualEquals("Locale", Keywords.NULL)));
 
 			var filter = QualBuilder.AND(filters.ToArray());
-			var Providers = await Task.Run(() => server.GetSortItemList(credentialProxy, filter, "0", "1000")).ConfigureAwait(false);
+			var Providers = await System.Threading.Tasks.Task.Run(() => server.GetSortItemList(credentialProxy, filter, "0", "1000")).ConfigureAwait(false);
 			if (Providers != null && Providers.Any())
 				return Providers.GroupBy(s => s.Request_ID)
 							.Select(s => GetValueOrDefault(s, server.Locale, l => l.Locale, p => p.Request_ID, (key, c) => c.OrderBy(i => i.overlayProp).LastOrDefault()))

@@ -34,5 +34,5 @@ namespace RENVADEX.Core.SOAP.Remedy.AP
     
     public delegate void InputMapping3ApprovalProxy(InputMapping3Approval Approval);
 
-    public delegate Task InputMapping3ApprovalAsyncProxy(InputMapping3Approval Approval);
+    public delegate System.Threading.Tasks.Task InputMapping3ApprovalAsyncProxy(InputMapping3Approval Approval);
 }

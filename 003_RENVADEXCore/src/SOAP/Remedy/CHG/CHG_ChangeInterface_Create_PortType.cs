@@ -20,5 +20,5 @@ namespace RENVADEX.Core.SOAP.Remedy.CHG
     
     public delegate void CreateInputMapProxy(CreateInputMap Create1_13817ff5);
 
-    public delegate Task CreateInputMapAsyncProxy(CreateInputMap Create_11a20bb9);
+    public delegate System.Threading.Tasks.Task CreateInputMapAsyncProxy(CreateInputMap Create_11a20bb9);
 }

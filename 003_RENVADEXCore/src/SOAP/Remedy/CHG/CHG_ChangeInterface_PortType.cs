@@ -61,11 +61,11 @@ namespace RENVADEX.Core.SOAP.Remedy.CHG
 
     public delegate void SetInputMapProxy(SetInputMap SetChange1_22f912cf);
 
-    public delegate Task InputMapping3AsyncProxy(InputMapping3 SetWorkInfo_29d4cb0);
+    public delegate System.Threading.Tasks.Task InputMapping3AsyncProxy(InputMapping3 SetWorkInfo_29d4cb0);
 
-    public delegate Task InputMapping6WorkInfoAsyncProxy(InputMapping6WorkInfo WorkInfo);
+    public delegate System.Threading.Tasks.Task InputMapping6WorkInfoAsyncProxy(InputMapping6WorkInfo WorkInfo);
 
-    public delegate Task InputMapping7UpdateWorkInfoAsyncProxy(InputMapping7UpdateWorkInfo UpdateWorkInfo);
+    public delegate System.Threading.Tasks.Task InputMapping7UpdateWorkInfoAsyncProxy(InputMapping7UpdateWorkInfo UpdateWorkInfo);
 
-    public delegate Task SetInputMapAsyncProxy(SetInputMap SetChange_b1ae92b2);
+    public delegate System.Threading.Tasks.Task SetInputMapAsyncProxy(SetInputMap SetChange_b1ae92b2);
 }

@@ -50,7 +50,7 @@ namespace RENVADEX.Core.SOAP.Remedy.CTM
 
     public delegate void InputMapping3Proxy(InputMapping3 Set1_6f6ded43);
 
-    public delegate Task InputMapping1AsyncProxy(InputMapping1 Create_69e52b1c);
+    public delegate System.Threading.Tasks.Task InputMapping1AsyncProxy(InputMapping1 Create_69e52b1c);
 
-    public delegate Task InputMapping3AsyncProxy(InputMapping3 Set_f3fd2774);
+    public delegate System.Threading.Tasks.Task InputMapping3AsyncProxy(InputMapping3 Set_f3fd2774);
 }

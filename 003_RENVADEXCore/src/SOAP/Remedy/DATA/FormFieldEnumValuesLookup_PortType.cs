@@ -22,9 +22,9 @@ namespace RENVADEX.Core.SOAP.Remedy.DATA
 
     public delegate void InputMapping12Proxy(InputMapping12 Create1_c46e6615);
 
-    public delegate Task InputMapping11AsyncProxy(InputMapping11 Create_f0dd2ac);
+    public delegate System.Threading.Tasks.Task InputMapping11AsyncProxy(InputMapping11 Create_f0dd2ac);
 
-    public delegate Task InputMapping12AsyncProxy(InputMapping12 Create_bad7be78);
+    public delegate System.Threading.Tasks.Task InputMapping12AsyncProxy(InputMapping12 Create_bad7be78);
 
-    public delegate Task InputMapping1AsyncProxy(InputMapping1 Create_20f930f2);
+    public delegate System.Threading.Tasks.Task InputMapping1AsyncProxy(InputMapping1 Create_20f930f2);
 }
