@@ -14,20 +14,14 @@ using System.Collections;
 using System.Text.RegularExpressions;
 using RENVADEX.Core.SOAP;
 using RENVADEX.Core.SOAP.Remedy;
-using CredentialManagement;
 using System.Net.NetworkInformation;
-using RENVADEX.Shared.Models.DORVIMEX.ARserver;
-using helper = RENVADEX.Core.SOAP.Remedy.RemedySrvExtensions;
+using helper = RENVADEX.Core.DORVIMEX.AR.RemedySrvExtensions;
 using RENVADEX.Shared;
 using RENVADEX.Core.SOAP.Remedy.SRV;
 using System.ComponentModel;
-using RENVADEX.Shared.Models.QSE;
-using RENVADEX.Shared.Providers;
 using RENVADEX.Core.DORVIMEX.AR;
-using QuickSearchExpression;
+using static RENVADEX.Core.QuickSearchExpression;
 using System.Diagnostics;
-using RENVADEX.Core.SOAP.Remedy.AOI;
-using RENVADEX.Core.SOAP.Remedy.CFG;
 using System.Web.Script.Serialization;
 using RENVADEX.Shared.Utilities;
 
@@ -165,9 +159,9 @@ namespace RENVADEX.Core.DORVIMEX.AR
 		public void InitBasicHttpBinding(RENVADEXServer server, BasicHttpBinding basicHttpBinding) { }
 		public void InitService(RENVADEXServer server, NetworkCredential credential, ServiceEndpoint endpoint) { }
 
-		public async Task InitCheckAsync(RENVADEXServer server, GetCredentialProxy credentialProxy)
+		public async System.Threading.Tasks.Task InitCheckAsync(RENVADEXServer server, GetCredentialProxy credentialProxy)
 		{
-			await Task.Run(() => InitCheck(server, credentialProxy));
+			await System.Threading.Tasks.Task.Run(() => InitCheck(server, credentialProxy));
 		}
 		/// <summary>
 		/// This is double-checked initialisation. The flag is tested without the lock, and again
@@ -658,7 +652,7 @@ namespace RENVADEX.Core.DORVIMEX.AR
 							{
 								if (OBOScope == null || (expirationDate.HasValue && expirationDate.Value < DateTime.Now))
 								{
-									var scope = await Task.Run(async () => await server.ServiceAsyncOBO(cred, "GET_OBO_UNION_SCOPE", "$USER$"));
+									var scope = await System.Threading.Tasks.Task.Run(async () => await server.ServiceAsyncOBO(cred, "GET_OBO_UNION_SCOPE", "$USER$"));
 									var tableQual2 = scope?.TableQual2;
 									expirationDate = scope?.ExpirationDate;
 									
@@ -1476,7 +1470,7 @@ namespace RENVADEX.Core.DORVIMEX.AR
 				if (String.IsNullOrWhiteSpace(server.Locale)) filters.Add(QualBuilder.QualEquals("Locale", Keywords.NULL));
 				else filters.Add(QualBuilder.OR(QualBuilder.QualLike("Locale", server.Locale + "%"), QualBuilder.QualEquals("Locale", Keywords.NULL)));
 				var filter = QualBuilder.AND(filters.ToArray());
-				var Providers = await Task.Run(() => server.GetDataProviderList(credentialProxy, filter, "0", "1000")).ConfigureAwait(false);
+				var Providers = await System.Threading.Tasks.Task.Run(() => server.GetDataProviderList(credentialProxy, filter, "0", "1000")).ConfigureAwait(false);
 				if (Providers != null && Providers.Any())
 				{
 					var sorted = Providers.Where(p => p.API <= CURRENT_API).OrderBy(p => p.API).GroupBy(p => p.ProviderName).Select(p => GetValueOrDefault(p, server.Locale)).ToArray();
@@ -1737,7 +1731,7 @@ namespace RENVADEX.Core.DORVIMEX.AR
 						// table being built. Callers that received the list from SearchMenuItems
 						// hold the same instance and see it refilled in place.
 						_searchMenuItems.Clear();
-						await Task.Run(() =>
+						await System.Threading.Tasks.Task.Run(() =>
 						{
 							// Search fields for the exact session locale are tried first. Only
 							// when that returns nothing are the locale-less (NULL) records used,
@@ -1934,7 +1928,7 @@ namespace RENVADEX.Core.DORVIMEX.AR
 			else filters.Add(QualBuilder.OR(QualBuilder.QualLike("Locale", server.Locale + "%"), QualBuilder.QualEquals("Locale", Keywords.NULL)));
 
 			var filter = QualBuilder.AND(filters.ToArray());
-			var Providers = await Task.Run(() => server.GetSortItemList(credentialProxy, filter, "0", "1000")).ConfigureAwait(false);
+			var Providers = await System.Threading.Tasks.Task.Run(() => server.GetSortItemList(credentialProxy, filter, "0", "1000")).ConfigureAwait(false);
 			if (Providers != null && Providers.Any())
 				return Providers.GroupBy(s => s.Request_ID)
 							.Select(s => GetValueOrDefault(s, server.Locale, l => l.Locale, p => p.Request_ID, (key, c) => c.OrderBy(i => i.overlayProp).LastOrDefault()))
