@@ -6,6 +6,8 @@ using System.Runtime.InteropServices.ComTypes;
 using System.Text;
 using RENVADEX.Outlook;
 using ComDataObject = System.Runtime.InteropServices.ComTypes.IDataObject;
+using FILETIME = System.Runtime.InteropServices.ComTypes.FILETIME;
+using STATSTG = System.Runtime.InteropServices.ComTypes.STATSTG;
 
 namespace Helpers
 {
