@@ -226,7 +226,7 @@ namespace RENVADEX.Outlook
             try
             {
                 // The icon is put through an ImageList to get an Image the converter accepts.
-                imageObj = ConvertImage.Convert(new ImageList() { Images = { icon } }.Images[0]);
+                imageObj = AxHostConverter.ImageToPictureDisp(new ImageList() { Images = { icon } }.Images[0]);
             }
             catch (Exception ex)
             {
@@ -241,7 +241,7 @@ namespace RENVADEX.Outlook
         {
             try
             {
-                return ConvertImage.Convert(image);
+                return AxHostConverter.ImageToPictureDisp(image);
             }
             catch (Exception ex)
             {
