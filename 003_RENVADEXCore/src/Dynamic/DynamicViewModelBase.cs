@@ -3,13 +3,25 @@ using GalaSoft.MvvmLight;
 namespace RENVADEX.Core.Dynamic
 {
     /// <summary>
-    /// View model whose members can also be read by name.
+    /// View model over a record whose members are only known at run time: they are read from the
+    /// wrapped item by name.
     /// </summary>
     public abstract class DynamicViewModelBase : ViewModelBase
     {
-        public virtual object GetDynamicMember(string memberName, bool throwMissingMemberException = false)
+        private object _wrappedItem;
+
+        public object WrappedItem
         {
-            return DynamicCore.GetDynamicMember(this, memberName, throwMissingMemberException);
+            get { return _wrappedItem; }
+            set { Set(ref _wrappedItem, value); }
+        }
+
+        /// <summary>
+        /// The wrapped item's member of that name; null while nothing is wrapped.
+        /// </summary>
+        public object GetDynamicMember(string memberName, bool throwMissingMemberException = false)
+        {
+            return _wrappedItem?.GetDynamicMember(memberName, throwMissingMemberException);
         }
     }
 }

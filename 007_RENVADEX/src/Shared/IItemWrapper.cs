@@ -6,6 +6,6 @@ namespace RENVADEX.Shared
     /// </summary>
     public interface IItemWrapper
     {
-        object WrappedItem { get; }
+        object WrappedItem { get; set; }
     }
 }
