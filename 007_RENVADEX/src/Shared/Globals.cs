@@ -14,11 +14,6 @@ namespace RENVADEX.Shared
     {
         public const string ProductName = "RENVADEX";
 
-        /// <summary>
-        /// Serializes the script compilations.
-        /// </summary>
-        public static readonly object BuildLock = new object();
-
         static readonly Lazy<TelemetryClient> _telemetryClient = new Lazy<TelemetryClient>(() =>
         {
             // No instrumentation key ships with the add-in, so nothing leaves the machine unless

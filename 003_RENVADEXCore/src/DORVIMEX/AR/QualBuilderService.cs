@@ -480,7 +480,7 @@ namespace RENVADEX.Core.DORVIMEX.AR
                 // The cache is a static, unsynchronised Dictionary shared by all instances, so
                 // every read and write of it happens under this lock; compiles for different
                 // providers also run one at a time.
-                lock (Globals.BuildLock)
+                lock (Script.Globals.BuildLock)
                 {
                     bool triggerGC = false;
                     try

@@ -72,7 +72,7 @@ namespace RENVADEX.Core.Utilities.Script
                 .AddImports("System.Dynamic")
                 .AddImports("RENVADEX.Script.Internal");
 
-            lock (RENVADEX.Shared.Globals.BuildLock)
+            lock (RENVADEX.Script.Globals.BuildLock)
             {
                 foreach (var script in scripts)
                 {
