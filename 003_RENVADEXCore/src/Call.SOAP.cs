@@ -30,6 +30,6 @@ WorkInfos=await server.Call<WOI.WOI_WorkInfo_PortTypeClient,WOI.WOI_WorkInfo_Por
 RenvadexService=>await RenvadexService.GetWorkInfoNoDataAsync(_authenticationInfo,new WOI.InputMapping61(){Qualification=Qualification2,startRecord=startRecord2,maxLimit=maxLimit2}));return
 WorkInfos?.GetWorkInfoNoDataResponse1?.WorkInfos;}public static async Task<string>CreateWorkInfoBy(this RENVADEXServer server,NetworkCredential credential,string authentication,WOI.InputMapping7WorkInfoAsyncProxy
 WorkInfoProxy){AuthenticationInfo _authenticationInfo=new AuthenticationInfo();_authenticationInfo.userName=credential.UserName;_authenticationInfo.password=credential.Password;_authenticationInfo.authentication=authentication;WOI.InputMapping7WorkInfo
-WorkInfo=new WOI.InputMapping7WorkInfo();await WorkInfoProxy.Invoke(WorkInfo);WOI.InputMapping71 CreateWorkInfo_771062cc=WorkInfo;var
+WorkInfo=new WOI.InputMapping7WorkInfo();await WorkInfoProxy.Invoke(WorkInfo);WOI.InputMapping71 CreateWorkInfo_771062cc=new WOI.InputMapping71(){WorkInfo=WorkInfo};var
 WorkInfo_res=await server.Call<WOI.WOI_WorkInfo_PortTypeClient,WOI.WOI_WorkInfo_PortType,Task<WOI.CreateWorkInfoResponse>>(credential,authentication,async
-RenvadexService=>await RenvadexService.CreateWorkInfoAsync(_authenticationInfo,CreateWorkInfo_771062cc));return WorkInfo_res?.CreateWorkInfoResponse1?.WorkInfo_ID;}}}
+RenvadexService=>await RenvadexService.CreateWorkInfoAsync(_authenticationInfo,CreateWorkInfo_771062cc));return WorkInfo_res?.CreateWorkInfoResponse1?.Work_Log_ID;}}}

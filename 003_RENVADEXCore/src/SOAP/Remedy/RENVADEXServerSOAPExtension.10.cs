@@ -160,7 +160,7 @@ namespace RENVADEX.Core.SOAP.Remedy
             // end handle inputs
             
             return
-                server.Call<TMS_WorkInfo_PortTypeClient, TMS_WorkInfo_PortType, OutputMapping61>
+                server.Call<TMS_WorkInfo_PortTypeClient, TMS_WorkInfo_PortType, TMS.OutputMapping61>
                 (
                     credential,
                     authentication,
@@ -209,7 +209,7 @@ namespace RENVADEX.Core.SOAP.Remedy
                         {
                             // The ID is extracted inside the lambda. Call's TResult is then
                             // Task<String>, and the outer await yields the ID directly.
-                            return (await RenvadexService.CreateWorkLogAsync(_authenticationInfo, CreateWorkLog1_ad644e16))?.Work_Info_ID;
+                            return (await RenvadexService.CreateWorkLogAsync(_authenticationInfo, CreateWorkLog1_ad644e16))?.CreateWorkLogResponse1?.Work_Info_ID;
                         }
                     );
         }
@@ -230,7 +230,7 @@ namespace RENVADEX.Core.SOAP.Remedy
             SetWorkLog1_f9aa3664Proxy(SetWorkLog1_f9aa3664);
 
             return
-                server.Call<TMS_WorkInfo_PortTypeClient, TMS_WorkInfo_PortType, OutputMapping8>
+                server.Call<TMS_WorkInfo_PortTypeClient, TMS_WorkInfo_PortType, TMS.OutputMapping8>
                 (
                     credential,
                     authentication,
@@ -272,7 +272,7 @@ namespace RENVADEX.Core.SOAP.Remedy
                     {
                         // The InstanceId is taken inside the lambda, so the Task form returns the
                         // same kind of value as the blocking form.
-                        return (await RenvadexService.SetWorkLogAsync(_authenticationInfo, new InputMapping8UpdateWorkInfo[] { SetWorkLog_aa427013 }))?.InstanceId;
+                        return (await RenvadexService.SetWorkLogAsync(_authenticationInfo, new InputMapping8UpdateWorkInfo[] { SetWorkLog_aa427013 }))?.SetWorkLogResponse1?.InstanceId;
                     }
                 );
         }
@@ -293,14 +293,14 @@ namespace RENVADEX.Core.SOAP.Remedy
 
             // The whole OutputMapping5 is kept, rather than only WorkOrder, so that
             // post-processing and the return both read from one response.
-            OutputMapping5 result =
-                server.Call<WOI_WorkOrderInterface_PortTypeClient, WOI_WorkOrderInterface_PortType, OutputMapping5>
+            WOI.OutputMapping5 result =
+                server.Call<WOI_WorkOrderInterface_PortTypeClient, WOI_WorkOrderInterface_PortType, WOI.OutputMapping5>
                 (
                     credential,
                     authentication,
                     (RenvadexService) =>
                     {
-                        return RenvadexService.GetWorkOrder(_authenticationInfo, new InputMapping5 { Request_ID = Request_ID });
+                        return RenvadexService.GetWorkOrder(_authenticationInfo, new WOI.InputMapping5 { Request_ID = Request_ID });
                     }
                 );
 
@@ -337,7 +337,7 @@ namespace RENVADEX.Core.SOAP.Remedy
                         {
                             // Only the WorkOrder is returned from the response, and it is null
                             // when the response is null.
-                            return (await RenvadexService.GetWorkOrderAsync(_authenticationInfo, new InputMapping5 { Request_ID = Request_ID } ))?.WorkOrder;
+                            return (await RenvadexService.GetWorkOrderAsync(_authenticationInfo, new WOI.InputMapping5 { Request_ID = Request_ID } ))?.GetWorkOrderResponse1?.WorkOrder;
                         }
                     );
         }
@@ -362,7 +362,7 @@ namespace RENVADEX.Core.SOAP.Remedy
                     authentication,
                     (RenvadexService) =>
                     {
-                        return RenvadexService.GetWorkOrderList(_authenticationInfo, new InputMapping6 { Qualification = Qualification, startRecord = startRecord, maxLimit = maxLimit });
+                        return RenvadexService.GetWorkOrderList(_authenticationInfo, new WOI.InputMapping6 { Qualification = Qualification, startRecord = startRecord, maxLimit = maxLimit });
                     }
                 );
 
@@ -395,7 +395,7 @@ namespace RENVADEX.Core.SOAP.Remedy
                         authentication,
                         async (RenvadexService) =>
                         {
-                            return await RenvadexService.GetWorkOrderListAsync(_authenticationInfo, new InputMapping6 { Qualification = Qualification, startRecord = startRecord, maxLimit = maxLimit });
+                            return await RenvadexService.GetWorkOrderListAsync(_authenticationInfo, new WOI.InputMapping6 { Qualification = Qualification, startRecord = startRecord, maxLimit = maxLimit });
                         }
                     ))?
                 .GetWorkOrderListResponse1;
@@ -459,7 +459,7 @@ namespace RENVADEX.Core.SOAP.Remedy
                     {
                         // Request_ID is taken inside the lambda, so Call's TResult is Task<String>
                         // and the awaited value is the ID itself.
-                        return (await RenvadexService.SetWorkOrderAsync(_authenticationInfo, SetWorkOrder_f816feef))?.Request_ID;
+                        return (await RenvadexService.SetWorkOrderAsync(_authenticationInfo, SetWorkOrder_f816feef))?.SetWorkOrderResponse1?.Request_ID;
                     }
                 );
         }

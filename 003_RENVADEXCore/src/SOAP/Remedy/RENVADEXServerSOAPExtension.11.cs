@@ -95,11 +95,11 @@ namespace RENVADEX.Core.SOAP.Remedy
             _authenticationInfo.password = credential.Password;
             _authenticationInfo.authentication = authentication;
 
-            // The type argument is the Async output mapping because the generated client returns a
+            // The type argument is the task of the response because the generated client returns a
             // task here. The await unwraps it, so webResponse is the reply itself, not the task.
             var webResponse =
-                await server.Call<WOI.WOI_WorkOrderInterface_PortTypeClient, WOI.WOI_WorkOrderInterface_PortType, WOI.OutputMapping8Async>(credential, authentication,
-                    new CallWebServiceDelegate<WOI.WOI_WorkOrderInterface_PortTypeClient, WOI.OutputMapping8Async>
+                await server.Call<WOI.WOI_WorkOrderInterface_PortTypeClient, WOI.WOI_WorkOrderInterface_PortType, Task<WOI.GetLastModifyDateResponse>>(credential, authentication,
+                    new CallWebServiceDelegate<WOI.WOI_WorkOrderInterface_PortTypeClient, Task<WOI.GetLastModifyDateResponse>>
                         (delegate (WOI.WOI_WorkOrderInterface_PortTypeClient RenvadexService)
                             {
                                 // No await inside the delegate. The task returned by the client is
@@ -114,7 +114,7 @@ namespace RENVADEX.Core.SOAP.Remedy
 
             // As in the blocking form, a null reply becomes a null WorkOrderLight rather than an
             // error.
-            var response = webResponse?.BaseWorkOrder;
+            var response = webResponse?.GetLastModifyDateResponse1?.BaseWorkOrder;
             return response;
         }
 
@@ -222,8 +222,8 @@ namespace RENVADEX.Core.SOAP.Remedy
             Create_2918b49fProxy.Invoke(Create1_a72f0ab5);
 
             var webResponse =
-                await server.Call<WOI.WOI_WorkOrderInterface_Create_PortTypeClient, WOI.WOI_WorkOrderInterface_Create_PortType, WOI.OutputMapping1Async>(credential, authentication,
-                                          new CallWebServiceDelegate<WOI.WOI_WorkOrderInterface_Create_PortTypeClient, WOI.OutputMapping1Async>
+                await server.Call<WOI.WOI_WorkOrderInterface_Create_PortTypeClient, WOI.WOI_WorkOrderInterface_Create_PortType, Task<WOI.CreateResponse>>(credential, authentication,
+                                          new CallWebServiceDelegate<WOI.WOI_WorkOrderInterface_Create_PortTypeClient, Task<WOI.CreateResponse>>
                                               (delegate (WOI.WOI_WorkOrderInterface_Create_PortTypeClient RenvadexService)
                                               {
                                                   // Returns the client's task without awaiting it.
@@ -234,7 +234,7 @@ namespace RENVADEX.Core.SOAP.Remedy
                         );
             // Null-conditional, so a null reply gives a null ID. The second semicolon is an empty
             // statement and has no effect.
-            var response = webResponse?.WorkOrder_ID; ;
+            var response = webResponse?.CreateResponse1?.WorkOrder_ID; ;
             // The ID is already known at this point. Task.FromResult wraps it in a finished task,
             // so this await completes at once.
             return await Task.FromResult(response);
@@ -351,8 +351,8 @@ namespace RENVADEX.Core.SOAP.Remedy
             _authenticationInfo.authentication = authentication;
 
             var webResponse =
-                await server.Call<WOI.WOI_WorkInfo_PortTypeClient, WOI.WOI_WorkInfo_PortType, WOI.OutputMapping51Async>(credential, authentication,
-                    new CallWebServiceDelegate<WOI.WOI_WorkInfo_PortTypeClient, WOI.OutputMapping51Async>
+                await server.Call<WOI.WOI_WorkInfo_PortTypeClient, WOI.WOI_WorkInfo_PortType, Task<WOI.GetWorkInfoResponse>>(credential, authentication,
+                    new CallWebServiceDelegate<WOI.WOI_WorkInfo_PortTypeClient, Task<WOI.GetWorkInfoResponse>>
                         (delegate(WOI.WOI_WorkInfo_PortTypeClient RenvadexService)
                             {
                                 // The client's task is held in a local variable and returned
@@ -371,7 +371,7 @@ namespace RENVADEX.Core.SOAP.Remedy
 
             // Null-conditional read of the array, so a null reply gives null rather than an
             // exception.
-            var response = webResponse?.WorkInfos;
+            var response = webResponse?.GetWorkInfoResponse1?.WorkInfos;
             // Runs only after the await, so it sees the completed reply, the same way the blocking
             // path does.
             GetWorkOrderWorkInfoPostProcessing(server, credential, authentication, response);
@@ -488,8 +488,8 @@ namespace RENVADEX.Core.SOAP.Remedy
             _authenticationInfo.authentication = authentication;
 
             var webResponse =
-                await server.Call<WOI.WOI_WorkInfo_PortTypeClient, WOI.WOI_WorkInfo_PortType, WOI.OutputMapping61Async>(credential, authentication,
-                                          new CallWebServiceDelegate<WOI.WOI_WorkInfo_PortTypeClient, WOI.OutputMapping61Async>
+                await server.Call<WOI.WOI_WorkInfo_PortTypeClient, WOI.WOI_WorkInfo_PortType, Task<WOI.GetWorkInfoNoDataResponse>>(credential, authentication,
+                                          new CallWebServiceDelegate<WOI.WOI_WorkInfo_PortTypeClient, Task<WOI.GetWorkInfoNoDataResponse>>
                                               (delegate (WOI.WOI_WorkInfo_PortTypeClient RenvadexService)
                                               {
                                                   // Returns the client's task, which is awaited on the
@@ -505,7 +505,7 @@ namespace RENVADEX.Core.SOAP.Remedy
                         );
 
             // A null reply gives a null array.
-            var response = webResponse?.WorkInfos;
+            var response = webResponse?.GetWorkInfoNoDataResponse1?.WorkInfos;
 
             // Wraps an already known value, so this await completes at once.
             return await Task.FromResult(response);
@@ -607,8 +607,8 @@ namespace RENVADEX.Core.SOAP.Remedy
             CreateWorkInfo1_94ca26d1.WorkInfo = WorkInfo;
 
             var webResponses =
-                await server.Call<WOI.WOI_WorkInfo_PortTypeClient, WOI.WOI_WorkInfo_PortType, WOI.OutputMapping71Async>(credential, authentication,
-                    new CallWebServiceDelegate<WOI.WOI_WorkInfo_PortTypeClient, WOI.OutputMapping71Async>
+                await server.Call<WOI.WOI_WorkInfo_PortTypeClient, WOI.WOI_WorkInfo_PortType, Task<WOI.CreateWorkInfoResponse>>(credential, authentication,
+                    new CallWebServiceDelegate<WOI.WOI_WorkInfo_PortTypeClient, Task<WOI.CreateWorkInfoResponse>>
                         (delegate (WOI.WOI_WorkInfo_PortTypeClient RenvadexService)
                         {
                             // Returns the client's task, which the outer line awaits.
@@ -617,7 +617,7 @@ namespace RENVADEX.Core.SOAP.Remedy
                     )
                 );
             // The second semicolon is an empty statement. A null reply gives a null log ID.
-            var response = webResponses?.Work_Log_ID; ;
+            var response = webResponses?.CreateWorkInfoResponse1?.Work_Log_ID; ;
 
             // The log ID is already known, so Task.FromResult completes at once.
             return await Task.FromResult(response);
@@ -822,8 +822,8 @@ namespace RENVADEX.Core.SOAP.Remedy
             SetWorkInfo1_501e4853.UpdateWorkInfo = UpdateWorkInfo;
 
             var webResponses =
-                await server.Call<WOI.WOI_WorkInfo_PortTypeClient, WOI.WOI_WorkInfo_PortType, WOI.OutputMapping9Async>(credential, authentication,
-                    new CallWebServiceDelegate<WOI.WOI_WorkInfo_PortTypeClient, WOI.OutputMapping9Async>
+                await server.Call<WOI.WOI_WorkInfo_PortTypeClient, WOI.WOI_WorkInfo_PortType, Task<WOI.SetWorkInfoResponse>>(credential, authentication,
+                    new CallWebServiceDelegate<WOI.WOI_WorkInfo_PortTypeClient, Task<WOI.SetWorkInfoResponse>>
                         (delegate (WOI.WOI_WorkInfo_PortTypeClient RenvadexService)
                         {
                             // Returns the client's task, which the outer line awaits.
@@ -832,7 +832,7 @@ namespace RENVADEX.Core.SOAP.Remedy
                     )
                 );
             // A null reply gives a null InstanceId.
-            var response = webResponses?.InstanceId;
+            var response = webResponses?.SetWorkInfoResponse1?.InstanceId;
 
             // The value is already known, so Task.FromResult completes at once.
             return await Task.FromResult(response);

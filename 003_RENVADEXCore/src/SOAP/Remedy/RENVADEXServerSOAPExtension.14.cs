@@ -252,7 +252,7 @@ namespace RENVADEX.Core.SOAP.Remedy
                 // A null response from CreateAsync gives a null ID rather than an exception.
                 return (await RenvadexService.CreateAsync(
                     authenticationInfo,
-                    Create1))?.WorkInfoID;
+                    Create1))?.CreateResponse1?.WorkInfoID;
             });
         }
 
@@ -451,7 +451,7 @@ namespace RENVADEX.Core.SOAP.Remedy
                     {
                         Request_ID = Request_ID
                     });
-            }))?.Request;
+            }))?.GetResponse1?.Request;
         }
 
         public static async Task<Request> GetRequestAsync(this RENVADEXServer server, GetCredentialProxy credentialProxy, string Request_ID)

@@ -18,7 +18,6 @@ namespace RENVADEX.Core.SOAP.Remedy
     public static partial class RENVADEXServerSOAPExtension
     {
         #region SRM support
-        private static ARQualBuilder QualBuilder = new ARQualBuilder();
 
         /// <summary>
         /// Met à jour certains champs de le demande

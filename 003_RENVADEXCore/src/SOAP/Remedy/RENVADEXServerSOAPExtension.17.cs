@@ -13,7 +13,7 @@ namespace RENVADEX.Core.SOAP.Remedy
     /// the caller's credential, lets the caller fill the request through a proxy delegate, then
     /// hands a client-typed invoker to server.Call and unwraps one field of the response.
     /// </summary>
-    public static class RENVADEXServerSOAPExtension
+    public static partial class RENVADEXServerSOAPExtension
     {
         public static async Task<string> SetWorkLog_RENVADEX(this RENVADEXServer server, NetworkCredential credential, string authentication,RENVADEX.Core.SOAP.Remedy.CHG.InputMapping7UpdateWorkInfoAsyncProxy UpdateWorkInfoProxy)
         {

@@ -26,7 +26,7 @@ namespace RENVADEX.Core.SOAP.Remedy
             };
             // Qualification, startRecord and maxLimit go to the service as strings unchanged; no
             // paging or range check happens here.
-            var getlist = await server.Call<PBM_KnownErrorInterface_PortTypeClient, PBM.PBM_KnownErrorInterface_PortType, Task<GetListResponse>>(credential, authentication, async RenvadexService =>
+            var getlist = await server.Call<PBM_KnownErrorInterface_PortTypeClient, PBM.PBM_KnownErrorInterface_PortType, Task<PBM.GetListResponse>>(credential, authentication, async RenvadexService =>
                 await RenvadexService.GetListAsync(authenticationInfo
                 , new InputMapping51()
                 {
@@ -108,7 +108,7 @@ namespace RENVADEX.Core.SOAP.Remedy
             };
             var getWorkLog = await server.Call<PBM_KnownErrorWorkLog_PortTypeClient, PBM.PBM_KnownErrorWorkLog_PortType, Task<GetWorkLogResponse1>>(credential, authentication, async RenvadexService =>
                 await RenvadexService.GetWorkLogAsync(authenticationInfo
-                , new InputMapping52()
+                , new PBM.InputMapping52()
                 {
                     Qualification = Qualification,
                     startRecord = startRecord,
@@ -130,7 +130,7 @@ namespace RENVADEX.Core.SOAP.Remedy
             };
             // The work note is built separately and then wrapped, because the create request
             // expects it under WorkInfo.
-            InputMapping62 workLog = new InputMapping62();
+            PBM.InputMapping62 workLog = new PBM.InputMapping62();
 
             InputMapping6WorkInfo1 WorkInfo = new InputMapping6WorkInfo1();
             // Awaited so the caller's values are in place before the note is attached and sent.
@@ -194,9 +194,9 @@ namespace RENVADEX.Core.SOAP.Remedy
                     TaskID = TaskID
                 }));
 
-            // The inner response is returned directly as the task; null when nothing came back.
+            // The task is read from the inner response; null when nothing came back.
             var res = getWorkLog?.QueryTaskPlusRelationshipsAndWorkInfoResponse1;
-            return res;
+            return res?.Task;
         }
 
         #endregion

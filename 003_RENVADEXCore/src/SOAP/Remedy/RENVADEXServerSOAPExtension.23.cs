@@ -11,7 +11,7 @@ namespace RENVADEX.Core.SOAP.Remedy
     /// fill it in, send it through server.Call with the given client and port types, and return a
     /// single field of the reply.
     /// </summary>
-    public static class RENVADEXServerSOAPExtension
+    public static partial class RENVADEXServerSOAPExtension
     {
         #region TMS_Task_Service
 

@@ -12,7 +12,7 @@ namespace RENVADEX.Core.SOAP.Remedy
   /// a proxy callback, sends it through server.Call signed in with the caller's credentials, and
   /// returns an ID or null.
   /// </summary>
-  public static class RENVADEXServerSOAPExtension
+  public static partial class RENVADEXServerSOAPExtension
   {
     public static async Task<string> DATASetAsync
       (

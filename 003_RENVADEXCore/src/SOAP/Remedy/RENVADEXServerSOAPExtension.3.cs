@@ -86,7 +86,7 @@ namespace RENVADEX.Core.SOAP.Remedy
             // Call is typed with Task<OutputMapping1> so the delegate's task is returned and
             // awaited here, keeping the service call inside whatever Call does around it.
             OutputMapping1 response = await server.Call<EDITOR_Properties_PortTypeClient, EDITOR_Properties_PortType, Task<OutputMapping1>>(credential, authentication, async delegate (EDITOR_Properties_PortTypeClient RenvadexService) {
-                return await RenvadexService.CreateAsync(_authenticationInfo, Request);
+                return (await RenvadexService.CreateAsync(_authenticationInfo, Request))?.CreateResponse1;
             });
             // As in the blocking form, a null response yields null rather than throwing.
             return response?.Request_ID;
@@ -164,7 +164,7 @@ namespace RENVADEX.Core.SOAP.Remedy
             await Set_4c961031Proxy(Request);
 
             OutputMapping3 response = await server.Call<EDITOR_Properties_PortTypeClient, EDITOR_Properties_PortType, Task<OutputMapping3>>(credential, authentication, async delegate (EDITOR_Properties_PortTypeClient RenvadexService) {
-                return await RenvadexService.SetAsync(_authenticationInfo, Request);
+                return (await RenvadexService.SetAsync(_authenticationInfo, Request))?.SetResponse1;
             });
             // A null response gives a null id rather than an exception.
             return response?.Request_ID;
@@ -587,7 +587,7 @@ namespace RENVADEX.Core.SOAP.Remedy
             await Create_4b86bfa1Proxy(Request);
 
             OutputMapping11 response = await server.Call<ViewDefinitions_PortTypeClient, ViewDefinitions_PortType, Task<OutputMapping11>>(credential, authentication, async delegate (ViewDefinitions_PortTypeClient RenvadexService) {
-                return await RenvadexService.CreateAsync(_authenticationInfo, Request);
+                return (await RenvadexService.CreateAsync(_authenticationInfo, Request))?.CreateResponse;
             });
             // Null response gives a null id rather than an exception.
             return response?.Request_ID;

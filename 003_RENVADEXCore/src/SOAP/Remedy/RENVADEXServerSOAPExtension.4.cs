@@ -81,10 +81,10 @@ namespace RENVADEX.Core.SOAP.Remedy
 
             // The task-returning lambda is passed as the result type, so Call hands back the task
             // itself and it is awaited here. A null task or reply yields null.
-            return (await server.Call<EDITOR.ViewDefinitions_PortTypeClient, EDITOR.ViewDefinitions_PortType, System.Threading.Tasks.Task<EDITOR.SetResponse>>(credential, authentication, async RenvadexService =>
+            return (await server.Call<EDITOR.ViewDefinitions_PortTypeClient, EDITOR.ViewDefinitions_PortType, System.Threading.Tasks.Task<EDITOR.SetResponse1>>(credential, authentication, async RenvadexService =>
             {
                 return await RenvadexService.SetAsync(_authenticationInfo, Set_29323cf6);
-            }))?.Request_ID;
+            }))?.SetResponse?.Request_ID;
         }
 
         /// <summary>

@@ -5,7 +5,7 @@ namespace RENVADEX.Core.SOAP.Remedy
     public static partial class RENVADEXServerSOAPExtension
     {
         
-        public static async System.Threading.Tasks.Task<global::RENVADEX.Core.SOAP.Remedy.PBM.Problem[]> GetProblemListAsync(this RENVADEXServer server, global::RENVADEX.Core.SOAP.Remedy.GetCredentialProxy credentialProxy, string Qualification, string startRecord, string maxLimit)
+        public static async System.Threading.Tasks.Task<global::RENVADEX.Core.SOAP.Remedy.PBM.Problem[]> GetProblemListAsync(this RENVADEXServer server, global::RENVADEX.Core.SOAP.GetCredentialProxy credentialProxy, string Qualification, string startRecord, string maxLimit)
         {
             // The task form forwards to a GetProblemListAsync overload that takes a resolved
             // credential; that overload is not one of the methods here. Paging values go through
@@ -42,7 +42,7 @@ namespace RENVADEX.Core.SOAP.Remedy
 
         
         
-        public static global::RENVADEX.Core.SOAP.Remedy.PBM.Problem GetProblem(this RENVADEXServer server, global::RENVADEX.Core.SOAP.Remedy.GetCredentialProxy credentialProxy, string Problem_Investigation_ID)
+        public static global::RENVADEX.Core.SOAP.Remedy.PBM.Problem GetProblem(this RENVADEXServer server, global::RENVADEX.Core.SOAP.GetCredentialProxy credentialProxy, string Problem_Investigation_ID)
         {
             // The blocking entry point resolves credentials through the proxy, then calls the
             // private overload with the resolved credential and authentication string.
@@ -50,7 +50,7 @@ namespace RENVADEX.Core.SOAP.Remedy
         }
 
         
-        public static void GetProblemAsync(this RENVADEXServer server, object sender, global::RENVADEX.Core.SOAP.Remedy.GetCredentialProxy credentialProxy, global::System.Windows.Threading.Dispatcher dispatcher, ResponseCallback<global::RENVADEX.Core.SOAP.Remedy.PBM.Problem> responseCallback, ErrorCallback errorCallback, string Problem_Investigation_ID)
+        public static void GetProblemAsync(this RENVADEXServer server, object sender, global::RENVADEX.Core.SOAP.GetCredentialProxy credentialProxy, global::System.Windows.Threading.Dispatcher dispatcher, ResponseCallback<global::RENVADEX.Core.SOAP.Remedy.PBM.Problem> responseCallback, ErrorCallback errorCallback, string Problem_Investigation_ID)
         {
             // The callback form runs the same private GetProblem. Results and errors go to the
             // given callbacks through the dispatcher, and sender is passed along with them.
@@ -58,7 +58,7 @@ namespace RENVADEX.Core.SOAP.Remedy
         }
 
         
-        public static async System.Threading.Tasks.Task<global::RENVADEX.Core.SOAP.Remedy.PBM.Problem> GetProblemAsync(this RENVADEXServer server, global::RENVADEX.Core.SOAP.Remedy.GetCredentialProxy credentialProxy, string Problem_Investigation_ID)
+        public static async System.Threading.Tasks.Task<global::RENVADEX.Core.SOAP.Remedy.PBM.Problem> GetProblemAsync(this RENVADEXServer server, global::RENVADEX.Core.SOAP.GetCredentialProxy credentialProxy, string Problem_Investigation_ID)
         {
             // The task form forwards to a GetProblemAsync overload that takes a resolved
             // credential. That overload is not one of the methods here, so
@@ -93,13 +93,13 @@ namespace RENVADEX.Core.SOAP.Remedy
 
         
         
-        public static string SetProblem(this RENVADEXServer server, global::RENVADEX.Core.SOAP.Remedy.GetCredentialProxy credentialProxy, global::RENVADEX.Core.SOAP.Remedy.PBM.SetInputMapProxy SetProblem1_61a52613Proxy)
+        public static string SetProblem(this RENVADEXServer server, global::RENVADEX.Core.SOAP.GetCredentialProxy credentialProxy, global::RENVADEX.Core.SOAP.Remedy.PBM.SetInputMapProxy SetProblem1_61a52613Proxy)
         {
             return BaseWS.GetResponse < global::RENVADEX.Core.SOAP.Remedy.PBM.SetInputMapProxy, string > (SetProblem, server, credentialProxy, SetProblem1_61a52613Proxy, true);
         }
 
         
-        public static void SetProblemAsync(this RENVADEXServer server, object sender, global::RENVADEX.Core.SOAP.Remedy.GetCredentialProxy credentialProxy, global::System.Windows.Threading.Dispatcher dispatcher, ResponseCallback<string> responseCallback, ErrorCallback errorCallback, global::RENVADEX.Core.SOAP.Remedy.PBM.SetInputMapProxy SetProblem1_61a52613Proxy)
+        public static void SetProblemAsync(this RENVADEXServer server, object sender, global::RENVADEX.Core.SOAP.GetCredentialProxy credentialProxy, global::System.Windows.Threading.Dispatcher dispatcher, ResponseCallback<string> responseCallback, ErrorCallback errorCallback, global::RENVADEX.Core.SOAP.Remedy.PBM.SetInputMapProxy SetProblem1_61a52613Proxy)
         {
             BaseWS.GetAsync < global::RENVADEX.Core.SOAP.Remedy.PBM.SetInputMapProxy, string > (sender, server, credentialProxy, SetProblem, dispatcher, responseCallback, errorCallback, SetProblem1_61a52613Proxy, true);
         }
@@ -109,7 +109,7 @@ namespace RENVADEX.Core.SOAP.Remedy
         /// The task form takes the async proxy type rather than SetInputMapProxy, so a callback
         /// written for the blocking form cannot be reused here as-is.
         /// </summary>
-        public static async System.Threading.Tasks.Task<string> SetProblemAsync(this RENVADEXServer server, global::RENVADEX.Core.SOAP.Remedy.GetCredentialProxy credentialProxy, global::RENVADEX.Core.SOAP.Remedy.PBM.SetInputMapAsyncProxy SetProblem_43c27544Proxy)
+        public static async System.Threading.Tasks.Task<string> SetProblemAsync(this RENVADEXServer server, global::RENVADEX.Core.SOAP.GetCredentialProxy credentialProxy, global::RENVADEX.Core.SOAP.Remedy.PBM.SetInputMapAsyncProxy SetProblem_43c27544Proxy)
         {
             return await BaseWS.GetResponse < global::RENVADEX.Core.SOAP.Remedy.PBM.SetInputMapAsyncProxy, System.Threading.Tasks.Task<string> > (SetProblemAsync, server, credentialProxy, SetProblem_43c27544Proxy, true);
         }
@@ -140,19 +140,19 @@ namespace RENVADEX.Core.SOAP.Remedy
 
         
         
-        public static global::RENVADEX.Core.SOAP.Remedy.PBM.ProblemWorkInfo[] GetProblemWorkInfoList(this RENVADEXServer server, global::RENVADEX.Core.SOAP.Remedy.GetCredentialProxy credentialProxy, string Qualification, string startRecord, string maxLimit)
+        public static global::RENVADEX.Core.SOAP.Remedy.PBM.ProblemWorkInfo[] GetProblemWorkInfoList(this RENVADEXServer server, global::RENVADEX.Core.SOAP.GetCredentialProxy credentialProxy, string Qualification, string startRecord, string maxLimit)
         {
             return BaseWS.GetResponse < string, string, string, global::RENVADEX.Core.SOAP.Remedy.PBM.ProblemWorkInfo[] > (GetProblemWorkInfoList, server, credentialProxy, Qualification, startRecord, maxLimit, true);
         }
 
         
-        public static void GetProblemWorkInfoListAsync(this RENVADEXServer server, object sender, global::RENVADEX.Core.SOAP.Remedy.GetCredentialProxy credentialProxy, global::System.Windows.Threading.Dispatcher dispatcher, ResponseCallback<global::RENVADEX.Core.SOAP.Remedy.PBM.ProblemWorkInfo[]> responseCallback, ErrorCallback errorCallback, string Qualification, string startRecord, string maxLimit)
+        public static void GetProblemWorkInfoListAsync(this RENVADEXServer server, object sender, global::RENVADEX.Core.SOAP.GetCredentialProxy credentialProxy, global::System.Windows.Threading.Dispatcher dispatcher, ResponseCallback<global::RENVADEX.Core.SOAP.Remedy.PBM.ProblemWorkInfo[]> responseCallback, ErrorCallback errorCallback, string Qualification, string startRecord, string maxLimit)
         {
             BaseWS.GetAsync < string, string, string, global::RENVADEX.Core.SOAP.Remedy.PBM.ProblemWorkInfo[] > (sender, server, credentialProxy, GetProblemWorkInfoList, dispatcher, responseCallback, errorCallback, Qualification, startRecord, maxLimit, true);
         }
 
         
-        public static async System.Threading.Tasks.Task<global::RENVADEX.Core.SOAP.Remedy.PBM.ProblemWorkInfo[]> GetProblemWorkInfoListAsync(this RENVADEXServer server, global::RENVADEX.Core.SOAP.Remedy.GetCredentialProxy credentialProxy, string Qualification, string startRecord, string maxLimit)
+        public static async System.Threading.Tasks.Task<global::RENVADEX.Core.SOAP.Remedy.PBM.ProblemWorkInfo[]> GetProblemWorkInfoListAsync(this RENVADEXServer server, global::RENVADEX.Core.SOAP.GetCredentialProxy credentialProxy, string Qualification, string startRecord, string maxLimit)
         {
             return await BaseWS.GetResponse < string, string, string, System.Threading.Tasks.Task<global::RENVADEX.Core.SOAP.Remedy.PBM.ProblemWorkInfo[]> > (GetProblemWorkInfoListAsync, server, credentialProxy, Qualification, startRecord, maxLimit, true);
         }
@@ -180,19 +180,19 @@ namespace RENVADEX.Core.SOAP.Remedy
 
         
         
-        public static global::RENVADEX.Core.SOAP.Remedy.PBM.ProblemLight GetProblemLastModifyDate(this RENVADEXServer server, global::RENVADEX.Core.SOAP.Remedy.GetCredentialProxy credentialProxy, string Problem_Investigation_ID)
+        public static global::RENVADEX.Core.SOAP.Remedy.PBM.ProblemLight GetProblemLastModifyDate(this RENVADEXServer server, global::RENVADEX.Core.SOAP.GetCredentialProxy credentialProxy, string Problem_Investigation_ID)
         {
             return BaseWS.GetResponse < string, global::RENVADEX.Core.SOAP.Remedy.PBM.ProblemLight > (GetProblemLastModifyDate, server, credentialProxy, Problem_Investigation_ID, true);
         }
 
         
-        public static void GetProblemLastModifyDateAsync(this RENVADEXServer server, object sender, global::RENVADEX.Core.SOAP.Remedy.GetCredentialProxy credentialProxy, global::System.Windows.Threading.Dispatcher dispatcher, ResponseCallback<global::RENVADEX.Core.SOAP.Remedy.PBM.ProblemLight> responseCallback, ErrorCallback errorCallback, string Problem_Investigation_ID)
+        public static void GetProblemLastModifyDateAsync(this RENVADEXServer server, object sender, global::RENVADEX.Core.SOAP.GetCredentialProxy credentialProxy, global::System.Windows.Threading.Dispatcher dispatcher, ResponseCallback<global::RENVADEX.Core.SOAP.Remedy.PBM.ProblemLight> responseCallback, ErrorCallback errorCallback, string Problem_Investigation_ID)
         {
             BaseWS.GetAsync < string, global::RENVADEX.Core.SOAP.Remedy.PBM.ProblemLight > (sender, server, credentialProxy, GetProblemLastModifyDate, dispatcher, responseCallback, errorCallback, Problem_Investigation_ID, true);
         }
 
         
-        public static async System.Threading.Tasks.Task<global::RENVADEX.Core.SOAP.Remedy.PBM.ProblemLight> GetProblemLastModifyDateAsync(this RENVADEXServer server, global::RENVADEX.Core.SOAP.Remedy.GetCredentialProxy credentialProxy, string Problem_Investigation_ID)
+        public static async System.Threading.Tasks.Task<global::RENVADEX.Core.SOAP.Remedy.PBM.ProblemLight> GetProblemLastModifyDateAsync(this RENVADEXServer server, global::RENVADEX.Core.SOAP.GetCredentialProxy credentialProxy, string Problem_Investigation_ID)
         {
             return await BaseWS.GetResponse < string, System.Threading.Tasks.Task<global::RENVADEX.Core.SOAP.Remedy.PBM.ProblemLight> > (GetProblemLastModifyDateAsync, server, credentialProxy, Problem_Investigation_ID, true);
         }
@@ -222,19 +222,19 @@ namespace RENVADEX.Core.SOAP.Remedy
 
         
         
-        public static global::RENVADEX.Core.SOAP.Remedy.PBM.ProblemWorkInfo[] GetProblemWorkLog(this RENVADEXServer server, global::RENVADEX.Core.SOAP.Remedy.GetCredentialProxy credentialProxy, string Qualification, string startRecord, string maxLimit)
+        public static global::RENVADEX.Core.SOAP.Remedy.PBM.ProblemWorkInfo[] GetProblemWorkLog(this RENVADEXServer server, global::RENVADEX.Core.SOAP.GetCredentialProxy credentialProxy, string Qualification, string startRecord, string maxLimit)
         {
             return BaseWS.GetResponse < string, string, string, global::RENVADEX.Core.SOAP.Remedy.PBM.ProblemWorkInfo[] > (GetProblemWorkLog, server, credentialProxy, Qualification, startRecord, maxLimit, true);
         }
 
         
-        public static void GetProblemWorkLogAsync(this RENVADEXServer server, object sender, global::RENVADEX.Core.SOAP.Remedy.GetCredentialProxy credentialProxy, global::System.Windows.Threading.Dispatcher dispatcher, ResponseCallback<global::RENVADEX.Core.SOAP.Remedy.PBM.ProblemWorkInfo[]> responseCallback, ErrorCallback errorCallback, string Qualification, string startRecord, string maxLimit)
+        public static void GetProblemWorkLogAsync(this RENVADEXServer server, object sender, global::RENVADEX.Core.SOAP.GetCredentialProxy credentialProxy, global::System.Windows.Threading.Dispatcher dispatcher, ResponseCallback<global::RENVADEX.Core.SOAP.Remedy.PBM.ProblemWorkInfo[]> responseCallback, ErrorCallback errorCallback, string Qualification, string startRecord, string maxLimit)
         {
             BaseWS.GetAsync < string, string, string, global::RENVADEX.Core.SOAP.Remedy.PBM.ProblemWorkInfo[] > (sender, server, credentialProxy, GetProblemWorkLog, dispatcher, responseCallback, errorCallback, Qualification, startRecord, maxLimit, true);
         }
 
         
-        public static async System.Threading.Tasks.Task<global::RENVADEX.Core.SOAP.Remedy.PBM.ProblemWorkInfo[]> GetProblemWorkLogAsync(this RENVADEXServer server, global::RENVADEX.Core.SOAP.Remedy.GetCredentialProxy credentialProxy, string Qualification, string startRecord, string maxLimit)
+        public static async System.Threading.Tasks.Task<global::RENVADEX.Core.SOAP.Remedy.PBM.ProblemWorkInfo[]> GetProblemWorkLogAsync(this RENVADEXServer server, global::RENVADEX.Core.SOAP.GetCredentialProxy credentialProxy, string Qualification, string startRecord, string maxLimit)
         {
             return await BaseWS.GetResponse < string, string, string, System.Threading.Tasks.Task<global::RENVADEX.Core.SOAP.Remedy.PBM.ProblemWorkInfo[]> > (GetProblemWorkLogAsync, server, credentialProxy, Qualification, startRecord, maxLimit, true);
         }
@@ -268,13 +268,13 @@ namespace RENVADEX.Core.SOAP.Remedy
 
         
         
-        public static string CreateProblemWorkLog(this RENVADEXServer server, global::RENVADEX.Core.SOAP.Remedy.GetCredentialProxy credentialProxy, global::RENVADEX.Core.SOAP.Remedy.PBM.InputMapping6WorkInfoProxy WorkInfoProxy)
+        public static string CreateProblemWorkLog(this RENVADEXServer server, global::RENVADEX.Core.SOAP.GetCredentialProxy credentialProxy, global::RENVADEX.Core.SOAP.Remedy.PBM.InputMapping6WorkInfoProxy WorkInfoProxy)
         {
             return BaseWS.GetResponse < global::RENVADEX.Core.SOAP.Remedy.PBM.InputMapping6WorkInfoProxy, string > (CreateProblemWorkLog, server, credentialProxy, WorkInfoProxy, true);
         }
 
         
-        public static void CreateProblemWorkLogAsync(this RENVADEXServer server, object sender, global::RENVADEX.Core.SOAP.Remedy.GetCredentialProxy credentialProxy, global::System.Windows.Threading.Dispatcher dispatcher, ResponseCallback<string> responseCallback, ErrorCallback errorCallback, global::RENVADEX.Core.SOAP.Remedy.PBM.InputMapping6WorkInfoProxy WorkInfoProxy)
+        public static void CreateProblemWorkLogAsync(this RENVADEXServer server, object sender, global::RENVADEX.Core.SOAP.GetCredentialProxy credentialProxy, global::System.Windows.Threading.Dispatcher dispatcher, ResponseCallback<string> responseCallback, ErrorCallback errorCallback, global::RENVADEX.Core.SOAP.Remedy.PBM.InputMapping6WorkInfoProxy WorkInfoProxy)
         {
             BaseWS.GetAsync < global::RENVADEX.Core.SOAP.Remedy.PBM.InputMapping6WorkInfoProxy, string > (sender, server, credentialProxy, CreateProblemWorkLog, dispatcher, responseCallback, errorCallback, WorkInfoProxy, true);
         }
@@ -284,7 +284,7 @@ namespace RENVADEX.Core.SOAP.Remedy
         /// The task form takes the async proxy type, which differs from the proxy type used by the
         /// blocking and callback forms.
         /// </summary>
-        public static async System.Threading.Tasks.Task<string> CreateProblemWorkLogAsync(this RENVADEXServer server, global::RENVADEX.Core.SOAP.Remedy.GetCredentialProxy credentialProxy, global::RENVADEX.Core.SOAP.Remedy.PBM.InputMapping6WorkInfoAsyncProxy WorkInfoProxy)
+        public static async System.Threading.Tasks.Task<string> CreateProblemWorkLogAsync(this RENVADEXServer server, global::RENVADEX.Core.SOAP.GetCredentialProxy credentialProxy, global::RENVADEX.Core.SOAP.Remedy.PBM.InputMapping6WorkInfoAsyncProxy WorkInfoProxy)
         {
             return await BaseWS.GetResponse < global::RENVADEX.Core.SOAP.Remedy.PBM.InputMapping6WorkInfoAsyncProxy, System.Threading.Tasks.Task<string> > (CreateProblemWorkLogAsync, server, credentialProxy, WorkInfoProxy, true);
         }
@@ -317,13 +317,13 @@ namespace RENVADEX.Core.SOAP.Remedy
 
         
         
-        public static string SetProblemWorkLog(this RENVADEXServer server, global::RENVADEX.Core.SOAP.Remedy.GetCredentialProxy credentialProxy, global::RENVADEX.Core.SOAP.Remedy.PBM.InputMapping7UpdateWorkInfoProxy UpdateWorkInfoProxy)
+        public static string SetProblemWorkLog(this RENVADEXServer server, global::RENVADEX.Core.SOAP.GetCredentialProxy credentialProxy, global::RENVADEX.Core.SOAP.Remedy.PBM.InputMapping7UpdateWorkInfoProxy UpdateWorkInfoProxy)
         {
             return BaseWS.GetResponse < global::RENVADEX.Core.SOAP.Remedy.PBM.InputMapping7UpdateWorkInfoProxy, string > (SetProblemWorkLog, server, credentialProxy, UpdateWorkInfoProxy, true);
         }
 
         
-        public static void SetProblemWorkLogAsync(this RENVADEXServer server, object sender, global::RENVADEX.Core.SOAP.Remedy.GetCredentialProxy credentialProxy, global::System.Windows.Threading.Dispatcher dispatcher, ResponseCallback<string> responseCallback, ErrorCallback errorCallback, global::RENVADEX.Core.SOAP.Remedy.PBM.InputMapping7UpdateWorkInfoProxy UpdateWorkInfoProxy)
+        public static void SetProblemWorkLogAsync(this RENVADEXServer server, object sender, global::RENVADEX.Core.SOAP.GetCredentialProxy credentialProxy, global::System.Windows.Threading.Dispatcher dispatcher, ResponseCallback<string> responseCallback, ErrorCallback errorCallback, global::RENVADEX.Core.SOAP.Remedy.PBM.InputMapping7UpdateWorkInfoProxy UpdateWorkInfoProxy)
         {
             BaseWS.GetAsync < global::RENVADEX.Core.SOAP.Remedy.PBM.InputMapping7UpdateWorkInfoProxy, string > (sender, server, credentialProxy, SetProblemWorkLog, dispatcher, responseCallback, errorCallback, UpdateWorkInfoProxy, true);
         }
@@ -333,7 +333,7 @@ namespace RENVADEX.Core.SOAP.Remedy
         /// The task form takes the async update proxy type, which differs from the proxy type used
         /// by the blocking and callback forms.
         /// </summary>
-        public static async System.Threading.Tasks.Task<string> SetProblemWorkLogAsync(this RENVADEXServer server, global::RENVADEX.Core.SOAP.Remedy.GetCredentialProxy credentialProxy, global::RENVADEX.Core.SOAP.Remedy.PBM.InputMapping7UpdateWorkInfoAsyncProxy UpdateWorkInfoProxy)
+        public static async System.Threading.Tasks.Task<string> SetProblemWorkLogAsync(this RENVADEXServer server, global::RENVADEX.Core.SOAP.GetCredentialProxy credentialProxy, global::RENVADEX.Core.SOAP.Remedy.PBM.InputMapping7UpdateWorkInfoAsyncProxy UpdateWorkInfoProxy)
         {
             return await BaseWS.GetResponse < global::RENVADEX.Core.SOAP.Remedy.PBM.InputMapping7UpdateWorkInfoAsyncProxy, System.Threading.Tasks.Task<string> > (SetProblemWorkLogAsync, server, credentialProxy, UpdateWorkInfoProxy, true);
         }

@@ -66,7 +66,7 @@ namespace RENVADEX.Core.SOAP.Remedy
         #region GetPriority
         #region Sync
         #region Private
-        private static RENVADEX.Core.SOAP.Remedy.SRV.OutputMapping6 GetPriority(RENVADEXServer server, [AllowNull]NetworkCredential credential, [AllowNull]string authentication, InputMapping6Proxy GetPriority1_5101de01Proxy)
+        private static RENVADEX.Core.SOAP.Remedy.SRV.OutputMapping6 GetPriority(RENVADEXServer server, [AllowNull]NetworkCredential credential, [AllowNull]string authentication, RENVADEX.Core.SOAP.Remedy.SRV.InputMapping6Proxy GetPriority1_5101de01Proxy)
         {
             var _authenticationInfo = new RENVADEX.Core.SOAP.Remedy.SRV.AuthenticationInfo();
             _authenticationInfo.userName = credential.UserName;
@@ -90,7 +90,7 @@ namespace RENVADEX.Core.SOAP.Remedy
         /// credentialProxy has no AllowNull here, so NullGuard rejects null at entry, unlike the
         /// Async and AsyncAwait overloads that accept null.
         /// </summary>
-        public static RENVADEX.Core.SOAP.Remedy.SRV.OutputMapping6 GetPriority(this RENVADEXServer server, GetCredentialProxy credentialProxy, InputMapping6Proxy GetPriority1_5101de01Proxy)
+        public static RENVADEX.Core.SOAP.Remedy.SRV.OutputMapping6 GetPriority(this RENVADEXServer server, GetCredentialProxy credentialProxy, RENVADEX.Core.SOAP.Remedy.SRV.InputMapping6Proxy GetPriority1_5101de01Proxy)
         {
             return BaseWS.GetResponse(GetPriority, server, credentialProxy, GetPriority1_5101de01Proxy);
         }
@@ -100,7 +100,7 @@ namespace RENVADEX.Core.SOAP.Remedy
         #region Private
         #endregion
 
-        public static void GetPriorityAsync(this RENVADEXServer server, [AllowNull]object sender, [AllowNull]GetCredentialProxy credentialProxy, [AllowNull]Dispatcher dispatcher, ResponseCallback<RENVADEX.Core.SOAP.Remedy.SRV.OutputMapping6> responseCallback, ErrorCallback errorCallback, InputMapping6Proxy GetPriority1_5101de01Proxy)
+        public static void GetPriorityAsync(this RENVADEXServer server, [AllowNull]object sender, [AllowNull]GetCredentialProxy credentialProxy, [AllowNull]Dispatcher dispatcher, ResponseCallback<RENVADEX.Core.SOAP.Remedy.SRV.OutputMapping6> responseCallback, ErrorCallback errorCallback, RENVADEX.Core.SOAP.Remedy.SRV.InputMapping6Proxy GetPriority1_5101de01Proxy)
         {
             BaseWS.GetAsync(sender, server, credentialProxy, GetPriority, dispatcher, responseCallback, errorCallback, GetPriority1_5101de01Proxy);
         }
@@ -110,7 +110,7 @@ namespace RENVADEX.Core.SOAP.Remedy
         #region Private
         #endregion
 
-        public static async Task<RENVADEX.Core.SOAP.Remedy.SRV.OutputMapping6> GetPriorityAsync(this RENVADEXServer server, [AllowNull]NetworkCredential credential, [AllowNull]string authentication, InputMapping6AsyncProxy GetPriority_6e0f58b6Proxy)
+        public static async Task<RENVADEX.Core.SOAP.Remedy.SRV.OutputMapping6> GetPriorityAsync(this RENVADEXServer server, [AllowNull]NetworkCredential credential, [AllowNull]string authentication, RENVADEX.Core.SOAP.Remedy.SRV.InputMapping6AsyncProxy GetPriority_6e0f58b6Proxy)
         {
             var _authenticationInfo = new RENVADEX.Core.SOAP.Remedy.SRV.AuthenticationInfo();
             _authenticationInfo.userName = credential.UserName;
@@ -129,7 +129,7 @@ namespace RENVADEX.Core.SOAP.Remedy
 
         }
 
-        public static async Task<RENVADEX.Core.SOAP.Remedy.SRV.OutputMapping6> GetPriorityAsync(this RENVADEXServer server, [AllowNull]GetCredentialProxy credentialProxy, InputMapping6AsyncProxy GetPriority_6e0f58b6Proxy)
+        public static async Task<RENVADEX.Core.SOAP.Remedy.SRV.OutputMapping6> GetPriorityAsync(this RENVADEXServer server, [AllowNull]GetCredentialProxy credentialProxy, RENVADEX.Core.SOAP.Remedy.SRV.InputMapping6AsyncProxy GetPriority_6e0f58b6Proxy)
         {
             return await BaseWS.GetResponse(GetPriorityAsync, server, credentialProxy, GetPriority_6e0f58b6Proxy);
         }
@@ -367,7 +367,7 @@ namespace RENVADEX.Core.SOAP.Remedy
 						{
 							TaskID = TaskID,
 						});
-                return _ret;
+                return _ret?.QueryTaskPlusRelationshipsAndWorkInfoResponse1;
             }))?.Task;
 
         }
@@ -439,7 +439,7 @@ namespace RENVADEX.Core.SOAP.Remedy
 						{
 							TaskID = TaskID,
 						});
-                return _ret;
+                return _ret?.QueryTaskPlusRelationshipsResponse1;
             }))?.Task;
 
         }
@@ -509,7 +509,7 @@ namespace RENVADEX.Core.SOAP.Remedy
 						{
 							TaskID = TaskID,
 						});
-                return _ret;
+                return _ret?.QueryTaskPlusWorkInfoResponse1;
             }))?.Task;
 
         }

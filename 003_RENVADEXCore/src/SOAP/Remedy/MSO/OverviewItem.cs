@@ -2181,10 +2181,10 @@ namespace RENVADEX.Core.SOAP.Remedy.MSO {
             }
         }
 
-        private MSO.ITalreNiaWorkInfo[] _WorkInfos;
+        private ITalreNiaWorkInfo[] _WorkInfos;
 
         [XmlIgnore]
-        public override MSO.ITalreNiaWorkInfo[] WorkInfos {
+        public override ITalreNiaWorkInfo[] WorkInfos {
             get {
                 return _WorkInfos;
             }

@@ -1042,7 +1042,7 @@ namespace RENVADEX.Core.SOAP.Remedy.PBM
             get { return WorkInfoSubmitDate ?? WorkLogDate; }
         }
 
-        public void LoadAttachmentData(RENVADEXServer server, RENVADEX.Core.Controller.GetCredentialProxy credentialProxy)
+        public void LoadAttachmentData(RENVADEXServer server, GetCredentialProxy credentialProxy)
         {
             //get attachment data
             string qualificationString = string.Format("'InstanceId'=\"{0}\"", InstanceId);

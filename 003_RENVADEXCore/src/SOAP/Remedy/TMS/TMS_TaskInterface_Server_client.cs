@@ -299,7 +299,7 @@ namespace RENVADEX.Core.SOAP.Remedy.TMS {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=3)]
-        [RENVADEX.Core.SOAP.Remedy.TMS.EnumerationAttribute(TypeName="PriorityType", Namespace="urn:RENVADEX4Office-TMS_TaskInterface", IsNullable=true)]
+        [RENVADEX.Core.SOAP.Enumeration(TypeName="PriorityType", Namespace="urn:RENVADEX4Office-TMS_TaskInterface", IsNullable=true)]
         public string Priority {
             get {
                 return this.priorityField;
@@ -325,7 +325,7 @@ namespace RENVADEX.Core.SOAP.Remedy.TMS {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=4)]
-        [RENVADEX.Core.SOAP.Remedy.TMS.EnumerationAttribute(TypeName="RequestLevelType", Namespace="urn:RENVADEX4Office-TMS_TaskInterface", IsNullable=false)]
+        [RENVADEX.Core.SOAP.Enumeration(TypeName="RequestLevelType", Namespace="urn:RENVADEX4Office-TMS_TaskInterface", IsNullable=false)]
         public string RequestLevel {
             get {
                 return this.requestLevelField;
@@ -551,7 +551,7 @@ namespace RENVADEX.Core.SOAP.Remedy.TMS {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=13)]
-        [RENVADEX.Core.SOAP.Remedy.TMS.EnumerationAttribute(TypeName="AutoCostCalculationUnitTypeType", Namespace="urn:RENVADEX4Office-TMS_TaskInterface", IsNullable=false)]
+        [RENVADEX.Core.SOAP.Enumeration(TypeName="AutoCostCalculationUnitTypeType", Namespace="urn:RENVADEX4Office-TMS_TaskInterface", IsNullable=false)]
         public string AutoCostCalculationUnitType {
             get {
                 return this.autoCostCalculationUnitTypeField;
@@ -857,7 +857,7 @@ namespace RENVADEX.Core.SOAP.Remedy.TMS {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=33)]
-        [RENVADEX.Core.SOAP.Remedy.TMS.EnumerationAttribute(TypeName="TimeOutUnitType", Namespace="urn:RENVADEX4Office-TMS_TaskInterface", IsNullable=false)]
+        [RENVADEX.Core.SOAP.Enumeration(TypeName="TimeOutUnitType", Namespace="urn:RENVADEX4Office-TMS_TaskInterface", IsNullable=false)]
         public string TimeOutUnit {
             get {
                 return this.timeOutUnitField;
@@ -895,7 +895,7 @@ namespace RENVADEX.Core.SOAP.Remedy.TMS {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=35)]
-        [RENVADEX.Core.SOAP.Remedy.TMS.EnumerationAttribute(TypeName="StatusType", Namespace="urn:RENVADEX4Office-TMS_TaskInterface", IsNullable=false)]
+        [RENVADEX.Core.SOAP.Enumeration(TypeName="StatusType", Namespace="urn:RENVADEX4Office-TMS_TaskInterface", IsNullable=false)]
         public string Status {
             get {
                 return this.statusField;
@@ -908,7 +908,7 @@ namespace RENVADEX.Core.SOAP.Remedy.TMS {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=36)]
-        [RENVADEX.Core.SOAP.Remedy.TMS.EnumerationAttribute(TypeName="Status_ReasonType", Namespace="urn:RENVADEX4Office-TMS_TaskInterface", IsNullable=true)]
+        [RENVADEX.Core.SOAP.Enumeration(TypeName="Status_ReasonType", Namespace="urn:RENVADEX4Office-TMS_TaskInterface", IsNullable=true)]
         public string StatusReasonSelection {
             get {
                 return this.statusReasonSelectionField;
@@ -1100,7 +1100,7 @@ namespace RENVADEX.Core.SOAP.Remedy.TMS {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=2)]
-        [RENVADEX.Core.SOAP.Remedy.TMS.EnumerationAttribute(TypeName="RelationshipsStatusType", Namespace="urn:RENVADEX4Office-TMS_TaskInterface", IsNullable=false)]
+        [RENVADEX.Core.SOAP.Enumeration(TypeName="RelationshipsStatusType", Namespace="urn:RENVADEX4Office-TMS_TaskInterface", IsNullable=false)]
         public string RelationshipsStatus {
             get {
                 return this.relationshipsStatusField;
@@ -1137,7 +1137,7 @@ namespace RENVADEX.Core.SOAP.Remedy.TMS {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=5)]
-        [RENVADEX.Core.SOAP.Remedy.TMS.EnumerationAttribute(TypeName="RelatedItemTypeType", Namespace="urn:RENVADEX4Office-TMS_TaskInterface", IsNullable=true)]
+        [RENVADEX.Core.SOAP.Enumeration(TypeName="RelatedItemTypeType", Namespace="urn:RENVADEX4Office-TMS_TaskInterface", IsNullable=true)]
         public string RelatedItemType {
             get {
                 return this.relatedItemTypeField;
@@ -1198,7 +1198,7 @@ namespace RENVADEX.Core.SOAP.Remedy.TMS {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=10)]
-        [RENVADEX.Core.SOAP.Remedy.TMS.EnumerationAttribute(TypeName="RelationshipTypeType", Namespace="urn:RENVADEX4Office-TMS_TaskInterface", IsNullable=true)]
+        [RENVADEX.Core.SOAP.Enumeration(TypeName="RelationshipTypeType", Namespace="urn:RENVADEX4Office-TMS_TaskInterface", IsNullable=true)]
         public string RelationshipType {
             get {
                 return this.relationshipTypeField;
@@ -1283,7 +1283,7 @@ namespace RENVADEX.Core.SOAP.Remedy.TMS {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=17)]
-        [RENVADEX.Core.SOAP.Remedy.TMS.EnumerationAttribute(TypeName="SessionStatusType", Namespace="urn:RENVADEX4Office-TMS_TaskInterface", IsNullable=true)]
+        [RENVADEX.Core.SOAP.Enumeration(TypeName="SessionStatusType", Namespace="urn:RENVADEX4Office-TMS_TaskInterface", IsNullable=true)]
         public string SessionStatus {
             get {
                 return this.sessionStatusField;

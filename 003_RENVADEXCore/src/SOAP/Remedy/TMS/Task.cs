@@ -1431,7 +1431,7 @@ namespace RENVADEX.Core.SOAP.Remedy.TMS {
         protected override void OnPropertyChanged(object sender, System.ComponentModel.PropertyChangedEventArgs e)
         {
             base.OnPropertyChanged(sender, e);
-            if (e.PropertyName == nameof(TaskStatus))
+            if (e.PropertyName == nameof(System.Threading.Tasks.TaskStatus))
             {
                 RaisePropertyChanged(nameof(Status));
             }
@@ -1512,17 +1512,17 @@ namespace RENVADEX.Core.SOAP.Remedy.TMS {
         [System.Xml.Serialization.XmlIgnore]
         public string GetDefaultWorkInfoSource => "Email";
 
-        public void AddWorkInfo(RENVADEXServer server, RENVADEX.Core.ProxyItems.GetCredentialProxy credentialProxy, string submitter, string summary, string notes,
+        public void AddWorkInfo(RENVADEXServer server, GetCredentialProxy credentialProxy, string submitter, string summary, string notes,
             string Source, string workInfoType, bool isPublic, DateTime? workInfoDate, string[] fileNames, object[] filesData)
         {
             AddWorkInfo(server, credentialProxy, ID, InstanceId, submitter, summary, notes, Source, workInfoType, isPublic, 
                 workInfoDate, fileNames, filesData);
         }
-        public static void AddWorkInfo(RENVADEXServer server, RENVADEX.Core.ProxyItems.GetCredentialProxy credentialProxy,
+        public static void AddWorkInfo(RENVADEXServer server, GetCredentialProxy credentialProxy,
             string id, string instanceID, string submitter, string summary, string notes, string source, string workInfoType, bool isPublic, DateTime? workInfoDate, 
             string[] fileNames, object[] filesData)
         {
-            RENVADEXServerSOAPExtension.CreateTaskWorkLog(server, credentialProxy, new RENVADEX.Core.ProxyItems.WorkInfoUpdateType1Proxy(UpdateRequest => {
+            RENVADEXServerSOAPExtension.CreateTaskWorkLog(server, credentialProxy, new WorkInfoUpdateType1Proxy(UpdateRequest => {
                 UpdateRequest.TaskOrTaskGroupID = id;
                 UpdateRequest.TaskOrTaskGroupInstanceId = instanceID;
                 UpdateRequest.Status = "Enabled";
@@ -1543,7 +1543,7 @@ namespace RENVADEX.Core.SOAP.Remedy.TMS {
                 UpdateRequest.WorkInfoSummary = summary.MaxBytes(server.Encoding, 100);
                 UpdateRequest.WorkInfoNotes = notes;
                 UpdateRequest.WorkInfoSubmitter = submitter;
-                Today.TalreNiaHelper.SetAttachments(UpdateRequest, fileNames, filesData);
+                TalreNiaHelper.SetAttachments(UpdateRequest, fileNames, filesData);
             }));
         }
     }

@@ -135,7 +135,7 @@ namespace RENVADEX.Core.SOAP.Remedy.WOI {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]
-        [EnumerationAttribute(TypeName="WorkLog_Action_StatusType", Namespace="urn:MSO-WOI_WorkInfo", IsNullable=false)]
+        [Enumeration(TypeName="WorkLog_Action_StatusType", Namespace="urn:MSO-WOI_WorkInfo", IsNullable=false)]
         public string WorkLog_Action_Status {
             get {
                 return this.workLog_Action_StatusField;
@@ -161,7 +161,7 @@ namespace RENVADEX.Core.SOAP.Remedy.WOI {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=1)]
-        [EnumerationAttribute(TypeName="WorkLog_Action_CompletedType", Namespace="urn:MSO-WOI_WorkInfo", IsNullable=true)]
+        [Enumeration(TypeName="WorkLog_Action_CompletedType", Namespace="urn:MSO-WOI_WorkInfo", IsNullable=true)]
         public string WorkLog_Action_Completed {
             get {
                 return this.workLog_Action_CompletedField;
@@ -187,7 +187,7 @@ namespace RENVADEX.Core.SOAP.Remedy.WOI {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=2)]
-        [EnumerationAttribute(TypeName="WorkInfoStatusType", Namespace="urn:MSO-WOI_WorkInfo", IsNullable=false)]
+        [Enumeration(TypeName="WorkInfoStatusType", Namespace="urn:MSO-WOI_WorkInfo", IsNullable=false)]
         public string WorkInfoStatus {
             get {
                 return this.workInfoStatusField;
@@ -200,7 +200,7 @@ namespace RENVADEX.Core.SOAP.Remedy.WOI {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=3)]
-        [EnumerationAttribute(TypeName="WorkInfoTypeType", Namespace="urn:MSO-WOI_WorkInfo", IsNullable=false)]
+        [Enumeration(TypeName="WorkInfoTypeType", Namespace="urn:MSO-WOI_WorkInfo", IsNullable=false)]
         public string WorkInfoType {
             get {
                 return this.workInfoTypeField;
@@ -213,7 +213,7 @@ namespace RENVADEX.Core.SOAP.Remedy.WOI {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=4)]
-        [EnumerationAttribute(TypeName="WorkInfoCommSourceType", Namespace="urn:MSO-WOI_WorkInfo", IsNullable=false)]
+        [Enumeration(TypeName="WorkInfoCommSourceType", Namespace="urn:MSO-WOI_WorkInfo", IsNullable=false)]
         public string WorkInfoCommSource {
             get {
                 return this.workInfoCommSourceField;
@@ -263,7 +263,7 @@ namespace RENVADEX.Core.SOAP.Remedy.WOI {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=7)]
-        [EnumerationAttribute(TypeName="WorkInfoSecureLogType", Namespace="urn:MSO-WOI_WorkInfo", IsNullable=false)]
+        [Enumeration(TypeName="WorkInfoSecureLogType", Namespace="urn:MSO-WOI_WorkInfo", IsNullable=false)]
         public string WorkInfoSecureLog {
             get {
                 return this.workInfoSecureLogField;
@@ -338,7 +338,7 @@ namespace RENVADEX.Core.SOAP.Remedy.WOI {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=11)]
-        [EnumerationAttribute(TypeName="ViewAccessType", Namespace="urn:MSO-WOI_WorkInfo", IsNullable=false)]
+        [Enumeration(TypeName="ViewAccessType", Namespace="urn:MSO-WOI_WorkInfo", IsNullable=false)]
         public string ViewAccess {
             get {
                 return this.viewAccessField;
