@@ -1,4 +1,3 @@
-using System.Linq;
 using RENVADEX.Shared.Extensions;
 
 namespace RENVADEX.Core.SOAP.Remedy.PBM {

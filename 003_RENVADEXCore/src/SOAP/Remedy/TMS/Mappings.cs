@@ -1,5 +1,4 @@
 using System.Linq;
-using RENVADEX.Shared.Extensions;
 
 namespace RENVADEX.Core.SOAP.Remedy.TMS {
     /// <summary>
