@@ -203,7 +203,7 @@ namespace RENVADEX.Core.SOAP.Remedy
                         })
                 ))
                 ?.GetListResponse1
-                ?.KnownErrors;
+                ?.KnownError;
         }
     }
 }

@@ -80,12 +80,12 @@ namespace RENVADEX.Core.SOAP.Remedy
             OutputMapping21 outputData = null;
             Task<OutputMapping21> t = server.CallAsync<PBM_KnownErrorInterface_PortTypeClient, PBM_KnownErrorInterface_PortType, OutputMapping21>(
                 credential, authentication,
-                async (RenvadexService) => await RenvadexService.GetAsync(_authenticationInfo,
+                async (RenvadexService) => (await RenvadexService.GetAsync(_authenticationInfo,
                     new InputMapping21()
                     {
                         Known_Error_ID = Known_Error_ID
                     }
-                    ).ConfigureAwait(false));
+                    ).ConfigureAwait(false))?.GetResponse1);
             // The first continuation copies the service result into the captured outputData, and
             // the second runs after it and reads that variable, so the result is taken from
             // outputData rather than from the task passed to it.
@@ -153,14 +153,14 @@ namespace RENVADEX.Core.SOAP.Remedy
             OutputMapping51 outputData = null;
             Task<OutputMapping51> t = server.CallAsync<PBM_KnownErrorInterface_PortTypeClient, PBM_KnownErrorInterface_PortType, OutputMapping51>(
                 credential, authentication,
-                async (RenvadexService) => await RenvadexService.GetListAsync(_authenticationInfo,
+                async (RenvadexService) => (await RenvadexService.GetListAsync(_authenticationInfo,
                     new InputMapping51()
                     {
                         Qualification = Qualification,
                         startRecord = startRecord,
                         maxLimit = maxLimit
                     }
-                    ).ConfigureAwait(false));
+                    ).ConfigureAwait(false))?.GetListResponse1);
             // Same two-step continuation as the single-item Get: the array is read from outputData
             // after the first continuation has stored it.
             return await t.ContinueWith(new Action<Task<OutputMapping51>>((i) =>
@@ -217,8 +217,8 @@ namespace RENVADEX.Core.SOAP.Remedy
         }
 
         /// <summary>
-        /// The async Set takes a separate InputMapping3Async type. The generated SetAsync expects
-        /// every field as its own argument instead of one mapping object.
+        /// The async Set fills the same InputMapping3 through the async proxy and sends it as one
+        /// mapping object.
         /// </summary>
         public static async Task<String> SetKnownErrorAsync(this RENVADEXServer server, NetworkCredential credential, string authentication, InputMapping3AsyncProxy Set_95899e22Proxy)
         {
@@ -228,18 +228,15 @@ namespace RENVADEX.Core.SOAP.Remedy
                 password = credential.Password,
                 authentication = authentication
             };
-            InputMapping3Async Set_95899e22 = new InputMapping3Async();
-            // The delegate fills the async mapping before any field is read for the call below.
+            InputMapping3 Set_95899e22 = new InputMapping3();
+            // The delegate fills the mapping before any field is read for the call below.
             Set_95899e22Proxy.Invoke(Set_95899e22);
             OutputMapping3 outputData = null;
-            // The arguments are positional and must match the order of SetAsync's parameters
-            // exactly. A field added to or moved in InputMapping3Async has to be placed at the
-            // same position here, or values end up in the wrong fields.
             Task<OutputMapping3> t = server.CallAsync<PBM_KnownErrorInterface_PortTypeClient, PBM_KnownErrorInterface_PortType, OutputMapping3>(
                 credential, authentication,
-                async (RenvadexService) => await RenvadexService.SetAsync(_authenticationInfo,
-                    Set_95899e22.InputMapping30, Set_95899e22.InputMapping31, Set_95899e22.Assignee_Group_ID, Set_95899e22.Assigned_Cost_Centre, Set_95899e22.Assigned_Cost_Centre_Subsidiary, Set_95899e22.Assigned_Region, Set_95899e22.Assigned_Site_Group, Set_95899e22.Assigned_Support_Company, Set_95899e22.Assigned_Support_Organization, Set_95899e22.Assignee, Set_95899e22.Category_Tier_1, Set_95899e22.Category_Tier_2, Set_95899e22.Category_Tier_3, Set_95899e22.Classification, Set_95899e22.Closed_Date, Set_95899e22.Closed_By, Set_95899e22.Closed_Date_synonym, Set_95899e22.Closed_Site, Set_95899e22.Closed_Site_Group, Set_95899e22.Closure_Manufacturer, Set_95899e22.Closure_Operational_Categorization_Tier_1, Set_95899e22.Closure_Operational_Categorization_Tier_2, Set_95899e22.Closure_Operational_Categorization_Tier_3, Set_95899e22.Closure_Organization, Set_95899e22.Closure_Organization_Business, Set_95899e22.Closure_ProductName, Set_95899e22.Closure_Product_Model_Version, Set_95899e22.Closure_Product_Type, Set_95899e22.Closure_Product_Cat_Tier1, Set_95899e22.Closure_Product_Cat_Tier2, Set_95899e22.Closure_Product_Cat_Tier3, Set_95899e22.Closure_Product_Cat_Tier11, Set_95899e22.Closure_Product_Cat_Tier21, Set_95899e22.Closure_Product_Cat_Tier31, Set_95899e22.Closure_Summary, Set_95899e22.Component_Impacted, Set_95899e22.Created_By_Site, Set_95899e22.Created_By_Site_Group, Set_95899e22.Description, Set_95899e22.Detailed_Decription, Set_95899e22.Staging, Set_95899e22.Impact, Set_95899e22.Known_Error_Approval_Status, Set_95899e22.Known_Error_Expiry_Date, Set_95899e22.Known_Error_ID, Set_95899e22.Known_Error_Record_Type, Set_95899e22.Known_Error_Resolution, Set_95899e22.Last_Modified_Date, Set_95899e22.Last_Modified_By, Set_95899e22.Last_Modified_Date_synonym, Set_95899e22.Managed_By, Set_95899e22.Managed_By_Group, Set_95899e22.Manufacturer, Set_95899e22.Notes, Set_95899e22.Operational_Categorization_Tier_1, Set_95899e22.Operational_Categorization_Tier_2, Set_95899e22.Operational_Categorization_Tier_3, Set_95899e22.Order, Set_95899e22.Organization, Set_95899e22.Organization_315578736366101755, Set_95899e22.Owner, Set_95899e22.Owner_Group, Set_95899e22.Product_Name, Set_95899e22.Product_Name_Lvl1_Java_SS, Set_95899e22.Product_Name_Lvl2_Java_SS, Set_95899e22.Product_Name_Lvl3_Java_SS, Set_95899e22.Product_Model_Version, Set_95899e22.Product_Type, Set_95899e22.Related_Change, Set_95899e22.Public_Known_Error, Set_95899e22.Related_Problem_and_WO_Status, Set_95899e22.Request_ID, Set_95899e22.Resolution_Category_Tier_1, Set_95899e22.Resolution_Category_Tier_2, Set_95899e22.Resolution_Category_Tier_3, Set_95899e22.Resolution_Method, Set_95899e22.Resolver_Group_ID, Set_95899e22.Service_Type, Set_95899e22.Special_Teams, Set_95899e22.Status, Set_95899e22.Status_Reason, Set_95899e22.Status_History, Set_95899e22.Status_History_Message, Set_95899e22.Study_Cost, Set_95899e22.Summary, Set_95899e22.Title, Set_95899e22.Urgency, Set_95899e22.Industry, Set_95899e22.Product_Cat_Tier_1_Java_SS, Set_95899e22.Product_Cat_Tier_2_Java_SS, Set_95899e22.Product_Cat_Tier_3_Java_SS, Set_95899e22.RequesterFullname, Set_95899e22.Service_CI_ReconID, Set_95899e22.Service_CI_Reference_Number, Set_95899e22.Service_CI_LegalEntityId, Set_95899e22.Service_CI, Set_95899e22.Create_Mode, Set_95899e22.Resolver_Group, Set_95899e22.Resolver, Set_95899e22.Work_Info, Set_95899e22.WorkLog_Submitter, Set_95899e22.WorkLog_Date, Set_95899e22.WorkLog_Type, Set_95899e22.Internal_Decription, Set_95899e22.WorkLog_ViewAccess, Set_95899e22.WorkLog_TotalTimeSpent, Set_95899e22.Knowledge_Article_ID, Set_95899e22.Resolver_Person_ID, Set_95899e22.SM_App_Module, Set_95899e22.SM_App_Reference
-                    ).ConfigureAwait(false));
+                async (RenvadexService) => (await RenvadexService.SetAsync(_authenticationInfo,
+                    Set_95899e22
+                    ).ConfigureAwait(false))?.SetResponse1);
             // Returns the Known_Error_ID that the service reports after it has applied the update.
             return await t.ContinueWith(new Action<Task<OutputMapping3>>((i) =>
             {
@@ -308,12 +305,12 @@ namespace RENVADEX.Core.SOAP.Remedy
             OutputMapping61 outputData = null;
             Task<OutputMapping61> t = server.CallAsync<PBM_KnownErrorInterface_PortTypeClient, PBM_KnownErrorInterface_PortType, OutputMapping61>(
                 credential, authentication,
-                async (RenvadexService) => await RenvadexService.GetLastModifyDateAsync(_authenticationInfo,
+                async (RenvadexService) => (await RenvadexService.GetLastModifyDateAsync(_authenticationInfo,
                     new InputMapping61()
                     {
                         Known_Error_ID = Known_Error_ID
                     }
-                    ).ConfigureAwait(false));
+                    ).ConfigureAwait(false))?.GetLastModifyDateResponse);
             return await t.ContinueWith(new Action<Task<OutputMapping61>>((i) =>
             {
                 outputData = i.Result;
@@ -378,14 +375,14 @@ namespace RENVADEX.Core.SOAP.Remedy
             OutputMapping52 outputData = null;
             Task<OutputMapping52> t = server.CallAsync<PBM_KnownErrorWorkLog_PortTypeClient, PBM_KnownErrorWorkLog_PortType, OutputMapping52>(
                 credential, authentication,
-                async (RenvadexService) => await RenvadexService.GetWorkLogAsync(_authenticationInfo,
+                async (RenvadexService) => (await RenvadexService.GetWorkLogAsync(_authenticationInfo,
                     new InputMapping52()
                     {
                         Qualification = Qualification,
                         startRecord = startRecord,
                         maxLimit = maxLimit
                     }
-                    ).ConfigureAwait(false));
+                    ).ConfigureAwait(false))?.GetWorkLogResponse);
             return await t.ContinueWith(new Action<Task<OutputMapping52>>((i) =>
             {
                 outputData = i.Result;
@@ -437,8 +434,8 @@ namespace RENVADEX.Core.SOAP.Remedy
         }
 
         /// <summary>
-        /// The async create uses the Async variants of both the wrapper and the inner work-info
-        /// types, and the delegate type matches them.
+        /// The async create fills the same wrapper and inner work-info types as the blocking one;
+        /// only the delegate type is the async one.
         /// </summary>
         public static async Task<String> CreateKnownErrorWorkLogAsync(this RENVADEXServer server, NetworkCredential credential, string authentication, InputMapping6WorkInfo1AsyncProxy WorkInfoProxy)
         {
@@ -448,17 +445,17 @@ namespace RENVADEX.Core.SOAP.Remedy
                 password = credential.Password,
                 authentication = authentication
             };
-            InputMapping62Async CreateWorkLog1_5e45db93 = new InputMapping62Async();
-            InputMapping6WorkInfo1Async WorkInfo1_8a572ad = new InputMapping6WorkInfo1Async();
+            InputMapping62 CreateWorkLog1_5e45db93 = new InputMapping62();
+            InputMapping6WorkInfo1 WorkInfo1_8a572ad = new InputMapping6WorkInfo1();
             // Fills the inner work-info object before it is attached to the request wrapper below.
             WorkInfoProxy.Invoke(WorkInfo1_8a572ad);
             CreateWorkLog1_5e45db93.WorkInfo = WorkInfo1_8a572ad;
             OutputMapping62 outputData = null;
             Task<OutputMapping62> t = server.CallAsync<PBM_KnownErrorWorkLog_PortTypeClient, PBM_KnownErrorWorkLog_PortType, OutputMapping62>(
                 credential, authentication,
-                async (RenvadexService) => await RenvadexService.CreateWorkLogAsync(_authenticationInfo,
+                async (RenvadexService) => (await RenvadexService.CreateWorkLogAsync(_authenticationInfo,
                     CreateWorkLog1_5e45db93
-                    ).ConfigureAwait(false));
+                    ).ConfigureAwait(false))?.CreateWorkLogResponse);
             return await t.ContinueWith(new Action<Task<OutputMapping62>>((i) =>
             {
                 outputData = i.Result;
@@ -509,7 +506,7 @@ namespace RENVADEX.Core.SOAP.Remedy
         }
 
         /// <summary>
-        /// Async update. It uses the Async input types and the same two-layer build as the
+        /// Async update. It uses the same input types and the same two-layer build as the
         /// synchronous update.
         /// </summary>
         public static async Task<String> SetKnownErrorWorkLogAsync(this RENVADEXServer server, NetworkCredential credential, string authentication, InputMapping7UpdateWorkInfo1AsyncProxy UpdateWorkInfoProxy)
@@ -520,17 +517,17 @@ namespace RENVADEX.Core.SOAP.Remedy
                 password = credential.Password,
                 authentication = authentication
             };
-            InputMapping71Async SetWorkLog1_902c8f9e = new InputMapping71Async();
-            InputMapping7UpdateWorkInfo1Async UpdateWorkInfo1_15cd2b8 = new InputMapping7UpdateWorkInfo1Async();
+            InputMapping71 SetWorkLog1_902c8f9e = new InputMapping71();
+            InputMapping7UpdateWorkInfo1 UpdateWorkInfo1_15cd2b8 = new InputMapping7UpdateWorkInfo1();
             // The delegate fills the update payload before it is attached to the wrapper and sent.
             UpdateWorkInfoProxy.Invoke(UpdateWorkInfo1_15cd2b8);
             SetWorkLog1_902c8f9e.UpdateWorkInfo = UpdateWorkInfo1_15cd2b8;
             OutputMapping71 outputData = null;
             Task<OutputMapping71> t = server.CallAsync<PBM_KnownErrorWorkLog_PortTypeClient, PBM_KnownErrorWorkLog_PortType, OutputMapping71>(
                 credential, authentication,
-                async (RenvadexService) => await RenvadexService.SetWorkLogAsync(_authenticationInfo,
+                async (RenvadexService) => (await RenvadexService.SetWorkLogAsync(_authenticationInfo,
                     SetWorkLog1_902c8f9e
-                    ).ConfigureAwait(false));
+                    ).ConfigureAwait(false))?.SetWorkLogResponse);
             return await t.ContinueWith(new Action<Task<OutputMapping71>>((i) =>
             {
                 outputData = i.Result;
@@ -558,7 +555,7 @@ namespace RENVADEX.Core.SOAP.Remedy
         /// callers read the fields they need from it. The caller fills the lookup criteria through
         /// the proxy delegate.
         /// </summary>
-        private static OutputMapping4 Service(RENVADEXServer server, NetworkCredential credential, string authentication, InputMapping4Proxy Service1_3bac94ebProxy)
+        private static SRV.OutputMapping4 Service(RENVADEXServer server, NetworkCredential credential, string authentication, SRV.InputMapping4Proxy Service1_3bac94ebProxy)
         {
             AuthenticationInfo _authenticationInfo = new AuthenticationInfo()
             {
@@ -566,10 +563,10 @@ namespace RENVADEX.Core.SOAP.Remedy
                 password = credential.Password,
                 authentication = authentication
             };
-            InputMapping4 Service1_3bac94eb = new InputMapping4();
+            SRV.InputMapping4 Service1_3bac94eb = new SRV.InputMapping4();
             // The delegate fills the lookup request before it is sent to the ServiceLookup port.
             Service1_3bac94ebProxy.Invoke(Service1_3bac94eb);
-            OutputMapping4 outputData = server.Call<ServiceLookup_PortTypeClient, ServiceLookup_PortType, OutputMapping4>(
+            SRV.OutputMapping4 outputData = server.Call<ServiceLookup_PortTypeClient, ServiceLookup_PortType, SRV.OutputMapping4>(
                 credential, authentication,
                 (RenvadexService) => RenvadexService.Service(_authenticationInfo,
                     Service1_3bac94eb
