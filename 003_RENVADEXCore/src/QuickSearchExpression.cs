@@ -575,9 +575,15 @@ namespace RENVADEX.Core
                 }
                 else
                 {
-                    // Without exclusion, parentheses appear only for groups the user typed.
-                    return string.Format(Grouped ? "({0} {1} {2})" : "{0} {1} {2}", Child1.ToString(qualBuilder), Conjunction.ToString().ToUpper(), Child2.ToString(qualBuilder));
+                    // Without exclusion, parentheses appear for groups the user typed and around a
+                    // pair joined otherwise than this one, so the output keeps the tree's order.
+                    return string.Format(Grouped ? "({0} {1} {2})" : "{0} {1} {2}", Part(Child1, qualBuilder), Conjunction.ToString().ToUpper(), Part(Child2, qualBuilder));
                 }
+            }
+
+            string Part(INode child, IQualBuilder qualBuilder)
+            {
+                return child is InternalNode pair && !pair.Grouped && !pair.Exclude && pair.Conjunction != Conjunction ? "(" + pair.ToString(qualBuilder) + ")" : child.ToString(qualBuilder);
             }
         }
 

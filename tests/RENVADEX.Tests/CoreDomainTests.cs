@@ -70,6 +70,8 @@ namespace RENVADEX.Tests
 
             // Free text is compiled against the form's fields, which only the AR provider supplies.
             Assert.Equal("'Description'LIKE\"%printer%\" AND NOT 'Status'=\"Closed\"", new ARQualBuilder().CompileQual("printer -status:=Closed", Fields));
+            // A pair joined otherwise than its parent keeps its order in the output.
+            Assert.Equal("('Description'LIKE\"%printer%\" OR 'Description'LIKE\"%scanner%\") AND 'Status'=\"New\"", new ARQualBuilder().CompileQual("printer OR scanner status:=New", Fields));
         }
 
         [Fact]
