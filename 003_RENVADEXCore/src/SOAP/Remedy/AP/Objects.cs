@@ -8,7 +8,7 @@ namespace RENVADEX.Core.SOAP.Remedy.AP {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="urn:RENVADEX4Office-AP_Detail-Signature")]
     public class Approval : object, System.ComponentModel.INotifyPropertyChanged {
         
         private string detailSigIdField;

@@ -1,4 +1,3 @@
-using RENVADEX.Core.SOAP.Remedy.Core;
 namespace RENVADEX.Core.SOAP.Remedy.CHG {
 
     /// <remarks/>

@@ -3,7 +3,7 @@ namespace RENVADEX.Core.SOAP.Remedy.CHG {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:MSO-CHG_ChangeInterface_Create")]
     public class CreateInputMap : OrderedCustomFieldBase, System.ComponentModel.INotifyPropertyChanged {
         
         private System.DateTime actual_End_DateField;

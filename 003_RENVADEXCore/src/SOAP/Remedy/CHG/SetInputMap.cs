@@ -1,5 +1,5 @@
 namespace RENVADEX.Core.SOAP.Remedy.CHG {
-    [System.Xml.Serialization.XmlTypeAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:RENVADEX4Office-CHG_ChangeInterface")]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "5.0.0.0")]
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]

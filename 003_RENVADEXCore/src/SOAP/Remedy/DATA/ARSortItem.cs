@@ -1,4 +1,5 @@
 namespace RENVADEX.Core.SOAP.Remedy.DATA {
+    using EnumerationAttribute = RENVADEX.Core.SOAP.Enumeration;
     
     
     /// <remarks/>
@@ -6,7 +7,7 @@ namespace RENVADEX.Core.SOAP.Remedy.DATA {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="urn:RENVADEX4Office-Data_SortItem")]
     public partial class ARSortItem : object, System.ComponentModel.INotifyPropertyChanged {
         
         private string request_IDField;

@@ -3,7 +3,7 @@ namespace RENVADEX.Core.SOAP.Remedy.DATA
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "5.0.0.0")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="urn:RENVADEX4Office-DataPropertiesLookup")]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class FieldProperty : object, System.ComponentModel.INotifyPropertyChanged
     {

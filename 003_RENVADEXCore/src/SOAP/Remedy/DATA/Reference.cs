@@ -3,7 +3,7 @@ namespace RENVADEX.Core.SOAP.Remedy.DATA {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "5.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="urn:MSO-SYS_Menu_Items")]
     public partial class SysMenuItem : object, System.ComponentModel.INotifyPropertyChanged {
         
         private string menu_Item_IDField;
@@ -351,7 +351,7 @@ namespace RENVADEX.Core.SOAP.Remedy.DATA {
             return base.Channel.GetMenuItems(request);
         }
         
-        public RENVADEX.Core.SOAP.Remedy.DATA.SysMenuItem[] GetMenuItems(RENVADEX.Core.SOAP.Remedy.DATA.AuthenticationInfo AuthenticationInfo, RENVADEX.Core.SOAP.Remedy.DATA.InputMapping55 GetMenuItems1) {
+        public RENVADEX.Core.SOAP.Remedy.DATA.SysMenuItem[] GetMenuItems(RENVADEX.Core.SOAP.Remedy.AuthenticationInfo AuthenticationInfo, RENVADEX.Core.SOAP.Remedy.DATA.InputMapping55 GetMenuItems1) {
             RENVADEX.Core.SOAP.Remedy.DATA.GetMenuItemsRequest inValue = new RENVADEX.Core.SOAP.Remedy.DATA.GetMenuItemsRequest();
             inValue.AuthenticationInfo = AuthenticationInfo;
             inValue.GetMenuItems = GetMenuItems1;
@@ -364,7 +364,7 @@ namespace RENVADEX.Core.SOAP.Remedy.DATA {
             return base.Channel.GetMenuItemsAsync(request);
         }
         
-        public System.Threading.Tasks.Task<RENVADEX.Core.SOAP.Remedy.DATA.GetMenuItemsResponse> GetMenuItemsAsync(RENVADEX.Core.SOAP.Remedy.DATA.AuthenticationInfo AuthenticationInfo, RENVADEX.Core.SOAP.Remedy.DATA.InputMapping55 GetMenuItems) {
+        public System.Threading.Tasks.Task<RENVADEX.Core.SOAP.Remedy.DATA.GetMenuItemsResponse> GetMenuItemsAsync(RENVADEX.Core.SOAP.Remedy.AuthenticationInfo AuthenticationInfo, RENVADEX.Core.SOAP.Remedy.DATA.InputMapping55 GetMenuItems) {
             RENVADEX.Core.SOAP.Remedy.DATA.GetMenuItemsRequest inValue = new RENVADEX.Core.SOAP.Remedy.DATA.GetMenuItemsRequest();
             inValue.AuthenticationInfo = AuthenticationInfo;
             inValue.GetMenuItems = GetMenuItems;
@@ -376,7 +376,7 @@ namespace RENVADEX.Core.SOAP.Remedy.DATA {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "5.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="urn:MSO-SYS_Status_Reason_Menu_Items")]
     public partial class SysStatusReasonMenuItem : object, System.ComponentModel.INotifyPropertyChanged {
         
         private string statusField;
@@ -653,7 +653,7 @@ namespace RENVADEX.Core.SOAP.Remedy.DATA {
     public partial class GetListRequest6 {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="urn:MSO-SYS_Status_Reason_Menu_Items")]
-        public RENVADEX.Core.SOAP.Remedy.DATA.AuthenticationInfo AuthenticationInfo;
+        public RENVADEX.Core.SOAP.Remedy.AuthenticationInfo AuthenticationInfo;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="urn:MSO-SYS_Status_Reason_Menu_Items", Order=0)]
         public RENVADEX.Core.SOAP.Remedy.DATA.InputMapping56 GetList;
@@ -661,7 +661,7 @@ namespace RENVADEX.Core.SOAP.Remedy.DATA {
         public GetListRequest6() {
         }
         
-        public GetListRequest6(RENVADEX.Core.SOAP.Remedy.DATA.AuthenticationInfo AuthenticationInfo, RENVADEX.Core.SOAP.Remedy.DATA.InputMapping56 GetList) {
+        public GetListRequest6(RENVADEX.Core.SOAP.Remedy.AuthenticationInfo AuthenticationInfo, RENVADEX.Core.SOAP.Remedy.DATA.InputMapping56 GetList) {
             this.AuthenticationInfo = AuthenticationInfo;
             this.GetList = GetList;
         }
@@ -713,7 +713,7 @@ namespace RENVADEX.Core.SOAP.Remedy.DATA {
             return base.Channel.GetList(request);
         }
         
-        public RENVADEX.Core.SOAP.Remedy.DATA.SysStatusReasonMenuItem[] GetList(RENVADEX.Core.SOAP.Remedy.DATA.AuthenticationInfo AuthenticationInfo, RENVADEX.Core.SOAP.Remedy.DATA.InputMapping56 GetList1) {
+        public RENVADEX.Core.SOAP.Remedy.DATA.SysStatusReasonMenuItem[] GetList(RENVADEX.Core.SOAP.Remedy.AuthenticationInfo AuthenticationInfo, RENVADEX.Core.SOAP.Remedy.DATA.InputMapping56 GetList1) {
             RENVADEX.Core.SOAP.Remedy.DATA.GetListRequest6 inValue = new RENVADEX.Core.SOAP.Remedy.DATA.GetListRequest6();
             inValue.AuthenticationInfo = AuthenticationInfo;
             inValue.GetList = GetList1;
@@ -726,7 +726,7 @@ namespace RENVADEX.Core.SOAP.Remedy.DATA {
             return base.Channel.GetListAsync(request);
         }
         
-        public System.Threading.Tasks.Task<RENVADEX.Core.SOAP.Remedy.DATA.GetListResponse6> GetListAsync(RENVADEX.Core.SOAP.Remedy.DATA.AuthenticationInfo AuthenticationInfo, RENVADEX.Core.SOAP.Remedy.DATA.InputMapping56 GetList) {
+        public System.Threading.Tasks.Task<RENVADEX.Core.SOAP.Remedy.DATA.GetListResponse6> GetListAsync(RENVADEX.Core.SOAP.Remedy.AuthenticationInfo AuthenticationInfo, RENVADEX.Core.SOAP.Remedy.DATA.InputMapping56 GetList) {
             RENVADEX.Core.SOAP.Remedy.DATA.GetListRequest6 inValue = new RENVADEX.Core.SOAP.Remedy.DATA.GetListRequest6();
             inValue.AuthenticationInfo = AuthenticationInfo;
             inValue.GetList = GetList;

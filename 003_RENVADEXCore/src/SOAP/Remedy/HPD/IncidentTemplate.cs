@@ -1,9 +1,10 @@
 namespace RENVADEX.Core.SOAP.Remedy.HPD {
+    using EnumerationAttribute = RENVADEX.Core.SOAP.Enumeration;
     using System.Xml.Serialization;
     using System;
 
     /// <remarks/>
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="urn:MSO-HPD_Template")]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "5.0.0.0")]
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]

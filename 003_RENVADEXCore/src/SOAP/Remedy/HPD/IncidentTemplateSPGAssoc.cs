@@ -4,7 +4,7 @@ namespace RENVADEX.Core.SOAP.Remedy.HPD {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="urn:MSO-HPD_TemplateSPGAssocLookup")]
     public class IncidentTemplateSPGAssoc : object, System.ComponentModel.INotifyPropertyChanged {
         
         private string request_IDField;

@@ -46,7 +46,7 @@ namespace RENVADEX.Core.SOAP.Remedy.HPD {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:MSO-HPD_IncidentInterface_Create")]
     public class CreateInputMap : OrderedCustomFieldBase, System.ComponentModel.INotifyPropertyChanged {
         
         private string assigned_GroupField;
