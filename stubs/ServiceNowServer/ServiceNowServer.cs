@@ -23,9 +23,9 @@ namespace ServiceNowStub
         Thread thread;
 
         /// <summary>
-        /// Serves ServiceNowData.json from beside the assembly.
+        /// Serves ServiceNowData.json from the program's folder (the assembly may run from a shadow copy).
         /// </summary>
-        public ServiceNowServer() : this(Path.Combine(Path.GetDirectoryName(typeof(ServiceNowServer).Assembly.Location), "ServiceNowData.json"))
+        public ServiceNowServer() : this(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ServiceNowData.json"))
         {
         }
 
