@@ -53,7 +53,7 @@ namespace RENVADEX.Core
             Modify,
         };
 
-        public RenvadexForm(RENVADEXServer Server, string name, bool ShowInLandingConsole, string view = null, Func<string, string, urlArg[]> extendedParams = null)
+        public RenvadexForm(RENVADEXServer Server, string name, bool ShowInLandingConsole = false, string view = null, Func<string, string, urlArg[]> extendedParams = null)
         {
             this.Name = HttpUtility.UrlEncode(name);
             this.Server = Server;
