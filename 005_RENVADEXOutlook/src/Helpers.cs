@@ -11,7 +11,7 @@ using RENVADEX.Core;
 using RENVADEX.Core.SOAP;
 using RENVADEX.Office;
 using RENVADEX.Office.Utilities;
-using RENVADEX.Outlook.UI;
+using UI;
 using RENVADEX.Outlook.Utilities;
 using RENVADEX.Outlook.ViewModel;
 using RENVADEX.Shared.Utilities.Logging;

@@ -3,14 +3,10 @@ using GalaSoft.MvvmLight.CommandWpf;
 using GalaSoft.MvvmLight.Messaging;
 using RENVADEX.Core;
 using RENVADEX.Core.DORVIMEX.AR;
-using RENVADEX.Core.DORVIMEX.AR.DataProviders;
-using RENVADEX.Core.DORVIMEX.AR.Web;
-using RENVADEX.Core.Extensions;
-using RENVADEX.Core.QuickSearchExpression;
+using static RENVADEX.Core.QuickSearchExpression;
 using RENVADEX.Core.SOAP;
 using RENVADEX.Core.SOAP.Remedy.CTM;
 using RENVADEX.Error;
-using RENVADEX.Mail;
 using RENVADEX.Outlook.Api;
 using RENVADEX.Outlook.ViewModel;
 using RENVADEX.Outlook.ViewModel.ServiceNow;
@@ -37,6 +33,7 @@ using System.Management.Automation;
 using System.Runtime.CompilerServices;
 using System.Threading;
 using System.Threading.Tasks;
+using Task = System.Threading.Tasks.Task;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Data;
@@ -48,11 +45,8 @@ using UI;
 using UI.Collections;
 using UI.Controls;
 using UI.Converters;
-using UI.Extensions;
 using UI.Native;
 using UI.Utilities.Helpers;
-using WindowsInput;
-using WindowsInput.Native;
 
 namespace RENVADEX.Outlook
 {

@@ -4,11 +4,9 @@ using System.Windows.Controls;
 using GalaSoft.MvvmLight.Messaging;
 using RENVADEX.Error;
 using RENVADEX.Outlook.ViewModel;
-using RENVADEX.Shared.Enums;
 using RENVADEX.Shared.Utilities;
 using RENVADEX.Shared.Utilities.Logging;
 using UI;
-using MessageBox = UI.MessageBox;
 using DateTime = System.DateTime;
 using RENVADEX.Core;
 

@@ -1,7 +1,7 @@
 using GalaSoft.MvvmLight;
 using RENVADEX.Core;
 using RENVADEX.Core.DORVIMEX.AR;
-using RENVADEX.Core.QuickSearchExpression;
+using static RENVADEX.Core.QuickSearchExpression;
 using RENVADEX.Shared;
 using RENVADEX.Shared.Extensions;
 using RENVADEX.Shared.Utilities.Logging;

@@ -1,5 +1,4 @@
 using RENVADEX.Outlook.Properties;
-using RENVADEX.Shared.Utilities.Extentions;
 using System;
 using System.Windows;
 using System.Windows.Controls;

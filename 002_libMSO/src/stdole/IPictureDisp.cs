@@ -9,7 +9,7 @@ namespace stdole
     /// Bound to the COM interface by this GUID as a dispatch interface, so the GUID and DispId 0
     /// must stay unchanged.
     /// </summary>
-    [DefaultMember("Handle"), Guid("7BF80981-BF32-101A-8BBB-00AA00300CAB"), ComImport, TypeIdentifier, InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    [DefaultMember("Handle"), Guid("7BF80981-BF32-101A-8BBB-00AA00300CAB"), ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface IPictureDisp
     {
         /// <summary>

@@ -9,7 +9,6 @@ using NetOffice.OfficeApi;
 using NetOffice.OutlookApi;
 using NetOffice.OutlookApi.Enums;
 using Outlook = NetOffice.OutlookApi;
-using RENVADEX.Shared.Extentions;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -6,7 +6,6 @@ using RENVADEX.Error;
 using RENVADEX.Outlook.ViewModel;
 using RENVADEX.Shared.Collections;
 using RENVADEX.Shared.Extensions;
-using RENVADEX.Shared.Utilities.DataStructures.Ordered;
 using RENVADEX.Shared.Utilities.Logging;
 using GalaSoft.MvvmLight.Messaging;
 using System;

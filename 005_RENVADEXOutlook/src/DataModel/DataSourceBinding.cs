@@ -2,9 +2,7 @@ using System.ServiceModel.Dispatcher;
 using System.Windows.Data;
 using System.Xml.Serialization;
 using RENVADEX.Office.Utilities;
-using RENVADEX.Shared.Constants;
 using RENVADEX.Shared.Utilities.Logging;
-using RENVADEX.Web.Services.Client.UserManagement;
 
 namespace RENVADEX.Outlook.DataModel
 {

@@ -1,6 +1,4 @@
 using RENVADEX.Core;
-using RENVADEX.Core.Collections;
-using RENVADEX.Core.ItemWrappers;
 using RENVADEX.Script.Internal;
 using RENVADEX.Shared;
 using RENVADEX.Shared.Collections;

@@ -1,8 +1,4 @@
-using RENVADEX.Shared.Constants;
 using RENVADEX.Shared.Utilities.Logging;
-using RENVADEX.Web.Services.Client.ServiceRecord;
-using RENVADEX.Web.Services.Client.UserManagement;
-using RENVADEX.Analytics.RecordManagement;
 
 namespace RENVADEX.Outlook.Selectors
 {

@@ -1,10 +1,6 @@
 using RENVADEX.Core;
 using RENVADEX.Core.Utilities;
 using RENVADEX.Outlook.ViewModel;
-using RENVADEX.UI;
-using RENVADEX.UI.ViewModel.Common;
-using RENVADEX.UI.ViewModel.Details;
-using RENVADEX.UI.ViewModel.Search;
 using Microsoft.Win32;
 
 namespace SettingsTypes

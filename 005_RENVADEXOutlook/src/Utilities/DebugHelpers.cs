@@ -3,11 +3,9 @@ using System.Linq;
 using System.Text;
 using RENVADEX.Shared;
 using RENVADEX.Shared.Extensions;
-using RENVADEX.Shared.Threading;
 using RENVADEX.Shared.Utilities;
 using NetOffice.OutlookApi;
 using Nito.AsyncEx;
-using RENVADEX.Shared.Forms;
 
 namespace RENVADEX.Outlook.Utilities
 {

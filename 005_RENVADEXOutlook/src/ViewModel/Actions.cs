@@ -7,21 +7,13 @@ using GalaSoft.MvvmLight.CommandWpf;
 using GalaSoft.MvvmLight.Threading;
 using RENVADEX.Outlook.DataModel;
 using RENVADEX.Outlook.Properties;
-using RENVADEX.Outlook.ViewModel.TalreNiaController;
-using RENVADEX.Web.Services.Client.ServiceRecord;
-using RENVADEX.Web.Services.Client.UserManagement;
 using RENVADEX.Shared.Utilities.Logging;
 using RENVADEX.Office.Utilities;
 using NetOffice.OutlookApi.Enums;
-using Activity = RENVADEX.Web.Services.Client.ServiceRecord.Activity;
 using System.Diagnostics;
-using RENVADEX.Outlook.Factory;
 using RENVADEX.Outlook.Utilities.WPF;
 using NetOffice.OfficeApi.Enums;
-using RENVADEX.Office.Utilities.Parsers;
 using PSTaskDialog;
-using RENVADEX.Outlook.Threading;
-using RENVADEX.Analytics.UpdateManagement;
 
 namespace RENVADEX.Outlook.ViewModel
 {

@@ -1,7 +1,6 @@
 using System;
 using GalaSoft.MvvmLight.Command;
 using NetOffice.OutlookApi;
-using RENVADEX.Outlook.View;
 using System.Windows;
 using System.Windows.Interop;
 using RENVADEX.Shared.Extensions;
@@ -11,7 +10,6 @@ using GalaSoft.MvvmLight.Messaging;
 using RENVADEX.Office;
 using RENVADEX.Office.Utilities;
 
-using RENVADEX.Outlook.CustomRibbon;
 
 using RENVADEX.Shared.Utilities;
 
@@ -24,7 +22,7 @@ using _cbpro = NetOffice.OfficeApi.Enums.MsoBarProtection;
 
 using RENVADEX.Shared;
 
-using RENVADEX.Outlook.Helpers;
+using static RENVADEX.Outlook.Helpers;
 using Selection = NetOffice.OutlookApi.Selection;
 using _MailItem = NetOffice.OutlookApi._MailItem;
 

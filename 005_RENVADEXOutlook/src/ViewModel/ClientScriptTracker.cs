@@ -1,6 +1,5 @@
 using System;
 using RENVADEX.Shared.Utilities;
-using APIUtils = RENVADEX.Core.Utility.APIUtils;
 
 namespace RENVADEX.Outlook.ViewModel
 {

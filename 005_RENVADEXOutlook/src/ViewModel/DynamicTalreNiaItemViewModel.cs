@@ -11,7 +11,6 @@ using GalaSoft.MvvmLight.Messaging;
 
 using RENVADEX.Core.Dynamic;
 using RENVADEX.Core.SOAP;
-using RENVADEX.Services.XmlSerializationHelper;
 using RENVADEX.Shared;
 using RENVADEX.Shared.Utilities.Logging;
 using RENVADEX.Shared.Extensions;

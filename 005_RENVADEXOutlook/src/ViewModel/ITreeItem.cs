@@ -1,8 +1,6 @@
 using System.Windows;
 using RENVADEX.Outlook.DataModel;
-using RENVADEX.Web.Services.Client.ServiceRecord;
 using RENVADEX.Shared.Utilities.Logging;
-using RENVADEX.Web.Services.Client.UserManagement;
 
 namespace RENVADEX.Outlook.ViewModel
 {

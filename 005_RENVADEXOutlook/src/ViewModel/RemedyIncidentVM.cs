@@ -4,7 +4,6 @@ using RENVADEX.Core.SOAP.Remedy.CTM;
 using RENVADEX.Core.SOAP.Remedy.HPD;
 using RENVADEX.Outlook.Properties;
 using RENVADEX.Shared;
-using RENVADEX.Shared.ViewModel;
 using NetOffice.OutlookApi;
 using System.Linq;
 using System.Threading.Tasks;

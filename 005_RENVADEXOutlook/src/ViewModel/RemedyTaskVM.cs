@@ -3,7 +3,6 @@ using System.Linq;
 using RENVADEX.Core.SOAP;
 using RENVADEX.Core.SOAP.Remedy;
 using RENVADEX.Core.SOAP.Remedy.CTM;
-using RENVADEX.Core.SOAP.Remedy.QBE;
 using RENVADEX.Core.SOAP.Remedy.TMS;
 using RENVADEX.Outlook.Properties;
 using RENVADEX.Shared.Extensions;

@@ -2,7 +2,6 @@ using RENVADEX.Core.SOAP;
 using RENVADEX.Core.SOAP.Remedy;
 using RENVADEX.Core.SOAP.Remedy.CTM;
 using RENVADEX.Core.SOAP.Remedy.WOI;
-using RENVADEX.Shared.ViewModel;
 using System;
 using System.Threading.Tasks;
 

@@ -2,7 +2,6 @@ using GalaSoft.MvvmLight.CommandWpf;
 using GalaSoft.MvvmLight.Messaging;
 using RENVADEX.Core;
 using RENVADEX.Error;
-using RENVADEX.Outlook.UI.Helpers;
 using RENVADEX.Outlook.Utilities;
 using RENVADEX.Script;
 using RENVADEX.Shared;
@@ -14,6 +13,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
+using Task = System.Threading.Tasks.Task;
 using System.Windows;
 using NOUI = NetOffice.OutlookApi.Enums.OlMailRecipientType;
 

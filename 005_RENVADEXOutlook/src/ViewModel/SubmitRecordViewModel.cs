@@ -3,7 +3,6 @@ using GalaSoft.MvvmLight.CommandWpf;
 using GalaSoft.MvvmLight.Messaging;
 using RENVADEX.Core.SOAP;
 using RENVADEX.Error;
-using RENVADEX.Outlook.UI.Helpers;
 using RENVADEX.Outlook.Utilities;
 using RENVADEX.Shared.Extensions;
 using RENVADEX.Shared.Utilities.Logging;

@@ -3,7 +3,6 @@ using System.Diagnostics.CodeAnalysis;
 using System.Linq;
 using System.Threading.Tasks;
 using GalaSoft.MvvmLight.Messaging;
-using RENVADEX.Core.Remedy;
 using RENVADEX.Core.SOAP;
 using RENVADEX.Core.SOAP.Remedy;
 using RENVADEX.Core.SOAP.Remedy.CHG;

@@ -1,12 +1,10 @@
 #region Using Directivies
 using GalaSoft.MvvmLight.Messaging;
-using RENVADEX.Core.CollectionExtensions;
 using RENVADEX.Core.SOAP;
 using RENVADEX.Core.SOAP.Remedy;
 using RENVADEX.Core.SOAP.Remedy.HPD;
 using RENVADEX.Core.SOAP.Remedy.PBM;
 using RENVADEX.Outlook.Utilities;
-using RENVADEX.Shared.Services;
 using RENVADEX.Shared.Utilities.Logging;
 using System;
 using System.Linq;

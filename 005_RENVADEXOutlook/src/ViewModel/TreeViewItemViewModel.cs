@@ -1,7 +1,6 @@
 using GalaSoft.MvvmLight;
 using GalaSoft.MvvmLight.CommandWpf;
 using GalaSoft.MvvmLight.Messaging;
-using RENVADEX.Core.AppInsight;
 using RENVADEX.Core.Dynamic;
 using RENVADEX.Shared.Utilities.Logging;
 using System;

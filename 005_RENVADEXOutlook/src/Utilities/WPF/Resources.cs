@@ -3,8 +3,8 @@
 using System;
 using System.Windows;
 using RENVADEX.Shared.Utilities.Logging;
-using RENVADEX.UI.Dpi;
-using RENVADEX.UI.Utilities.Helpers;
+using UI.Dpi;
+using UI.Utilities.Helpers;
 
 #endregion
 

@@ -4,7 +4,6 @@ using RENVADEX.Core.ServiceNow;
 using RENVADEX.Core.SOAP;
 using RENVADEX.Outlook.Controls;
 using RENVADEX.Outlook.Properties;
-using RENVADEX.Outlook.ViewModel.Configuration;
 using RENVADEX.Shared;
 using RENVADEX.Shared.Messaging;
 using RENVADEX.Shared.Utilities.Logging;
@@ -14,6 +13,7 @@ using System.ComponentModel;
 using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
+using Task = System.Threading.Tasks.Task;
 using System.Windows.Data;
 using System.Windows.Threading;
 

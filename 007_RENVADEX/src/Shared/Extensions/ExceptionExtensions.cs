@@ -1,5 +1,5 @@
 using System;
-using RENVADEX.Shared.Utilities;
+using RENVADEX.Shared.Utilities.Logging;
 
 namespace RENVADEX.Shared.Extensions
 {

@@ -2,7 +2,7 @@ using System;
 using System.Net;
 using System.Text;
 
-namespace RENVADEX.Shared.Utilities
+namespace RENVADEX.Shared.Utilities.Logging
 {
     /// <summary>
     /// Writes an exception with its type, message, stack trace and inner exceptions, each level
