@@ -34,7 +34,7 @@ namespace RENVADEX.Core
         /// Returns a sorted copy. List.Sort is unstable, so nodes with equal Start keep no set
         /// order.
         /// </summary>
-        public static IEnumerable<INode> SortByStart(this IEnumerable<INode> nodes)
+        public static IEnumerable<T> SortByStart<T>(this IEnumerable<T> nodes) where T : INode
         {
             var l = nodes.ToList();
 

@@ -44,7 +44,7 @@ namespace RENVADEX.Core
         RenvadexEnum[] GetEnumValues(RENVADEXServer server, GetCredentialProxy credentialProxy, string formName, int fieldId, Dictionary<int, string> labels);
         RenvadexProperty[] GetProperties(RENVADEXServer server, GetCredentialProxy credentialProxy, string viewName, string ticketType);
         IEnumerable<KeyValuePair<string, RenvadexProvider>> GetDataProviders(RENVADEXServer server, GetCredentialProxy credentialProxy,
-            string[] ProviderNames);
+            string[] ProviderNames = null);
         /// <summary>
         /// A null isGlobal is a third state, separate from true and false.
         /// </summary>

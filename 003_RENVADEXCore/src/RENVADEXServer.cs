@@ -414,7 +414,7 @@ namespace RENVADEX.Core
         public Task<IEnumerable<IID>> ExecQueryAsync<T>(GetCredentialProxy credentialProxy, RenvadexQuery<T> query, ICoreProvider provider, Func<RenvadexProvider, object, IID> ItemFactory) where T : QueryViewBase<T>
             => ServiceProvider.ExecQueryAsync(this, credentialProxy, query, provider, ItemFactory);
 
-        public Task<FieldMatch[]> GetSearchFieldsAsync(GetCredentialProxy credentialProxy, string form) => ServiceProvider.GetFieldsAsync(this, credentialProxy, form);
+        public Task<FieldMatch[]> GetSearchFieldsAsync(GetCredentialProxy credentialProxy, string form = null) => ServiceProvider.GetFieldsAsync(this, credentialProxy, form);
 
         public Task<SortItem[]> GetSortItems(GetCredentialProxy credentialProxy, string formName, string contentType) => ServiceProvider.GetSortItems(this, credentialProxy, formName, contentType);
 

@@ -42,6 +42,15 @@ namespace RENVADEX.Core
             set { _View = value; RaisePropertyChanged(nameof(View)); }
         }
 
+        /// <summary>
+        /// Sets the view and gives the query back, for handing a built query on in one expression.
+        /// </summary>
+        public RenvadexQuery<T> SetView(T view)
+        {
+            View = view;
+            return this;
+        }
+
         DateTime? _LastUpdatedDate;
         public DateTime? LastUpdatedDate
         {

@@ -12,6 +12,7 @@ namespace RENVADEX.Outlook
     using RENVADEX.Core;
     using RENVADEX.Core.SOAP.Remedy.CTM;
     using RENVADEX.Office.Utilities;
+    using MAPIProxy;
     using NetOffice.OutlookApi;
     using NetOffice.OutlookApi.Enums;
     using NetOffice.WordApi;

@@ -687,7 +687,7 @@ namespace RENVADEX.Outlook
                         Label = "Submitted By Me",
                         Type = ViewType.Default,
                         Mode = ViewMode.Assignee,
-                        Submitters = new object[] { Keywords.User },
+                        Submitters = new object[] { Keywords.USER },
                         UseGroupFiltering = false
                     }.PostInit());
                 if (!ViewItemList.Where(v => string.Equals(v.GUID, "7bc14f19-78ce-4cf9-a89d-51905dd2e162")).Any())
@@ -698,7 +698,7 @@ namespace RENVADEX.Outlook
                         Label = "Assigned To Me",
                         Type = ViewType.Default,
                         Mode = ViewMode.Assignee,
-                        Assignees = new object[] { Keywords.User }
+                        Assignees = new object[] { Keywords.USER }
                     }.PostInit());
                 if (!ViewItemList.Where(v => string.Equals(v.GUID, "bc11dcbf-3362-438c-af10-3b7ff64e0d8c")).Any())
                     ViewItemList.Add(await new ViewItem()
@@ -731,7 +731,7 @@ namespace RENVADEX.Outlook
                         Label = "Managed By Me",
                         Type = ViewType.Default,
                         Mode = ViewMode.Manager,
-                        Managers = new object[] { Keywords.User }
+                        Managers = new object[] { Keywords.USER }
                     }.PostInit());
                 if (!ViewItemList.Where(v => string.Equals(v.GUID, "deb49887-0ec4-4d62-a12e-759fe28f9f52")).Any())
                     ViewItemList.Add(await new ViewItem()
@@ -1640,7 +1640,7 @@ namespace RENVADEX.Outlook
                         var FieldName = TryGetValue(Args, 0);
                         var Value = TryGetValue(Args, 1);
                         var OperatorTypeValue = TryGetValue(Args, 2);
-                        var OperatorType = OperatorTypeValue != null ? RENVADEX.Core.CoreUtil.GetEnumWithDescription(typeof(OperationTypes), OperatorTypeValue, true) : OperationTypes.Default;
+                        var OperatorType = OperatorTypeValue != null ? RENVADEX.Core.CoreUtil.GetEnumWithDescription(typeof(OperationTypes), OperatorTypeValue, true) : OperationTypes.Like;
 
                         // Search fields are loaded synchronously on the UI thread, because this
                         // method must return a bool.
@@ -1677,7 +1677,7 @@ namespace RENVADEX.Outlook
                         var Value = TryGetValue(Args, 1);
                         var _Value = Value;
                         var OperatorTypeValue = TryGetValue(Args, 2);
-                        var OperatorType = OperatorTypeValue != null ? RENVADEX.Core.CoreUtil.GetEnumWithDescription(typeof(OperationTypes), OperatorTypeValue, true) : OperationTypes.Default;
+                        var OperatorType = OperatorTypeValue != null ? RENVADEX.Core.CoreUtil.GetEnumWithDescription(typeof(OperationTypes), OperatorTypeValue, true) : OperationTypes.Like;
 
                         FieldMatch[] sfl = AsyncContext.Run(LoadSearchFieldsAsync);
                         var Expression = new QuickSearchExpression(sfl).Parse(SearchBox.Text);

@@ -861,7 +861,7 @@ namespace RENVADEX.Outlook
             }
         }
 
-        public static void TagLookup(DisposableTracker comTracker, ITalreNiaItem source, MailItem oMail, ExchangeUser sender, string sourceID = null)
+        public static void TagLookup(DisposableTracker comTracker, ITalreNiaItem source, MailItem oMail, ExchangeUser sender = null, string sourceID = null)
         {
             TagContext Context = new TagContext();
             bool AskIdFlag = true;

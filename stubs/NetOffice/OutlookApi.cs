@@ -111,6 +111,7 @@ namespace NetOffice.OutlookApi
 
         public Recipient CurrentUser => Get<Recipient>();
         public Stores Stores => Get<Stores>();
+        public Store DefaultStore => Get<Store>();
         public OlExchangeConnectionMode ExchangeConnectionMode { get => Get(OlExchangeConnectionMode.olCachedConnectedFull); set => Set(value); }
         public AddressLists AddressLists => Child(() => new AddressLists());
 
@@ -216,6 +217,7 @@ namespace NetOffice.OutlookApi
         public string DisplayName { get => Get<string>(); set => Set(value); }
         public string StoreID => Get<string>();
         public OlExchangeStoreType ExchangeStoreType { get => Get<OlExchangeStoreType>(); set => Set(value); }
+        public bool IsInstantSearchEnabled { get => Get(true); set => Set(value); }
 
         public MAPIFolder GetDefaultFolder(OlDefaultFolders folderType) => Wrap<MAPIFolder>(DefaultFolder(folderType));
 

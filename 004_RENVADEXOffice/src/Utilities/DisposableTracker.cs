@@ -12,7 +12,7 @@ namespace RENVADEX.Office.Utilities
     /// Collects disposables and temporary file paths and releases them later on the dispatcher of
     /// the thread that created the tracker.
     /// </summary>
-    public class DisposableTracker
+    public class DisposableTracker : IDisposable
     {
         private List<IDisposable> _disposables;
         private List<string> _disposableFiles;

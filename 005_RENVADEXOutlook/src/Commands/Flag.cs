@@ -4,6 +4,7 @@ using System;
 using System.Windows.Input;
 using System.Linq;
 using System.Threading.Tasks;
+using Task = System.Threading.Tasks.Task;
 using RENVADEX.Core;
 using RENVADEX.Core.Utilities;
 using RENVADEX.Office.Utilities;

@@ -163,7 +163,7 @@ namespace RENVADEX.Outlook.Providers
 			}
 		}
 
-		protected void Cache(string key, IEnumerable<object> dataSet, IEqualityComparer<object> comparer, bool cacheNull)
+		protected void Cache(string key, IEnumerable<object> dataSet, IEqualityComparer<object> comparer, bool cacheNull = false)
 		{
 			if (String.IsNullOrWhiteSpace(key))
 				throw new OperationCanceledException("Cache Key cannot be Null or Empty");

@@ -45,7 +45,7 @@ namespace RENVADEX.Outlook.Providers
             }
         }
 
-        public StringAndBytesFormatter(Encoding encoding, string newLine, LengthUnits lengthUnits)
+        public StringAndBytesFormatter(Encoding encoding, string newLine, LengthUnits lengthUnits = LengthUnits.Bytes)
         {
             Encoding = encoding;
             NewLine = newLine;

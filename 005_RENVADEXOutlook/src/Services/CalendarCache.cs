@@ -27,7 +27,7 @@ namespace RENVADEX.Outlook.Services
                 {
                     // Loaded lazily on first access, with no locking, so the first caller pays the
                     // file read.
-                    _singletonInstance = CalendarCache.Load(Path.Combine(Globals.AppConfigFolder, CACHE_FILENAME));
+                    _singletonInstance = CalendarCache.Load(System.IO.Path.Combine(Globals.AppConfigFolder, CACHE_FILENAME));
                 }
                 return _singletonInstance;
             }

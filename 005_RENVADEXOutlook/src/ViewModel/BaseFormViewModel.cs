@@ -164,6 +164,11 @@ namespace RENVADEX.Outlook.ViewModel
             set { Set(ref _isLoaded, value); }
         }
 
+        /// <summary>
+        /// Set by an owner that loads the form in the background and sets IsLoaded itself.
+        /// </summary>
+        public bool DeferedLoaded { get; set; }
+
         public bool IsValid => _invalidFields.Count == 0;
 
         public void Add(FieldViewModel field)

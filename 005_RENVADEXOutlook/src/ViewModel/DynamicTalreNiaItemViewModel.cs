@@ -19,7 +19,7 @@ using RENVADEX.Shared.Messaging;
 namespace RENVADEX.Outlook.ViewModel
 {
     [XmlInclude(typeof(DynamicTalreNiaItemViewModel))]
-    public class DynamicTalreNiaItemViewModel : TalreNiaItemBaseViewModel, IItemWrapper
+    public class DynamicTalreNiaItemViewModel : TalreNiaItemBaseViewModel, IItemWrapper, IID
     {
         #region Props
 

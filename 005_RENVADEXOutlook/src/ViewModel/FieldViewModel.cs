@@ -465,7 +465,7 @@ namespace RENVADEX.Outlook.ViewModel
 
                 // Attachment fields keep their own IsReadOnly. All other fields are read-only in
                 // every mode except Modify.
-                if(DataType != AR_DATA_TYPE.Attachment)
+                if(DataType != AR_DATA_TYPE.ATTACH)
                     IsReadOnly = _displayMode != FieldDisplayType.Modify;
 
                 RaisePropertyChanged(DisplayModePropertyName);
@@ -936,7 +936,7 @@ namespace RENVADEX.Outlook.ViewModel
         }
 
         public const string DataTypePropertyName = "DataType";
-        private AR_DATA_TYPE _dataType = AR_DATA_TYPE.Char;
+        private AR_DATA_TYPE _dataType = AR_DATA_TYPE.CHAR;
         public AR_DATA_TYPE DataType
         {
             get => _dataType;
@@ -1482,7 +1482,7 @@ namespace RENVADEX.Outlook.ViewModel
         /// <summary>
         /// Only attachment fields wrap their items in ListItemViewModel.
         /// </summary>
-        internal Func<object, IItemWrapper> ItemFactory => DataType == AR_DATA_TYPE.Attachment ? ListItemFactory : (Func<object, IItemWrapper>)null;
+        internal Func<object, IItemWrapper> ItemFactory => DataType == AR_DATA_TYPE.ATTACH ? ListItemFactory : (Func<object, IItemWrapper>)null;
 
         public const string OverlaySourcePropertyName = "OverlaySource";
         private FieldViewModel _overlaySource;
@@ -1560,7 +1560,7 @@ namespace RENVADEX.Outlook.ViewModel
                             // here disables the command for this script until the requery at the
                             // end.
                             ActionCommand.RaiseCanExecuteChanged();
-                            await script.Runner.Invoke(ScriptingContextFactory.GetContext(ct, Form, this, fieldHeader:FieldHeader, target: target), ct);
+                            await script.Runner.Invoke(ScriptingContextFactory.GetContext(ct, Form, this, null, errorContext:FieldHeader, target: target), ct);
                         }
                     }
                 }
@@ -1604,9 +1604,9 @@ namespace RENVADEX.Outlook.ViewModel
                     try
                     {
                         var displayProperties = ARSystem.ExtractDisplayProperties(CoreProperty.DispProp, Globals.CurrentServer.IsUnicode);
-                        if (displayProperties?.ContainsKey(AR_DPROP.ENUMLABELS) == true)
+                        if (displayProperties?.ContainsKey(AR_DPROP.ENUM_LABELS) == true)
                         {
-                            var dictionary = ARSystem.ExtractEnumLabels(displayProperties[AR_DPROP.ENUMLABELS].Value as string, Globals.CurrentServer.IsUnicode);
+                            var dictionary = ARSystem.ExtractEnumLabels(displayProperties[AR_DPROP.ENUM_LABELS].Value as string, Globals.CurrentServer.IsUnicode);
                             if (dictionary?.Any() == true)
                                 enumLabels = dictionary.Values.ToDictionary(e => e.Key, e => e.Label);
                         }

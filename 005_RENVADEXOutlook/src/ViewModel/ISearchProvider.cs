@@ -8,7 +8,7 @@ namespace RENVADEX.Outlook.ViewModel
     /// </summary>
     public interface ISearchProvider
     {
-        void Search(object source, string Name, string expression, string scope);
+        void Search(object source, string Name, string expression, string scope = null);
         void Display(object source, string Name, IID item);
     }
 }

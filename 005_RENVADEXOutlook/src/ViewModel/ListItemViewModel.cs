@@ -23,6 +23,7 @@ using RENVADEXProps = RENVADEX.Shared.Properties;
 
 using RENVADEX.Shared;
 using RENVADEX.Shared.Extensions;
+using RENVADEX.Shared.Messaging;
 using System.Linq.Expressions;
 
 namespace RENVADEX.Outlook.ViewModel
@@ -233,7 +234,7 @@ namespace RENVADEX.Outlook.ViewModel
             catch (Exception ex)
             {
                 Logger.Error(ex);
-                Parent?.AddError("SelectionValues", ex.GetLastInnerMessage(), Error.Severity.Error);
+                Parent?.AddError("SelectionValues", ex.GetLastInnerMessage(), UI.Error.Severity.Error);
             }
         }
 
@@ -274,7 +275,7 @@ namespace RENVADEX.Outlook.ViewModel
             catch (Exception ex)
             {
                 Logger.Error(ex);
-                Parent?.AddError("SelectionValues", ex.GetLastInnerMessage(), Error.Severity.Error);
+                Parent?.AddError("SelectionValues", ex.GetLastInnerMessage(), UI.Error.Severity.Error);
             }
             // On a filter error the entry stays visible and the error is reported on the parent
             // field.

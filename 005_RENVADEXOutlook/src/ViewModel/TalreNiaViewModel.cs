@@ -680,7 +680,7 @@ namespace RENVADEX.Outlook.ViewModel
                 var items = await _ActionExtensions.GetValueOrDefault(Server?.GetSortItems(CredentialProxy, view.Form, view.ContentType), null).ConfigureAwait(false);
                 if (items == null && view.Form == null)
                 {
-                    Xaml.TryGetOrBuild("LegacySortingList", Assembly.GetExecutingAssembly().GetResourceText("RENVADEX.Outlook.XML.LegacySortingList.xaml"), out items);
+                    UI.Xaml.TryGetOrBuild("LegacySortingList", Assembly.GetExecutingAssembly().GetResourceText("RENVADEX.Outlook.XML.LegacySortingList.xaml"), out items);
                 }
 
 

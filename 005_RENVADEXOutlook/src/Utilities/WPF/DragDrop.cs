@@ -255,7 +255,7 @@ namespace RENVADEX.Outlook.Utilities.WPF
             catch { }
         }
         
-        public static bool IsFileFormat(IDataObject data)
+        public static bool IsFileFormat(this IDataObject data)
         {
             var formats = data?.GetFormats(true);
             if (formats == null)

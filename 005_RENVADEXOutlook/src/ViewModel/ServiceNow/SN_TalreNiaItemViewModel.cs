@@ -168,7 +168,7 @@ namespace RENVADEX.Outlook.ViewModel.ServiceNow
 #pragma warning disable AsyncFixer01
                         LoadInternal();
 #pragma warning restore AsyncFixer01
-                    }), action: "Loading");
+                    }), actionName: "Loading");
                 }
             }
             catch (Exception ex)

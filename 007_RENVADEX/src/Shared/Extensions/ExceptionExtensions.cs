@@ -54,5 +54,16 @@ namespace RENVADEX.Shared.Extensions
         {
             return ExceptionFormater.FormatException(ex, 0);
         }
+
+        /// <summary>
+        /// The messages of the exception and of all its inner exceptions, one per line.
+        /// </summary>
+        public static string GetErrorMessages(this Exception ex)
+        {
+            var messages = new System.Collections.Generic.List<string>();
+            for (var e = ex; e != null; e = e.InnerException)
+                messages.Add(e.Message);
+            return string.Join(Environment.NewLine, messages);
+        }
     }
 }

@@ -1,4 +1,5 @@
 using System.Threading.Tasks;
+using RENVADEX.Shared.Utilities.Logging;
 
 namespace RENVADEX.Shared.Extensions
 {
@@ -10,6 +11,14 @@ namespace RENVADEX.Shared.Extensions
         public static Task<T> GetValueOrDefault<T>(this Task<T> task)
         {
             return task ?? Task.FromResult(default(T));
+        }
+
+        /// <summary>
+        /// Lets the task run on without waiting for it; a failure is logged, not left unobserved.
+        /// </summary>
+        public static void RunAsync(this Task task)
+        {
+            task?.ContinueWith(t => Logger.Error(t.Exception), TaskContinuationOptions.OnlyOnFaulted);
         }
     }
 }

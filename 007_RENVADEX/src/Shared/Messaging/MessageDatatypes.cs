@@ -9,7 +9,7 @@ namespace RENVADEX.Shared.Messaging
     public class InteractionCommandData
     {
         public InteractionCommandData(
-            object source, string interaction, string form, string contentType, object target, string scriptName, object parameter)
+            object source, string interaction, string form, string contentType, object target, string scriptName = null, object parameter = null)
         {
             this.Source = source;
             this.Interaction = interaction;
