@@ -416,6 +416,8 @@ namespace RENVADEX.Core
 
         public Task<FieldMatch[]> GetSearchFieldsAsync(GetCredentialProxy credentialProxy, string form = null) => ServiceProvider.GetFieldsAsync(this, credentialProxy, form);
 
+        public List<SearchMenuItem> SearchMenuItems(Action publishedCallback) => ServiceProvider.SearchMenuItems(publishedCallback);
+
         public Task<SortItem[]> GetSortItems(GetCredentialProxy credentialProxy, string formName, string contentType) => ServiceProvider.GetSortItems(this, credentialProxy, formName, contentType);
 
         public ClientScript[] GetClientScripts(GetCredentialProxy credentialProxy, string viewName, string ticketType = null) => ServiceProvider.GetClientScrips(this, credentialProxy, viewName, ticketType);

@@ -19,7 +19,12 @@ namespace RENVADEX.Outlook.DataModel
     Binding,
     Selection,
     Current,
-    Invalid
+    Invalid,
+    // Set from outside the form, e.g. by a script through the field.
+    External,
+    // The field's own default value or key, after a script reset it.
+    InternalDefault,
+    InternalDefaultKey
   }
 
   public enum SourceUpdateType
