@@ -2,7 +2,6 @@ using System.ComponentModel;
 using System.IO;
 using System.Reflection;
 using RENVADEX.Core;
-using RENVADEX.Outlook.ViewModel;
 
 namespace RENVADEX.Outlook
 {
@@ -11,11 +10,10 @@ namespace RENVADEX.Outlook
     /// its files in. Changes of CurrentServer and CurrentServerInitialized are announced through
     /// GlobalPropertyChanged.
     /// </summary>
-    public static class Globals
+    public static partial class Globals
     {
         private static RENVADEXServer _currentServer;
         private static bool _currentServerInitialized;
-        private static MainViewModel _mainViewModel;
 
         public static event PropertyChangedEventHandler GlobalPropertyChanged;
 
@@ -56,8 +54,6 @@ namespace RENVADEX.Outlook
         }
 
         public static RENVADEXUser CurrentUser => CurrentServer?.CurrentUser;
-
-        public static MainViewModel MainViewModel => _mainViewModel ?? (_mainViewModel = new MainViewModel());
 
         public static string GetVersion()
         {

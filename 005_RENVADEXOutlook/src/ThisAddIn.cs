@@ -5,7 +5,6 @@ using System.Windows.Threading;
 using Microsoft.Win32;
 using NetOffice.OfficeApi;
 using NetOffice.OutlookApi;
-using RENVADEX.Core.SOAP;
 using RENVADEX.Shared.Utilities.Logging;
 
 namespace RENVADEX.Outlook
@@ -71,24 +70,6 @@ namespace RENVADEX.Outlook
         public void ActivateTab(string controlID)
         {
             RibbonUI?.ActivateTab(controlID);
-        }
-
-        public void SetTheme(FrameworkElement element)
-        {
-            Utilities.WPF.Resources.LoadIconResources(element.Resources, Theme);
-        }
-
-        /// <summary>
-        /// Searches in the side panel of the active window, which is made when it is missing.
-        /// </summary>
-        public void Search(object source, string name, string expression)
-        {
-            Api.Explorer.GetTalreNiaControl(null, true)?.Search(source, name, expression, null);
-        }
-
-        public void Display(object source, string name, IID item)
-        {
-            Api.Explorer.GetTalreNiaControl(null, true)?.Display(source, name, item);
         }
 
         public void Dispatcher_UnhandledException(object sender, DispatcherUnhandledExceptionEventArgs e)
