@@ -36,7 +36,7 @@ namespace RENVADEX.Outlook
 
         public OutlookErrorManager ErrorManager { get; set; }
 
-        public System.Windows.Application WpfApplicationInstance { get; set; }
+        public System.Windows.Application WpfApplicationInstance => System.Windows.Application.Current;
 
         /// <summary>
         /// Null when the host gives no version it can be parsed from.

@@ -20,6 +20,8 @@ namespace NetOffice.OutlookApi
     public delegate void Inspector_CloseEventHandler();
     public delegate void Explorers_NewExplorerEventHandler(_Explorer explorer);
     public delegate void Inspectors_NewInspectorEventHandler(_Inspector inspector);
+    public delegate void Application_ItemSendEventHandler(object item, ref bool cancel);
+    public delegate void Items_ItemAddEventHandler(object item);
 
     public class Application : COMObject
     {
@@ -45,6 +47,8 @@ namespace NetOffice.OutlookApi
         public NameSpace Session => Get<NameSpace>();
         public Explorers Explorers => Get<Explorers>();
         public Inspectors Inspectors => Get<Inspectors>();
+
+        public event Application_ItemSendEventHandler ItemSendEvent { add => AddEvent(value); remove => RemoveEvent(value); }
 
         public NameSpace GetNamespace(string type) => Session;
 
@@ -244,7 +248,7 @@ namespace NetOffice.OutlookApi
             Name = name;
             Set(Guid.NewGuid().ToString("N").ToUpperInvariant(), nameof(EntryID));
             var folders = new _Folders();
-            var items = new _Items();
+            var items = new Items();
             folders.Set(this, "Owner");
             items.Set(this, "Owner");
             Set(folders, nameof(Folders));
@@ -297,6 +301,17 @@ namespace NetOffice.OutlookApi
             var owner = (MAPIFolder)Raw.Peek("Owner");
             return Wrap(OutlookItem.Create(type is OlItemType itemType ? itemType : owner.DefaultItemType, (COMObject)owner.Peek("Application"), owner));
         }
+    }
+
+    /// <summary>
+    /// A folder's items with their event: ItemAdd fires when an item comes into the folder.
+    /// </summary>
+    public class Items : _Items
+    {
+        public Items() { }
+        public Items(ICOMObject parentObject, object comProxy) : base(parentObject, comProxy) { }
+
+        public event Items_ItemAddEventHandler ItemAddEvent { add => AddEvent(value); remove => RemoveEvent(value); }
     }
 
     public class _Explorer : COMObject

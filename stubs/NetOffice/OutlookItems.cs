@@ -54,8 +54,10 @@ namespace NetOffice.OutlookApi
             if (item.EntryID == null) item.Set(Guid.NewGuid().ToString("N").ToUpperInvariant() + Guid.NewGuid().ToString("N").ToUpperInvariant(), nameof(EntryID));
             var folder = item.Peek("Parent") as MAPIFolder ?? item.DefaultFolder();
             item.Set(folder, "Parent");
+            bool added;
             lock (folder.ItemList)
-                if (!folder.ItemList.Contains(item)) folder.ItemList.Add(item);
+                if (added = !folder.ItemList.Contains(item)) folder.ItemList.Add(item);
+            if (added) ((COMObject)folder.Peek(nameof(MAPIFolder.Items))).Raise(nameof(Items.ItemAddEvent), () => new object[] { folder.Wrap(item) });
         }
 
         public void SaveAs(string path, object type = null) => ((OutlookItem)Raw).Write(path);
@@ -250,7 +252,11 @@ namespace NetOffice.OutlookApi
         public void Send()
         {
             var mail = (_MailItem)Raw;
-            var session = (NameSpace)((Application)mail.Peek(nameof(Application))).Peek(nameof(Application.Session));
+            var application = (Application)mail.Peek(nameof(Application));
+            var send = new object[] { Wrap(mail), false };
+            application.Raise(nameof(Application.ItemSendEvent), () => send);
+            if ((bool)send[1]) return;
+            var session = (NameSpace)application.Peek(nameof(Application.Session));
             var user = (Recipient)session.Peek(nameof(NameSpace.CurrentUser));
             mail.Set(user.Peek(nameof(Recipient.AddressEntry)), nameof(Sender));
             mail.SenderName = user.Name;
@@ -259,6 +265,13 @@ namespace NetOffice.OutlookApi
             mail.Set(DateTime.Now, nameof(SentOn));
             if (mail.Peek("Inspector") is Inspector inspector) inspector.Close(OlInspectorClose.olDiscard);
             mail.MoveTo((MAPIFolder)((Store)session.Peek("DefaultStore")).Peek(OlDefaultFolders.olFolderSentMail.ToString()));
+            // A mail to the current user is delivered to the Inbox, as the mail server does.
+            if (mail.RecipientList.List.Cast<Recipient>().Any(r => string.Equals(r.Address ?? r.Name, user.Address, StringComparison.OrdinalIgnoreCase)))
+            {
+                var received = (_MailItem)Copy(mail);
+                received.Set(DateTime.Now, nameof(ReceivedTime));
+                received.MoveTo((MAPIFolder)((Store)session.Peek("DefaultStore")).Peek(OlDefaultFolders.olFolderInbox.ToString()));
+            }
         }
 
         private string RecipientNames(OlMailRecipientType type) =>

@@ -1,0 +1,180 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Reflection;
+using NetOffice.OfficeApi;
+using NetOffice.OfficeApi.Native;
+using NetOffice.OutlookApi;
+using NetOffice.WordApi;
+using RENVADEX.Office.Utilities;
+using RENVADEX.Outlook.ViewModel;
+
+namespace RENVADEX.Outlook
+{
+    /// <summary>
+    /// The ribbon: its XML lies beside the code as a resource per Outlook window kind, and its
+    /// callbacks hand the clicked control to the helpers that take one.
+    /// </summary>
+    public partial class ThisAddIn : IRibbonExtensibility
+    {
+        /// <summary>
+        /// Search field menu items by the field's type: {0} id, {1} label, then the alias and the
+        /// value of an enum item, or the search term of a field.
+        /// </summary>
+        private static readonly Dictionary<string, string> SearchFieldTemplates = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase)
+        {
+            { "enum", "<toggleButton id=\"{0}\" label=\"{1}\" tag=\"{2}|{3}\" getPressed=\"SearchCriteria_GetPressed\" onAction=\"SearchCriteria_OnAction\" />" },
+            { "string", "<toggleButton id=\"{0}\" label=\"{1}\" tag=\"{2}\" {3} getPressed=\"SearchCriteria_GetPressed\" onAction=\"SearchCriteria_OnAction\" />" },
+            { "int", "<toggleButton id=\"{0}\" label=\"{1}\" tag=\"{2}\" {3} getPressed=\"SearchCriteria_GetPressed\" onAction=\"SearchCriteria_OnAction\" />" },
+            { "menuSeparator", "<menuSeparator id=\"{0}\" />" }
+        };
+
+        private const string RecentSearchTemplate = "<button id=\"{0}\" label=\"{1}\" tag=\"{2}\" screentip=\"{3}\" onAction=\"RecentSearch_OnAction\" />";
+
+        public string GetCustomUI(string RibbonID)
+        {
+            string resource;
+            switch (RibbonID)
+            {
+                case "Microsoft.Outlook.Explorer": resource = "RENVADEX.Outlook.Ribbon.Explorer.xml"; break;
+                case "Microsoft.Outlook.Mail.Compose": resource = "RENVADEX.Outlook.Ribbon.Compose.xml"; break;
+                default: return null;
+            }
+            using (var reader = new StreamReader(Assembly.GetExecutingAssembly().GetManifestResourceStream(resource)))
+                return reader.ReadToEnd();
+        }
+
+        public void Ribbon_Load(IRibbonUI ribbonUI)
+        {
+            RibbonUI = ribbonUI;
+        }
+
+        public bool TalreNiaButton_GetPressed(IRibbonControl control)
+        {
+            return Api.Explorer.GetIsTalreNiaVisible(control);
+        }
+
+        public void TalreNiaButton_OnAction(IRibbonControl control, bool pressed)
+        {
+            var explorer = Api.Explorer.GetExplorer(control);
+            if (explorer != null)
+                explorer.IsTalreNiaVisible = pressed;
+        }
+
+        public void SearchBox_OnChange(IRibbonControl control, string text)
+        {
+            Api.Explorer.GetTalreNiaControl(control, true)?.Search(control, null, text, null);
+        }
+
+        public bool MailItem_GetEnabled(IRibbonControl control)
+        {
+            using (var comTracker = new DisposableTracker())
+                return Util.IsValidMailItem(comTracker, control);
+        }
+
+        public void SubmitRecordButton_OnAction(IRibbonControl control)
+        {
+            using (var comTracker = new DisposableTracker())
+            {
+                var dialog = new SubmitRecordDialog();
+                dialog.InitData(new SubmitRecordInitData { Email = Util.GetOlItem(comTracker, control) as MailItem });
+                dialog.ShowDialog(Helpers.GetOwnerWindow(control));
+            }
+        }
+
+        /// <summary>
+        /// Answers all with the tags of the mail's record filled in.
+        /// </summary>
+        public void RENVADEXMagicReply_OnAction(IRibbonControl control)
+        {
+            using (var comTracker = new DisposableTracker())
+            {
+                var reply = OutlookUtil.GetReplyToAll(comTracker, Util.GetOlItem(comTracker, control) as MailItem);
+                if (reply == null) return;
+                Util.TagLookup(comTracker, null, reply);
+                reply.Display();
+            }
+        }
+
+        public bool SRCH_Tab_GetVisible(IRibbonControl control)
+        {
+            return Api.Explorer.GetIsSearchTabVisible(control);
+        }
+
+        public bool SRCH_Scope_GetPressed(IRibbonControl control)
+        {
+            return Equals(Api.Explorer.GetTalreNiaControl(control)?.SearchBox.SearchScope, Enum.Parse(typeof(SearchScope), control.Tag));
+        }
+
+        public void SRCH_Scope_OnAction(IRibbonControl control, bool pressed)
+        {
+            var talreNia = Api.Explorer.GetTalreNiaControl(control);
+            if (talreNia != null)
+                talreNia.SearchBox.SearchScope = Enum.Parse(typeof(SearchScope), control.Tag);
+        }
+
+        /// <summary>
+        /// The menus of the search tab are the server's search menus, named as the control without
+        /// its prefix; a menu that the server builds later is refreshed once it is there.
+        /// </summary>
+        public string SRCH_Menu_GetContent(IRibbonControl control)
+        {
+            var id = control.Id;
+            return Util.GetSearchFieldMenu(control, SearchFieldTemplates, id.Substring("SRCH_".Length), () => InvalidateControl(id), out string content) ? content : Util.GetErrorContent();
+        }
+
+        public string SRCH_Menu_GetLabel(IRibbonControl control)
+        {
+            var id = control.Id;
+            return Util.GetMenuLabel(control, id.Substring("SRCH_".Length), () => InvalidateControl(id), out string label) ? label : id.Substring("SRCH_".Length).Replace('_', ' ');
+        }
+
+        public bool SearchCriteria_GetPressed(IRibbonControl control)
+        {
+            return Api.Explorer.GetTalreNiaControl(control)?.IsSearchCriteria(control.Tag) ?? false;
+        }
+
+        public void SearchCriteria_OnAction(IRibbonControl control, bool pressed)
+        {
+            Api.Explorer.GetTalreNiaControl(control, true)?.AddSearchCriteria(control.Tag);
+        }
+
+        public string SRCH_RecentSearches_GetContent(IRibbonControl control)
+        {
+            return Util.GetHitListMenuContent(RecentSearchTemplate, "RecentSearches");
+        }
+
+        public void RecentSearch_OnAction(IRibbonControl control)
+        {
+            Api.Explorer.GetTalreNiaControl(control, true)?.Search(control, null, control.Tag, null);
+        }
+
+        public string InsertTag_GetContent(IRibbonControl control)
+        {
+            return Util.GetTagMenuContent("$Source", null);
+        }
+
+        /// <summary>
+        /// The tag goes where the cursor stands in the mail being written.
+        /// </summary>
+        public void OnInsertTagButtonClick(IRibbonControl control)
+        {
+            using (var comTracker = new DisposableTracker())
+            {
+                var oMail = Util.GetOlItem(comTracker, control) as MailItem;
+                var inspector = oMail?.GetInspector as NetOffice.OutlookApi.Inspector;
+                comTracker.Add(inspector);
+                var document = inspector?.WordEditor as Document;
+                comTracker.Add(document);
+                if (document != null)
+                    document.Application.Selection.Range.Text = control.Tag;
+            }
+        }
+
+        public void OnHyperlinkClick(IRibbonControl control)
+        {
+            Process.Start(control.Tag);
+        }
+    }
+}
