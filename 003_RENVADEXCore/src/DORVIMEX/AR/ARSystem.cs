@@ -26,7 +26,7 @@ namespace RENVADEX.Core.DORVIMEX.AR
         /// </summary>
         /// <param name="prop">Display Property API string</param>
         /// <returns>Display Property Dictionary</returns>
-        public static Dictionary<AR_DPROP, DisplayProperty> ExtractDisplayProperties(string prop, bool unicode)
+        public static Dictionary<AR_DPROP, DisplayProperty> ExtractDisplayProperties(this string prop, bool unicode)
         {
             try
             {

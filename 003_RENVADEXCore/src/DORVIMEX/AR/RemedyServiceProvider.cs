@@ -120,7 +120,7 @@ namespace RENVADEX.Core.DORVIMEX.AR
 
 		public async Task<IEnumerable<IID>> ExecQueryAsync<T>(RENVADEXServer server, GetCredentialProxy credential, RenvadexQuery<T> query, ICoreProvider provider, Func<RenvadexProvider, object, IID> ItemFactory) where T : QueryViewBase<T>
 		{
-			return await Task.Run<IEnumerable<IID>>(() =>
+			return await System.Threading.Tasks.Task.Run<IEnumerable<IID>>(() =>
 			{
 				switch (query.Type)
 				{
@@ -1225,7 +1225,7 @@ namespace RENVADEX.Core.DORVIMEX.AR
 
 			jsonProp.fieldType = ARProp.fieldType;
 			jsonProp.defaultValue = (string.IsNullOrWhiteSpace(ARProp.defaultValueOverride) ? ARProp.defaultValue : ARProp.defaultValueOverride);
-			jsonProp.datatype = (ARProp.TypeOverride.HasValue ? ARProp.TypeOverride.Value : (string.IsNullOrWhiteSpace(ARProp.MenuSourceName) ? ARProp.datatype : (int)ARFieldDataTypes.ENUM));
+			jsonProp.datatype = (ARProp.TypeOverride.HasValue ? ARProp.TypeOverride.Value : (string.IsNullOrWhiteSpace(ARProp.MenuSourceName) ? ARProp.datatype : (int)AR_DATA_TYPE.ENUM));
 			jsonProp.rangeHigh = ARProp.rangeHigh;
 			jsonProp.rangeLow = ARProp.rangeLow;
 			jsonProp.charMenu = ARProp.charMenu;

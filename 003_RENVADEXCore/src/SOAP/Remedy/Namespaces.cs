@@ -17,3 +17,5 @@ namespace RENVADEX.Core.SOAP.Remedy.RKM { }
 namespace RENVADEX.Core.SOAP.Remedy.TA { }
 namespace RENVADEX.Core.SOAP.Remedy.TKT { }
 namespace RENVADEX.Core.SOAP.Remedy.USR { }
+// Other namespaces that files of this part import and nothing declares.
+namespace RENVADEX.Shared.Delegates { }

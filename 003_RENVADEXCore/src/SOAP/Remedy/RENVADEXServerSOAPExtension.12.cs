@@ -74,7 +74,7 @@ namespace RENVADEX.Core.SOAP.Remedy
             // credential lookup from the proxy in one place. The private overload is picked
             // because it is the only GetAppProfileList whose parameters start with the server and
             // a NetworkCredential.
-            return BaseWS.GetResponse(GetAppProfileList, server, credentialProxy, Qualification, startRecord, maxLimit);
+            return BaseWS.GetResponse<string, string, string, AppProfile[]>(GetAppProfileList, server, credentialProxy, Qualification, startRecord, maxLimit);
         }
         /// <param name="server">Connessione Remedy</param>
         /// <param name="sender">Oggetto chiamante</param>
@@ -135,7 +135,7 @@ namespace RENVADEX.Core.SOAP.Remedy
             // Inside this method the method group resolves to the NetworkCredential overload
             // above, because it is the only GetAppProfileListAsync returning a Task with that
             // parameter shape. This method does not call itself.
-            return await BaseWS.GetResponse(GetAppProfileListAsync, server, credentialProxy, Qualification, startRecord, maxLimit);
+            return await BaseWS.GetResponse<string, string, string, Task<AppProfile[]>>(GetAppProfileListAsync, server, credentialProxy, Qualification, startRecord, maxLimit);
         }
 
         /// <summary>
@@ -180,7 +180,7 @@ namespace RENVADEX.Core.SOAP.Remedy
         {
             // Forwards to the private NetworkCredential overload through BaseWS.GetResponse, as
             // the other credential-proxy entry points do.
-            return BaseWS.GetResponse(GetAppProfileLastModifyDate, server, credentialProxy, Qualification, startRecord, maxLimit);
+            return BaseWS.GetResponse<string, string, string, AppProfileBase[]>(GetAppProfileLastModifyDate, server, credentialProxy, Qualification, startRecord, maxLimit);
         }
 
         /// <param name="server">Connessione Remedy</param>
@@ -238,7 +238,7 @@ namespace RENVADEX.Core.SOAP.Remedy
             string Qualification, string startRecord, string maxLimit)
         {
             // Resolves to the Task-returning NetworkCredential overload above, not to this method.
-            return await BaseWS.GetResponse(GetAppProfileLastModifyDateAsync, server, credentialProxy, Qualification, startRecord, maxLimit);
+            return await BaseWS.GetResponse<string, string, string, Task<AppProfileBase[]>>(GetAppProfileLastModifyDateAsync, server, credentialProxy, Qualification, startRecord, maxLimit);
         }
         #endregion AppProfile
 
@@ -322,7 +322,7 @@ namespace RENVADEX.Core.SOAP.Remedy
 
             // Returns only Request_ID, or null when Call returns null.
             return (await server.Call<UserRegistry_PortTypeClient, UserRegistry_PortType, Task<CreateResponse>>(credential, authentication, async (RenvadexService) => await RenvadexService.CreateAsync(
-                _authenticationInfo, Create_20f930f2)))?.Request_ID;
+                _authenticationInfo, Create_20f930f2)))?.CreateResponse1?.Request_ID;
         }
 
         /// <param name="server">Connessione Remedy</param>
@@ -379,7 +379,7 @@ namespace RENVADEX.Core.SOAP.Remedy
             string Qualification, string startRecord, string maxLimit)
         {
             // Forwards to the private overload through BaseWS.GetResponse.
-            return BaseWS.GetResponse(GetUserRegistryList, server, credentialProxy, Qualification, startRecord, maxLimit);
+            return BaseWS.GetResponse<string, string, string, UserRegistry[]>(GetUserRegistryList, server, credentialProxy, Qualification, startRecord, maxLimit);
         }
 
         /// <param name="server">Connessione Remedy</param>
@@ -434,7 +434,7 @@ namespace RENVADEX.Core.SOAP.Remedy
             string Qualification, string startRecord, string maxLimit)
         {
             // Resolves to the NetworkCredential Task overload above.
-            return await BaseWS.GetResponse(GetUserRegistryListAsync, server, credentialProxy, Qualification, startRecord, maxLimit);
+            return await BaseWS.GetResponse<string, string, string, Task<UserRegistry[]>>(GetUserRegistryListAsync, server, credentialProxy, Qualification, startRecord, maxLimit);
         }
         #endregion GetUserRegistryList
 
@@ -512,7 +512,7 @@ namespace RENVADEX.Core.SOAP.Remedy
 
             // Returns Request_ID, or null when Call returns null.
             return (await server.Call<UserRegistry_PortTypeClient, UserRegistry_PortType, Task<SetResponse>>(credential, authentication, async (RenvadexService) => await RenvadexService.SetAsync(
-                _authenticationInfo, Set_cac37a83)))?.Request_ID;
+                _authenticationInfo, Set_cac37a83)))?.SetResponse1?.Request_ID;
         }
 
         /// <param name="server">Connessione Remedy</param>
@@ -568,7 +568,7 @@ namespace RENVADEX.Core.SOAP.Remedy
             string Qualification, string startRecord, string maxLimit)
         {
             // Forwards to the private overload through BaseWS.GetResponse.
-            return BaseWS.GetResponse(GetEnumList, server, credentialProxy, Qualification, startRecord, maxLimit);
+            return BaseWS.GetResponse<string, string, string, OutputMapping5EnumValues[]>(GetEnumList, server, credentialProxy, Qualification, startRecord, maxLimit);
         }
 
         /// <param name="server">Connessione Remedy</param>
@@ -625,7 +625,7 @@ namespace RENVADEX.Core.SOAP.Remedy
             GetCredentialProxy credentialProxy, string Qualification, string startRecord, string maxLimit)
         {
             // Resolves to the NetworkCredential Task overload above, not to this method.
-            return await BaseWS.GetResponse(GetEnumListAsync, server, credentialProxy, Qualification, startRecord, maxLimit);
+            return await BaseWS.GetResponse<string, string, string, Task<OutputMapping5EnumValues[]>>(GetEnumListAsync, server, credentialProxy, Qualification, startRecord, maxLimit);
         }
         #endregion GetEnumList
 
@@ -671,7 +671,7 @@ namespace RENVADEX.Core.SOAP.Remedy
             string Qualification, string startRecord, string maxLimit)
         {
             // Forwards to the private overload through BaseWS.GetResponse.
-            return BaseWS.GetResponse(GetPropertyList, server, credentialProxy, Qualification, startRecord, maxLimit);
+            return BaseWS.GetResponse<string, string, string, FieldProperty[]>(GetPropertyList, server, credentialProxy, Qualification, startRecord, maxLimit);
         }
 
         /// <param name="server">Connessione Remedy</param>

@@ -64,8 +64,7 @@ namespace RENVADEX.Core.SOAP.Remedy
             // The compiler picks the GetPropertyListAsync overload that takes NetworkCredential
             // and authentication, because that is the one matching the delegate BaseWS.GetResponse
             // expects. Changing that overload's parameter list breaks this method group binding.
-            // Like every wrapper in this class, it passes encrypt: true.
-            return  await BaseWS.GetResponse(GetPropertyListAsync, server, credentialProxy, Qualification, startRecord, maxLimit, encrypt: true);
+            return  await BaseWS.GetResponse<string, string, string, Task<FieldProperty[]>>(GetPropertyListAsync, server, credentialProxy, Qualification, startRecord, maxLimit);
         }
         /// <summary>
         /// This is private and only reached through the method group in the public overloads. The
@@ -114,7 +113,7 @@ namespace RENVADEX.Core.SOAP.Remedy
         {
             // GetResponse receives the private credential-based overload, together with the query
             // arguments, in the same order as that overload's parameters.
-            return BaseWS.GetResponse(GetMenuSourceList, server, credentialProxy, Qualification, startRecord, maxLimit, encrypt: true);
+            return BaseWS.GetResponse<string, string, string, MenuSource[]>(GetMenuSourceList, server, credentialProxy, Qualification, startRecord, maxLimit);
         }
         
 		public static void GetMenuSourceListAsync(this RENVADEXServer server, 
@@ -135,7 +134,7 @@ namespace RENVADEX.Core.SOAP.Remedy
 			// The callback form hands the synchronous worker to BaseWS.GetAsync along with the
 			// dispatcher. Results go to responseCallback and failures go to errorCallback, and
 			// this method returns nothing. sender is passed through untouched.
-			BaseWS.GetAsync(sender, server, credentialProxy, GetMenuSourceList, dispatcher, responseCallback, errorCallback, Qualification, startRecord, maxLimit, encrypt: true);
+			BaseWS.GetAsync(sender, server, credentialProxy, GetMenuSourceList, dispatcher, responseCallback, errorCallback, Qualification, startRecord, maxLimit);
 		}
         public static async Task<MenuSource[]> GetMenuSourceListAsync(this RENVADEXServer server,
 	          NetworkCredential credential, string authentication,
@@ -178,7 +177,7 @@ namespace RENVADEX.Core.SOAP.Remedy
         {
             // This binds to the credential-based GetMenuSourceListAsync, which is the one
             // returning Task<MenuSource[]>.
-            return  await BaseWS.GetResponse(GetMenuSourceListAsync, server, credentialProxy, Qualification, startRecord, maxLimit, encrypt: true);
+            return  await BaseWS.GetResponse<string, string, string, Task<MenuSource[]>>(GetMenuSourceListAsync, server, credentialProxy, Qualification, startRecord, maxLimit);
         }
         static DataProvider[] GetDataProviderList(RENVADEXServer server,
 	          NetworkCredential credential, string authentication,
@@ -219,7 +218,7 @@ namespace RENVADEX.Core.SOAP.Remedy
         {
             // The private GetDataProviderList is chosen because it is the only overload with the
             // credential and authentication parameters.
-            return BaseWS.GetResponse(GetDataProviderList, server, credentialProxy, Qualification, startRecord, maxLimit, encrypt: true);
+            return BaseWS.GetResponse<string, string, string, DataProvider[]>(GetDataProviderList, server, credentialProxy, Qualification, startRecord, maxLimit);
         }
         
 		public static void GetDataProviderListAsync(this RENVADEXServer server, 
@@ -237,7 +236,7 @@ namespace RENVADEX.Core.SOAP.Remedy
 			  string maxLimit
 			)
 		{
-			BaseWS.GetAsync(sender, server, credentialProxy, GetDataProviderList, dispatcher, responseCallback, errorCallback, Qualification, startRecord, maxLimit, encrypt: true);
+			BaseWS.GetAsync(sender, server, credentialProxy, GetDataProviderList, dispatcher, responseCallback, errorCallback, Qualification, startRecord, maxLimit);
 		}
         public static async Task<DataProvider[]> GetDataProviderListAsync(this RENVADEXServer server,
 	          NetworkCredential credential, string authentication,
@@ -276,7 +275,7 @@ namespace RENVADEX.Core.SOAP.Remedy
 			  string maxLimit
         )
         {
-            return  await BaseWS.GetResponse(GetDataProviderListAsync, server, credentialProxy, Qualification, startRecord, maxLimit, encrypt: true);
+            return  await BaseWS.GetResponse<string, string, string, Task<DataProvider[]>>(GetDataProviderListAsync, server, credentialProxy, Qualification, startRecord, maxLimit);
         }
         /// <summary>
         /// The caller never builds the request itself. It supplies a proxy that fills in a fresh
@@ -312,7 +311,7 @@ namespace RENVADEX.Core.SOAP.Remedy
 			  InputMapping62Proxy Create1_8904dca4Proxy
         )
         {
-            return BaseWS.GetResponse(CreateDataProvider, server, credentialProxy, Create1_8904dca4Proxy, encrypt: true);
+            return BaseWS.GetResponse(CreateDataProvider, server, credentialProxy, Create1_8904dca4Proxy);
         }
         
 		public static void CreateDataProviderAsync(this RENVADEXServer server, 
@@ -326,8 +325,27 @@ namespace RENVADEX.Core.SOAP.Remedy
 			  InputMapping62Proxy Create1_8904dca4Proxy
 			)
 		{
-			BaseWS.GetAsync(sender, server, credentialProxy, CreateDataProvider, dispatcher, responseCallback, errorCallback, Create1_8904dca4Proxy, encrypt: true);
+			BaseWS.GetAsync(sender, server, credentialProxy, CreateDataProvider, dispatcher, responseCallback, errorCallback, Create1_8904dca4Proxy);
 		}
+
+        static async Task<string> CreateDataProviderAsync(RENVADEXServer server,
+	          NetworkCredential credential, string authentication,
+			  InputMapping62AsyncProxy Create_bb68c0cProxy
+        )
+        {
+			var _authenticationInfo = new AuthenticationInfo();
+	      	_authenticationInfo.userName = credential.UserName;
+	      	_authenticationInfo.password = credential.Password;
+	      	_authenticationInfo.authentication = authentication;
+		      
+			var Create_bb68c0c = new InputMapping62(); 
+            await Create_bb68c0cProxy(Create_bb68c0c);
+
+	      	var result = await server.Call<Providers_PortTypeClient, Providers_PortType, Task<CreateResponse1>>(credential, authentication: authentication,
+				          async RenvadexService => await RenvadexService.CreateAsync(_authenticationInfo, Create_bb68c0c));
+						  
+			return result?.CreateResponse?.Request_ID;
+        }
 
         public static async Task<string> CreateDataProviderAsync(this RENVADEXServer server,
 	   			  GetCredentialProxy credentialProxy, 
@@ -337,7 +355,7 @@ namespace RENVADEX.Core.SOAP.Remedy
             // This passes an InputMapping62AsyncProxy, not the InputMapping62Proxy taken by the
             // synchronous and callback forms. The CreateDataProviderAsync it binds to is therefore
             // the overload accepting that proxy type.
-            return  await BaseWS.GetResponse(CreateDataProviderAsync, server, credentialProxy, Create_bb68c0cProxy, encrypt: true);
+            return  await BaseWS.GetResponse(CreateDataProviderAsync, server, credentialProxy, Create_bb68c0cProxy);
         }
 
         /// <summary>
@@ -370,7 +388,7 @@ namespace RENVADEX.Core.SOAP.Remedy
 			  InputMapping7Proxy Set1_967aae8cProxy
         )
         {
-            return BaseWS.GetResponse(SetDataProvider, server, credentialProxy, Set1_967aae8cProxy, encrypt: true);
+            return BaseWS.GetResponse(SetDataProvider, server, credentialProxy, Set1_967aae8cProxy);
         }
         
 		public static void SetDataProviderAsync(this RENVADEXServer server, 
@@ -384,8 +402,27 @@ namespace RENVADEX.Core.SOAP.Remedy
 			  InputMapping7Proxy Set1_967aae8cProxy
 			)
 		{
-			BaseWS.GetAsync(sender, server, credentialProxy, SetDataProvider, dispatcher, responseCallback, errorCallback, Set1_967aae8cProxy, encrypt: true);
+			BaseWS.GetAsync(sender, server, credentialProxy, SetDataProvider, dispatcher, responseCallback, errorCallback, Set1_967aae8cProxy);
 		}
+
+        static async Task<string> SetDataProviderAsync(RENVADEXServer server,
+	          NetworkCredential credential, string authentication,
+			  InputMapping7AsyncProxy Set_5f4dc5c3Proxy
+        )
+        {
+			var _authenticationInfo = new AuthenticationInfo();
+	      	_authenticationInfo.userName = credential.UserName;
+	      	_authenticationInfo.password = credential.Password;
+	      	_authenticationInfo.authentication = authentication;
+		      
+			var Set_5f4dc5c3 = new InputMapping7(); 
+            await Set_5f4dc5c3Proxy(Set_5f4dc5c3);
+
+	      	var result = await server.Call<Providers_PortTypeClient, Providers_PortType, Task<SetResponse1>>(credential, authentication: authentication,
+				          async RenvadexService => await RenvadexService.SetAsync(_authenticationInfo, Set_5f4dc5c3));
+						  
+			return result?.SetResponse?.Request_ID;
+        }
 
         public static async Task<string> SetDataProviderAsync(this RENVADEXServer server,
 	   			  GetCredentialProxy credentialProxy, 
@@ -394,7 +431,7 @@ namespace RENVADEX.Core.SOAP.Remedy
         {
             // This takes an InputMapping7AsyncProxy, so overload resolution selects the
             // SetDataProviderAsync that accepts that type rather than InputMapping7Proxy.
-            return  await BaseWS.GetResponse(SetDataProviderAsync, server, credentialProxy, Set_5f4dc5c3Proxy, encrypt: true);
+            return  await BaseWS.GetResponse(SetDataProviderAsync, server, credentialProxy, Set_5f4dc5c3Proxy);
         }
 
         static SysMenuItem[] GetSysMenuItemMenuItems(RENVADEXServer server,
@@ -436,7 +473,7 @@ namespace RENVADEX.Core.SOAP.Remedy
 			  string maxLimit
         )
         {
-            return BaseWS.GetResponse(GetSysMenuItemMenuItems, server, credentialProxy, Qualification, startRecord, maxLimit, encrypt: true);
+            return BaseWS.GetResponse<string, string, string, SysMenuItem[]>(GetSysMenuItemMenuItems, server, credentialProxy, Qualification, startRecord, maxLimit);
         }
         
 		public static void GetSysMenuItemMenuItemsAsync(this RENVADEXServer server, 
@@ -454,7 +491,7 @@ namespace RENVADEX.Core.SOAP.Remedy
 			  string maxLimit
 			)
 		{
-			BaseWS.GetAsync(sender, server, credentialProxy, GetSysMenuItemMenuItems, dispatcher, responseCallback, errorCallback, Qualification, startRecord, maxLimit, encrypt: true);
+			BaseWS.GetAsync(sender, server, credentialProxy, GetSysMenuItemMenuItems, dispatcher, responseCallback, errorCallback, Qualification, startRecord, maxLimit);
 		}
         public static async Task<SysMenuItem[]> GetSysMenuItemMenuItemsAsync(this RENVADEXServer server,
 	          NetworkCredential credential, string authentication,
@@ -495,7 +532,7 @@ namespace RENVADEX.Core.SOAP.Remedy
 			  string maxLimit
         )
         {
-            return  await BaseWS.GetResponse(GetSysMenuItemMenuItemsAsync, server, credentialProxy, Qualification, startRecord, maxLimit, encrypt: true);
+            return  await BaseWS.GetResponse<string, string, string, Task<SysMenuItem[]>>(GetSysMenuItemMenuItemsAsync, server, credentialProxy, Qualification, startRecord, maxLimit);
         }
 
         static SysStatusReasonMenuItem[] GetSysStatusReasonMenuItemList(RENVADEXServer server,
@@ -537,7 +574,7 @@ namespace RENVADEX.Core.SOAP.Remedy
 			  string maxLimit
         )
         {
-            return BaseWS.GetResponse(GetSysStatusReasonMenuItemList, server, credentialProxy, Qualification, startRecord, maxLimit, encrypt: true);
+            return BaseWS.GetResponse<string, string, string, SysStatusReasonMenuItem[]>(GetSysStatusReasonMenuItemList, server, credentialProxy, Qualification, startRecord, maxLimit);
         }
         
 		public static void GetSysStatusReasonMenuItemListAsync(this RENVADEXServer server, 
@@ -555,7 +592,7 @@ namespace RENVADEX.Core.SOAP.Remedy
 			  string maxLimit
 			)
 		{
-			BaseWS.GetAsync(sender, server, credentialProxy, GetSysStatusReasonMenuItemList, dispatcher, responseCallback, errorCallback, Qualification, startRecord, maxLimit, encrypt: true);
+			BaseWS.GetAsync(sender, server, credentialProxy, GetSysStatusReasonMenuItemList, dispatcher, responseCallback, errorCallback, Qualification, startRecord, maxLimit);
 		}
         public static async Task<SysStatusReasonMenuItem[]> GetSysStatusReasonMenuItemListAsync(this RENVADEXServer server,
 	          NetworkCredential credential, string authentication,
@@ -595,7 +632,7 @@ namespace RENVADEX.Core.SOAP.Remedy
 			  string maxLimit
         )
         {
-            return  await BaseWS.GetResponse(GetSysStatusReasonMenuItemListAsync, server, credentialProxy, Qualification, startRecord, maxLimit, encrypt: true);
+            return  await BaseWS.GetResponse<string, string, string, Task<SysStatusReasonMenuItem[]>>(GetSysStatusReasonMenuItemListAsync, server, credentialProxy, Qualification, startRecord, maxLimit);
         }
 
         /// <summary>
@@ -639,7 +676,7 @@ namespace RENVADEX.Core.SOAP.Remedy
 			  string maxLimit
         )
         {
-            return BaseWS.GetResponse(GetXamlTemplateList, server, credentialProxy, Qualification, startRecord, maxLimit, encrypt: true);
+            return BaseWS.GetResponse<string, string, string, XamlTemplate[]>(GetXamlTemplateList, server, credentialProxy, Qualification, startRecord, maxLimit);
         }
     }
 }

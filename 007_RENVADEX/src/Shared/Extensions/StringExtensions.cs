@@ -1,4 +1,6 @@
+using System;
 using System.Text;
+using System.Text.RegularExpressions;
 
 namespace RENVADEX.Shared.Extensions
 {
@@ -23,6 +25,37 @@ namespace RENVADEX.Shared.Extensions
                 length += count;
             }
             return value.Substring(0, length);
+        }
+
+        public static bool IgnoreCaseContains(this string value, string part)
+        {
+            return value != null && part != null && value.IndexOf(part, StringComparison.OrdinalIgnoreCase) >= 0;
+        }
+
+        /// <summary>
+        /// The text before the first occurrence of separator; the whole string when it has none.
+        /// </summary>
+        public static string Left(this string value, string separator)
+        {
+            var index = value?.IndexOf(separator, StringComparison.Ordinal) ?? -1;
+            return index < 0 ? value : value.Substring(0, index);
+        }
+
+        /// <summary>
+        /// A regular expression matching the whole text against a wildcard pattern: * is any run
+        /// of characters, ? any one character.
+        /// </summary>
+        public static string WildcardToRegex(this string pattern)
+        {
+            return "^" + Regex.Escape(pattern).Replace(@"\*", ".*").Replace(@"\?", ".") + "$";
+        }
+
+        /// <summary>
+        /// The non-empty lines of the text; null for null.
+        /// </summary>
+        public static string[] SplitLine(this string value)
+        {
+            return value?.Split(new[] { "\r\n", "\r", "\n" }, StringSplitOptions.RemoveEmptyEntries);
         }
     }
 }

@@ -30,6 +30,7 @@ namespace RENVADEX.Shared.Utilities.Logging
 
         public void Debug(string message) => Write(LogLevel.Debug, message);
         public void Debug(string message, params object[] args) => Write(LogLevel.Debug, message, args);
+        public void Debug(Exception ex) => Write(LogLevel.Debug, ex);
 
         public void Warning(Exception ex) => Write(LogLevel.Warning, ex);
 
