@@ -14,7 +14,7 @@ namespace RENVADEX.Core.SOAP.Remedy
     public static partial class RENVADEXServerSOAPExtension
     {
         #region XamlTemplateList
-        public static void GetXamlTemplateListAsync(this RENVADEXServer server, object sender, GetCredentialProxy credentialProxy, System.Windows.Threading.Dispatcher dispatcher, RENVADEX.Core.SOAP.Remedy.ResponseCallback<RENVADEX.Core.SOAP.Remedy.DATA.XamlTemplate[]> responseCallback, RENVADEX.Core.SOAP.Remedy.ErrorCallback errorCallback, string Qualification, string startRecord, string maxLimit)
+        public static void GetXamlTemplateListAsync(this RENVADEXServer server, object sender, GetCredentialProxy credentialProxy, System.Windows.Threading.Dispatcher dispatcher, RENVADEX.Core.SOAP.ResponseCallback<RENVADEX.Core.SOAP.Remedy.DATA.XamlTemplate[]> responseCallback, RENVADEX.Core.SOAP.ErrorCallback errorCallback, string Qualification, string startRecord, string maxLimit)
         {
             // The dispatcher form hands the blocking GetXamlTemplateList to BaseWS.GetAsync, which
             // is expected to run it off the caller's thread and report through responseCallback or
@@ -52,7 +52,7 @@ namespace RENVADEX.Core.SOAP.Remedy
         /// Blocking list call for client scripts; it returns the service's array directly, so no
         /// response wrapper is unwrapped here, unlike the task-based form.
         /// </summary>
-        private static ClientScript[] GetClientScriptList(RENVADEXServer server, NetworkCredential credential, string authentication, string Qualification, string startRecord, string maxLimit)
+        private static DATA.ClientScript[] GetClientScriptList(RENVADEXServer server, NetworkCredential credential, string authentication, string Qualification, string startRecord, string maxLimit)
         {
             var _authenticationInfo = new AuthenticationInfo { userName = credential.UserName, password = credential.Password, authentication = authentication };
 
@@ -64,11 +64,11 @@ namespace RENVADEX.Core.SOAP.Remedy
                 return RenvadexService.GetList(_authenticationInfo, new RENVADEX.Core.SOAP.Remedy.DATA.InputMapping58 { Qualification = Qualification, startRecord = startRecord, maxLimit = maxLimit });
             }));
         }
-        public static ClientScript[] GetClientScriptList(this RENVADEXServer server, GetCredentialProxy credentialProxy, string Qualification, string startRecord, string maxLimit)
+        public static DATA.ClientScript[] GetClientScriptList(this RENVADEXServer server, GetCredentialProxy credentialProxy, string Qualification, string startRecord, string maxLimit)
         {
             return BaseWS.GetResponse<string, string, string, RENVADEX.Core.SOAP.Remedy.DATA.ClientScript[]>(GetClientScriptList, server, credentialProxy, Qualification, startRecord, maxLimit, true);
         }
-        public static void GetClientScriptListAsync(this RENVADEXServer server, object sender, GetCredentialProxy credentialProxy, System.Windows.Threading.Dispatcher dispatcher, RENVADEX.Core.SOAP.Remedy.ResponseCallback<RENVADEX.Core.SOAP.Remedy.DATA.ClientScript[]> responseCallback, RENVADEX.Core.SOAP.Remedy.ErrorCallback errorCallback, string Qualification, string startRecord, string maxLimit)
+        public static void GetClientScriptListAsync(this RENVADEXServer server, object sender, GetCredentialProxy credentialProxy, System.Windows.Threading.Dispatcher dispatcher, RENVADEX.Core.SOAP.ResponseCallback<RENVADEX.Core.SOAP.Remedy.DATA.ClientScript[]> responseCallback, RENVADEX.Core.SOAP.ErrorCallback errorCallback, string Qualification, string startRecord, string maxLimit)
         {
             BaseWS.GetAsync<string, string, string, RENVADEX.Core.SOAP.Remedy.DATA.ClientScript[]>(sender, server, credentialProxy, GetClientScriptList, dispatcher, responseCallback, errorCallback, Qualification, startRecord, maxLimit, true);
         }
@@ -114,27 +114,27 @@ namespace RENVADEX.Core.SOAP.Remedy
         {
             return BaseWS.GetResponse<InputMapping11Proxy, string>(CreateConfig, server, credentialProxy, Create1_566b0d20Proxy, true);
         }
-        public static void CreateConfigAsync(this RENVADEXServer server, object sender, GetCredentialProxy credentialProxy, System.Windows.Threading.Dispatcher dispatcher, RENVADEX.Core.SOAP.Remedy.ResponseCallback<string> responseCallback, RENVADEX.Core.SOAP.Remedy.ErrorCallback errorCallback, InputMapping11Proxy Create1_566b0d20Proxy)
+        public static void CreateConfigAsync(this RENVADEXServer server, object sender, GetCredentialProxy credentialProxy, System.Windows.Threading.Dispatcher dispatcher, RENVADEX.Core.SOAP.ResponseCallback<string> responseCallback, RENVADEX.Core.SOAP.ErrorCallback errorCallback, InputMapping11Proxy Create1_566b0d20Proxy)
         {
             BaseWS.GetAsync<InputMapping11Proxy, string>(sender, server, credentialProxy, CreateConfig, dispatcher, responseCallback, errorCallback, Create1_566b0d20Proxy, true);
         }
         /// <summary>
-        /// The task-based create uses the separate InputMapping11Async request type and its own
-        /// proxy, so a proxy written for the blocking CreateConfig cannot be reused here.
+        /// The task-based create takes its own proxy type, so a proxy written for the blocking
+        /// CreateConfig cannot be reused here.
         /// </summary>
         public static async System.Threading.Tasks.Task<string> CreateConfigAsync(this RENVADEXServer server, NetworkCredential credential, string authentication, InputMapping11AsyncProxy Create_f0dd2acProxy)
         {
             var _authenticationInfo = new AuthenticationInfo { userName = credential.UserName, password = credential.Password, authentication = authentication };
         
-            var Create_f0dd2ac = new RENVADEX.Core.SOAP.Remedy.DATA.InputMapping11Async();
+            var Create_f0dd2ac = new RENVADEX.Core.SOAP.Remedy.DATA.InputMapping11();
             // The request is filled before the first await, so the proxy runs on the calling
             // thread.
             Create_f0dd2acProxy.Invoke(Create_f0dd2ac);
         
-            return  (await server.Call<RENVADEX.Core.SOAP.Remedy.DATA.DataConfig_PortTypeClient, RENVADEX.Core.SOAP.Remedy.DATA.DataConfig_PortType, System.Threading.Tasks.Task<RENVADEX.Core.SOAP.Remedy.DATA.CreateResponse>>(credential, authentication,  async (RenvadexService) =>
+            return  (await server.Call<RENVADEX.Core.SOAP.Remedy.DATA.DataConfig_PortTypeClient, RENVADEX.Core.SOAP.Remedy.DATA.DataConfig_PortType, System.Threading.Tasks.Task<RENVADEX.Core.SOAP.Remedy.DATA.CreateResponse2>>(credential, authentication,  async (RenvadexService) =>
             {
                 return await RenvadexService.CreateAsync(_authenticationInfo, Create_f0dd2ac);
-            }))?.Request_ID;
+            }))?.CreateResponse?.Request_ID;
         }
         public static async System.Threading.Tasks.Task<string> CreateConfigAsync(this RENVADEXServer server, GetCredentialProxy credentialProxy, InputMapping11AsyncProxy Create_f0dd2acProxy)
         {
@@ -158,7 +158,7 @@ namespace RENVADEX.Core.SOAP.Remedy
         {
             return BaseWS.GetResponse<string, RENVADEX.Core.SOAP.Remedy.DATA.OutputMapping2>(GetConfig, server, credentialProxy, Request_ID, true);
         }
-        public static void GetConfigAsync(this RENVADEXServer server, object sender, GetCredentialProxy credentialProxy, System.Windows.Threading.Dispatcher dispatcher, RENVADEX.Core.SOAP.Remedy.ResponseCallback<RENVADEX.Core.SOAP.Remedy.DATA.OutputMapping2> responseCallback, RENVADEX.Core.SOAP.Remedy.ErrorCallback errorCallback, string Request_ID)
+        public static void GetConfigAsync(this RENVADEXServer server, object sender, GetCredentialProxy credentialProxy, System.Windows.Threading.Dispatcher dispatcher, RENVADEX.Core.SOAP.ResponseCallback<RENVADEX.Core.SOAP.Remedy.DATA.OutputMapping2> responseCallback, RENVADEX.Core.SOAP.ErrorCallback errorCallback, string Request_ID)
         {
             BaseWS.GetAsync<string, RENVADEX.Core.SOAP.Remedy.DATA.OutputMapping2>(sender, server, credentialProxy, GetConfig, dispatcher, responseCallback, errorCallback, Request_ID, true);
         }
@@ -201,7 +201,7 @@ namespace RENVADEX.Core.SOAP.Remedy
         {
             return BaseWS.GetResponse<InputMapping31Proxy, string>(SetConfig, server, credentialProxy, Set1_20461e18Proxy, true);
         }
-        public static void SetConfigAsync(this RENVADEXServer server, object sender, GetCredentialProxy credentialProxy, System.Windows.Threading.Dispatcher dispatcher, RENVADEX.Core.SOAP.Remedy.ResponseCallback<string> responseCallback, RENVADEX.Core.SOAP.Remedy.ErrorCallback errorCallback, InputMapping31Proxy Set1_20461e18Proxy)
+        public static void SetConfigAsync(this RENVADEXServer server, object sender, GetCredentialProxy credentialProxy, System.Windows.Threading.Dispatcher dispatcher, RENVADEX.Core.SOAP.ResponseCallback<string> responseCallback, RENVADEX.Core.SOAP.ErrorCallback errorCallback, InputMapping31Proxy Set1_20461e18Proxy)
         {
             BaseWS.GetAsync<InputMapping31Proxy, string>(sender, server, credentialProxy, SetConfig, dispatcher, responseCallback, errorCallback, Set1_20461e18Proxy, true);
         }
@@ -209,15 +209,15 @@ namespace RENVADEX.Core.SOAP.Remedy
         {
             var _authenticationInfo = new AuthenticationInfo { userName = credential.UserName, password = credential.Password, authentication = authentication };
             
-            var Set_bba70e00 = new InputMapping31Async();
+            var Set_bba70e00 = new InputMapping31();
             Set_bba70e00Proxy.Invoke(Set_bba70e00);
             
             // As with create, only Request_ID is returned from the set response, and a null
             // response yields null.
-            return  (await server.Call<RENVADEX.Core.SOAP.Remedy.DATA.DataConfig_PortTypeClient, RENVADEX.Core.SOAP.Remedy.DATA.DataConfig_PortType, System.Threading.Tasks.Task<RENVADEX.Core.SOAP.Remedy.DATA.SetResponse>>(credential, authentication,  async (RenvadexService) =>
+            return  (await server.Call<RENVADEX.Core.SOAP.Remedy.DATA.DataConfig_PortTypeClient, RENVADEX.Core.SOAP.Remedy.DATA.DataConfig_PortType, System.Threading.Tasks.Task<RENVADEX.Core.SOAP.Remedy.DATA.SetResponse2>>(credential, authentication,  async (RenvadexService) =>
             {
                 return  await  RenvadexService.SetAsync(_authenticationInfo, Set_bba70e00);
-            }))?.Request_ID;
+            }))?.SetResponse?.Request_ID;
         }
         public static async System.Threading.Tasks.Task<string> SetConfigAsync(this RENVADEXServer server, GetCredentialProxy credentialProxy, InputMapping31AsyncProxy Set_bba70e00Proxy)
         {
@@ -241,7 +241,7 @@ namespace RENVADEX.Core.SOAP.Remedy
         {
             return BaseWS.GetResponse<string, string, string, RENVADEX.Core.SOAP.Remedy.DATA.OutputMapping5GetListValues[]>(GetConfigList, server, credentialProxy, Qualification, startRecord, maxLimit, true);
         }
-        public static void GetConfigListAsync(this RENVADEXServer server, object sender, GetCredentialProxy credentialProxy, System.Windows.Threading.Dispatcher dispatcher, RENVADEX.Core.SOAP.Remedy.ResponseCallback<RENVADEX.Core.SOAP.Remedy.DATA.OutputMapping5GetListValues[]> responseCallback, RENVADEX.Core.SOAP.Remedy.ErrorCallback errorCallback, string Qualification, string startRecord, string maxLimit)
+        public static void GetConfigListAsync(this RENVADEXServer server, object sender, GetCredentialProxy credentialProxy, System.Windows.Threading.Dispatcher dispatcher, RENVADEX.Core.SOAP.ResponseCallback<RENVADEX.Core.SOAP.Remedy.DATA.OutputMapping5GetListValues[]> responseCallback, RENVADEX.Core.SOAP.ErrorCallback errorCallback, string Qualification, string startRecord, string maxLimit)
         {
             BaseWS.GetAsync<string, string, string, RENVADEX.Core.SOAP.Remedy.DATA.OutputMapping5GetListValues[]>(sender, server, credentialProxy, GetConfigList, dispatcher, responseCallback, errorCallback, Qualification, startRecord, maxLimit, true);
         }
@@ -284,26 +284,25 @@ namespace RENVADEX.Core.SOAP.Remedy
         {
             return BaseWS.GetResponse<InputMapping12Proxy, string>(CreateDataString, server, credentialProxy, Create1_c46e6615Proxy, true);
         }
-        public static void CreateDataStringAsync(this RENVADEXServer server, object sender, GetCredentialProxy credentialProxy, System.Windows.Threading.Dispatcher dispatcher, RENVADEX.Core.SOAP.Remedy.ResponseCallback<string> responseCallback, RENVADEX.Core.SOAP.Remedy.ErrorCallback errorCallback, InputMapping12Proxy Create1_c46e6615Proxy)
+        public static void CreateDataStringAsync(this RENVADEXServer server, object sender, GetCredentialProxy credentialProxy, System.Windows.Threading.Dispatcher dispatcher, RENVADEX.Core.SOAP.ResponseCallback<string> responseCallback, RENVADEX.Core.SOAP.ErrorCallback errorCallback, InputMapping12Proxy Create1_c46e6615Proxy)
         {
             BaseWS.GetAsync<InputMapping12Proxy, string>(sender, server, credentialProxy, CreateDataString, dispatcher, responseCallback, errorCallback, Create1_c46e6615Proxy, true);
         }
 
         /// <summary>
-        /// Task-based create for text data; it takes InputMapping12Async and its own proxy type,
-        /// unlike the blocking form.
+        /// Task-based create for text data; it takes its own proxy type, unlike the blocking form.
         /// </summary>
         public static async System.Threading.Tasks.Task<string> CreateDataStringAsync(this RENVADEXServer server, NetworkCredential credential, string authentication, InputMapping12AsyncProxy Create_bad7be78Proxy)
         {
             var _authenticationInfo = new AuthenticationInfo { userName = credential.UserName, password = credential.Password, authentication = authentication };
 
-            var Create_bad7be78 = new RENVADEX.Core.SOAP.Remedy.DATA.InputMapping12Async();
+            var Create_bad7be78 = new RENVADEX.Core.SOAP.Remedy.DATA.InputMapping12();
             Create_bad7be78Proxy.Invoke(Create_bad7be78);
 
-            return (await server.Call<RENVADEX.Core.SOAP.Remedy.DATA.DataString_PortTypeClient, RENVADEX.Core.SOAP.Remedy.DATA.DataString_PortType, System.Threading.Tasks.Task<RENVADEX.Core.SOAP.Remedy.DATA.CreateResponse1>>(credential, authentication, async (RenvadexService) =>
+            return (await server.Call<RENVADEX.Core.SOAP.Remedy.DATA.DataString_PortTypeClient, RENVADEX.Core.SOAP.Remedy.DATA.DataString_PortType, System.Threading.Tasks.Task<RENVADEX.Core.SOAP.Remedy.DATA.CreateResponse3>>(credential, authentication, async (RenvadexService) =>
             {
                 return await RenvadexService.CreateAsync(_authenticationInfo, Create_bad7be78);
-            }))?.Request_ID;
+            }))?.CreateResponse?.Request_ID;
         }
         public static async System.Threading.Tasks.Task<string> CreateDataStringAsync(this RENVADEXServer server, GetCredentialProxy credentialProxy, InputMapping12AsyncProxy Create_bad7be78Proxy)
         {
@@ -326,7 +325,7 @@ namespace RENVADEX.Core.SOAP.Remedy
         {
             return BaseWS.GetResponse<string, RENVADEX.Core.SOAP.Remedy.DATA.OutputMapping21>(GetDataString, server, credentialProxy, Request_ID, true);
         }
-        public static void GetDataStringAsync(this RENVADEXServer server, object sender, GetCredentialProxy credentialProxy, System.Windows.Threading.Dispatcher dispatcher, RENVADEX.Core.SOAP.Remedy.ResponseCallback<RENVADEX.Core.SOAP.Remedy.DATA.OutputMapping21> responseCallback, RENVADEX.Core.SOAP.Remedy.ErrorCallback errorCallback, string Request_ID)
+        public static void GetDataStringAsync(this RENVADEXServer server, object sender, GetCredentialProxy credentialProxy, System.Windows.Threading.Dispatcher dispatcher, RENVADEX.Core.SOAP.ResponseCallback<RENVADEX.Core.SOAP.Remedy.DATA.OutputMapping21> responseCallback, RENVADEX.Core.SOAP.ErrorCallback errorCallback, string Request_ID)
         {
             BaseWS.GetAsync<string, RENVADEX.Core.SOAP.Remedy.DATA.OutputMapping21>(sender, server, credentialProxy, GetDataString, dispatcher, responseCallback, errorCallback, Request_ID, true);
         }
