@@ -19,3 +19,9 @@ namespace RENVADEX.Core.SOAP.Remedy.TKT { }
 namespace RENVADEX.Core.SOAP.Remedy.USR { }
 // Other namespaces that files of this part import and nothing declares.
 namespace RENVADEX.Shared.Delegates { }
+namespace RENVADEX.Core.CMDB { }
+namespace RENVADEX.Core.Extensions { }
+namespace RENVADEX.Shared.Http { }
+namespace RENVADEX.Shared.Model { }
+namespace RENVADEX.Shared.Utilities.Extensions { }
+namespace RENVADEX.Shared.Utilities.Validation { }

@@ -133,8 +133,7 @@ namespace RENVADEX.Core.SOAP.Remedy
         /// </summary>
         public static async Task<string> CreateAsync(this RENVADEXServer server, NetworkCredential credential, string authentication, InputMapping11AsyncProxy Create_f0dd2acProxy)
         {
-            // Configuration data is created through the DataConfig port. The identifier comes from
-            // CompleteRequestInstance rather than from a Request_ID.
+            // Configuration data is created through the DataConfig port.
             InputMapping11 Create_f0dd2ac = new InputMapping11();
             AuthenticationInfo _authenticationInfo = new AuthenticationInfo()
             {
@@ -146,7 +145,7 @@ namespace RENVADEX.Core.SOAP.Remedy
             // The response itself is not null-checked here, only its inner part. If Call returns
             // null, this line throws a NullReferenceException instead of returning null as the
             // other methods do.
-            return (await server.Call<DataConfig_PortTypeClient, DataConfig_PortType, Task<CreateResponse2>>(credential, authentication, async RenvadexService => await RenvadexService.CreateAsync(_authenticationInfo, Create_f0dd2ac))).CreateResponse2?.CompleteRequestInstance;
+            return (await server.Call<DataConfig_PortTypeClient, DataConfig_PortType, Task<CreateResponse2>>(credential, authentication, async RenvadexService => await RenvadexService.CreateAsync(_authenticationInfo, Create_f0dd2ac))).CreateResponse?.Request_ID;
         }
         #endregion
     }

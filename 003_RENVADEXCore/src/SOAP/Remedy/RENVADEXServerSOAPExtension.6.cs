@@ -59,7 +59,7 @@ namespace RENVADEX.Core.SOAP.Remedy
             _authenticationInfo.password = credential.Password;
             _authenticationInfo.authentication = authentication;
 
-            InputMapping3 Set1_6f6ded43 = new InputMapping3();
+            CTM.InputMapping3 Set1_6f6ded43 = new CTM.InputMapping3();
             // The caller's proxy fills a freshly created input mapping before the lambda captures
             // it. Whatever fields the proxy leaves unset go to the server at their defaults.
             Set1_6f6ded43Proxy.Invoke(Set1_6f6ded43);
@@ -102,19 +102,19 @@ namespace RENVADEX.Core.SOAP.Remedy
             _authenticationInfo.password = credential.Password;
             _authenticationInfo.authentication = authentication;
 
-            InputMapping3 Set_f3fd2774 = new InputMapping3();
+            CTM.InputMapping3 Set_f3fd2774 = new CTM.InputMapping3();
             // The proxy is awaited before the delegate is built. The mapping is therefore complete
             // before SetAsync serializes it, and if the proxy throws, no request is sent.
             await Set_f3fd2774Proxy.Invoke(Set_f3fd2774);
 
-            CallWebServiceDelegate<PeoplePortTypeClient, Task<OutputMapping3>> d = (RenvadexService) =>
+            CallWebServiceDelegate<PeoplePortTypeClient, Task<SetResponse>> d = (RenvadexService) =>
             {
                 return RenvadexService.SetAsync(_authenticationInfo, Set_f3fd2774);
             };
 
             // The Task returned by Call is awaited, and the person ID is read from the completed
             // output mapping.
-            return (await server.Call<PeoplePortTypeClient, PeoplePortType, Task<OutputMapping3>>(credential, authentication, d)).Person_ID;
+            return (await server.Call<PeoplePortTypeClient, PeoplePortType, Task<SetResponse>>(credential, authentication, d)).SetResponse1.Person_ID;
         }
 
         #region retrocompatibilidad
@@ -306,13 +306,13 @@ namespace RENVADEX.Core.SOAP.Remedy
             _authenticationInfo.password = credential.Password;
             _authenticationInfo.authentication = authentication;
 
-            CallWebServiceDelegate<CTM_Support_Group_PortTypeClient, Task<OutputMapping21>> d = (RenvadexService) =>
+            CallWebServiceDelegate<CTM_Support_Group_PortTypeClient, Task<GetResponse1>> d = (RenvadexService) =>
             {
                 return RenvadexService.GetAsync(_authenticationInfo, new InputMapping21() { Support_Group_ID = Support_Group_ID });
             };
 
             // Same unwrapping as the blocking form, applied after awaiting the Task.
-            return (await server.Call<CTM_Support_Group_PortTypeClient, CTM_Support_Group_PortType, Task<OutputMapping21>>(credential, authentication, d))?.Group;
+            return (await server.Call<CTM_Support_Group_PortTypeClient, CTM_Support_Group_PortType, Task<GetResponse1>>(credential, authentication, d))?.GetResponse?.Group;
         }
 
         #region retrocompatibilidad

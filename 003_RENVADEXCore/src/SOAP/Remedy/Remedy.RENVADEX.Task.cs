@@ -31,12 +31,12 @@ namespace RENVADEX.Core.SOAP.Remedy
         }
 
         /// <summary>
-        /// Wraps a fixed credential and authentication string in a proxy. Both lambdas return the
-        /// values captured at this call.
+        /// Wraps a fixed credential and authentication string in a proxy that hands on the values
+        /// captured at this call.
         /// </summary>
         public static async Task<Task> QueryTaskOnlyAsync(this RENVADEXServer server, NetworkCredential credential, string authentication, string TaskID)
         {
-            return await server.QueryTaskOnlyAsync(new GetCredentialProxy(() => credential, () => authentication), TaskID);
+            return await server.QueryTaskOnlyAsync(new GetCredentialProxy(callback => callback(credential, authentication)), TaskID);
         }
 
         /// <summary>
@@ -84,7 +84,7 @@ namespace RENVADEX.Core.SOAP.Remedy
 
         public static async Task<Task[]> GetTaskListAsync(this RENVADEXServer server, NetworkCredential credential, string authentication, string Qualification, string startRecord, string maxLimit)
         {
-            return await server.GetTaskListAsync(new GetCredentialProxy(() => credential, () => authentication), Qualification, startRecord, maxLimit);
+            return await server.GetTaskListAsync(new GetCredentialProxy(callback => callback(credential, authentication)), Qualification, startRecord, maxLimit);
         }
 
         /// <summary>

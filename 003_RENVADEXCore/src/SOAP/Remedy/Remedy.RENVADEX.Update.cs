@@ -56,7 +56,7 @@ namespace RENVADEX.Core.SOAP.Remedy
         /// </summary>
         public static async Task<string> UpdateTaskOnlyAsync(this RENVADEXServer server, NetworkCredential credential, string authentication, TaskObjectUpdateAsyncProxy UpdateTaskOnly_37fb638fProxy)
         {
-            return await server.UpdateTaskOnlyAsync(new GetCredentialProxy(() => credential, () => authentication), UpdateTaskOnly_37fb638fProxy);
+            return await server.UpdateTaskOnlyAsync(new GetCredentialProxy(callback => callback(credential, authentication)), UpdateTaskOnly_37fb638fProxy);
         }
 
         /// <summary>
@@ -111,7 +111,7 @@ namespace RENVADEX.Core.SOAP.Remedy
         /// </summary>
         public static async Task<string> UpdateTaskAndWorkInfoAsync(this RENVADEXServer server, NetworkCredential credential, string authentication, InputMapping31AsyncProxy UpdateTaskAndWorkInfo_c552674cProxy)
         {
-            return await server.UpdateTaskAndWorkInfoAsync(new GetCredentialProxy(()=> credential, ()=> authentication), UpdateTaskAndWorkInfo_c552674cProxy);
+            return await server.UpdateTaskAndWorkInfoAsync(new GetCredentialProxy(callback => callback(credential, authentication)), UpdateTaskAndWorkInfo_c552674cProxy);
         }
 
         public static async Task<string> UpdateTaskAndWorkInfoAsync(this RENVADEXServer server, GetCredentialProxy credentialProxy, InputMapping31AsyncProxy UpdateTaskAndWorkInfo_c552674cProxy)
@@ -157,7 +157,7 @@ namespace RENVADEX.Core.SOAP.Remedy
 
         public static async Task<string> UpdateTaskAndRelationshipsAsync(this RENVADEXServer server, NetworkCredential credential, string authentication, InputMapping5AsyncProxy UpdateTaskAndRelationships_a0250f1dProxy)
         {
-            return await server.UpdateTaskAndRelationshipsAsync(new GetCredentialProxy(() => credential, () => authentication), UpdateTaskAndRelationships_a0250f1dProxy);
+            return await server.UpdateTaskAndRelationshipsAsync(new GetCredentialProxy(callback => callback(credential, authentication)), UpdateTaskAndRelationships_a0250f1dProxy);
         }
 
         public static async Task<string> UpdateTaskAndRelationshipsAsync(this RENVADEXServer server, GetCredentialProxy credentialProxy, InputMapping5AsyncProxy UpdateTaskAndRelationships_a0250f1dProxy)
@@ -206,7 +206,7 @@ namespace RENVADEX.Core.SOAP.Remedy
 
         public static async Task<string> UpdateTaskAndRelationshipsAndWorkInfoAsync(this RENVADEXServer server, NetworkCredential credential, string authentication, InputMapping6AsyncProxy UpdateTaskAndRelationshipsAndWorkInfo_4e80772cProxy)
         {
-            return await server.UpdateTaskAndRelationshipsAndWorkInfoAsync(new GetCredentialProxy(()=> credential, ()=> authentication), UpdateTaskAndRelationshipsAndWorkInfo_4e80772cProxy);
+            return await server.UpdateTaskAndRelationshipsAndWorkInfoAsync(new GetCredentialProxy(callback => callback(credential, authentication)), UpdateTaskAndRelationshipsAndWorkInfo_4e80772cProxy);
         }
 
         /// <summary>

@@ -46,7 +46,7 @@ namespace RENVADEX.Core.SOAP.Remedy
         /// </summary>
         public static async Task<BaseTask> GetTaskLastModifyDateAsync(this RENVADEXServer server, NetworkCredential credential, string authentication, string TaskID)
         {
-            return await server.GetTaskLastModifyDateAsync(new GetCredentialProxy(() => credential, () => authentication), TaskID);
+            return await server.GetTaskLastModifyDateAsync(new GetCredentialProxy(callback => callback(credential, authentication)), TaskID);
         }
 
         public static async Task<BaseTask> GetTaskLastModifyDateAsync(this RENVADEXServer server, GetCredentialProxy credentialProxy, string TaskID)
