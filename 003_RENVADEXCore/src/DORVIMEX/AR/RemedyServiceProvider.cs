@@ -1119,7 +1119,7 @@ namespace RENVADEX.Core.DORVIMEX.AR
 															.OrderBy(e => e.Menu_Order_1)
 															.Select(e => new RenvadexEnum(e.Selection_Code, e.Status_Reason_Menu_Item, e.Status_Reason_Menu_Item, e.Locale)
 															{
-																Selection_Field_Value = e.Selection_Field_Value ?? false,
+																Selection_Field_Value = e.Selection_Field_Value ?? 0,
 																Character_Field_Value = e.Character_Field_Value,
 																Menu_Visible = string.Equals(e.Menu_Visible, "Yes", StringComparison.InvariantCultureIgnoreCase),
 																SortOrder = e.Menu_Order_1

@@ -23,5 +23,9 @@ namespace RENVADEX.Core.CMDB { }
 namespace RENVADEX.Core.Extensions { }
 namespace RENVADEX.Shared.Http { }
 namespace RENVADEX.Shared.Model { }
-namespace RENVADEX.Shared.Utilities.Extensions { }
 namespace RENVADEX.Shared.Utilities.Validation { }
+namespace RENVADEX.Core.SOAP.Clients { }
+namespace RENVADEX.Core.SOAP.Service { }
+namespace RENVADEX.Core.SOAP.TaskMgnt { }
+namespace RENVADEX.Shared.Server { }
+namespace RENVADEX.Core.Extension { }

@@ -110,7 +110,7 @@ namespace RENVADEX.Core.SOAP.Remedy
         {
             // The lambda parameters repeat the method arguments so that BaseWS.GetResponse can
             // pass them back in. The argument order here must match the lambda order.
-            return BaseWS.GetResponse((_server, _credential, _authentication, _Qualification, _startRecord, _maxLimit) => GetTaskWorkLogList(_server, _credential, _authentication, _Qualification, _startRecord, _maxLimit), server, credentialProxy, Qualification, startRecord, maxLimit, true);
+            return BaseWS.GetResponse<string, string, string, TaskWorkInfo[]>((_server, _credential, _authentication, _Qualification, _startRecord, _maxLimit) => GetTaskWorkLogList(_server, _credential, _authentication, _Qualification, _startRecord, _maxLimit), server, credentialProxy, Qualification, startRecord, maxLimit, true);
         }
         public static void GetTaskWorkLogListAsync(this RENVADEXServer server, object sender, GetCredentialProxy credentialProxy, System.Windows.Threading.Dispatcher dispatcher, ResponseCallback<TaskWorkInfo[]> responseCallback, ErrorCallback errorCallback, String Qualification, String startRecord, String maxLimit)
         {
@@ -138,7 +138,7 @@ namespace RENVADEX.Core.SOAP.Remedy
         }
         public async static Task<TaskWorkInfo[]> GetTaskWorkLogListAsync(this RENVADEXServer server, GetCredentialProxy credentialProxy, String Qualification, String startRecord, String maxLimit)
         {
-            return await BaseWS.GetResponse((_server, _credential, _authentication, _Qualification, _startRecord, _maxLimit) => GetTaskWorkLogListAsync(_server, _credential, _authentication, _Qualification, _startRecord, _maxLimit), server, credentialProxy, Qualification, startRecord, maxLimit, true);
+            return await BaseWS.GetResponse<string, string, string, Task<TaskWorkInfo[]>>((_server, _credential, _authentication, _Qualification, _startRecord, _maxLimit) => GetTaskWorkLogListAsync(_server, _credential, _authentication, _Qualification, _startRecord, _maxLimit), server, credentialProxy, Qualification, startRecord, maxLimit, true);
         }
         //New
         private static String CreateTaskWorkLog(RENVADEXServer server, NetworkCredential credential, String authentication, WorkInfoUpdateType1Proxy WorkInfoProxy)
@@ -314,7 +314,7 @@ namespace RENVADEX.Core.SOAP.Remedy
         }
         public static WorkOrder GetWorkOrder(this RENVADEXServer server, GetCredentialProxy credentialProxy, String Request_ID)
         {
-            return BaseWS.GetResponse((_server, _credential, _authentication, _Request_ID) => GetWorkOrder(_server, _credential, _authentication, _Request_ID), server, credentialProxy, Request_ID, true);
+            return BaseWS.GetResponse<string, WorkOrder>((_server, _credential, _authentication, _Request_ID) => GetWorkOrder(_server, _credential, _authentication, _Request_ID), server, credentialProxy, Request_ID, true);
         }
         public static void GetWorkOrderAsync(this RENVADEXServer server, object sender, GetCredentialProxy credentialProxy, System.Windows.Threading.Dispatcher dispatcher, ResponseCallback<WorkOrder> responseCallback, ErrorCallback errorCallback, String Request_ID)
         {
@@ -343,7 +343,7 @@ namespace RENVADEX.Core.SOAP.Remedy
         }
         public async static Task<WorkOrder> GetWorkOrderAsync(this RENVADEXServer server, GetCredentialProxy credentialProxy, String Request_ID)
         {
-            return await BaseWS.GetResponse((_server, _credential, _authentication, _Request_ID) => GetWorkOrderAsync(_server, _credential, _authentication, _Request_ID), server, credentialProxy, Request_ID, true);
+            return await BaseWS.GetResponse<string, Task<WorkOrder>>((_server, _credential, _authentication, _Request_ID) => GetWorkOrderAsync(_server, _credential, _authentication, _Request_ID), server, credentialProxy, Request_ID, true);
         }
         //----
         private static WorkOrder[] GetWorkOrderList(RENVADEXServer server, NetworkCredential credential, String authentication, String Qualification, String startRecord, String maxLimit)
@@ -374,7 +374,7 @@ namespace RENVADEX.Core.SOAP.Remedy
         }
         public static WorkOrder[] GetWorkOrderList(this RENVADEXServer server, GetCredentialProxy credentialProxy, String Qualification, String startRecord, String maxLimit)
         {
-            return BaseWS.GetResponse((_server, _credential, _authentication, _Qualification, _startRecord, _maxLimit) => GetWorkOrderList(_server, _credential, _authentication, _Qualification, _startRecord, _maxLimit), server, credentialProxy, Qualification, startRecord, maxLimit, true);
+            return BaseWS.GetResponse<string, string, string, WorkOrder[]>((_server, _credential, _authentication, _Qualification, _startRecord, _maxLimit) => GetWorkOrderList(_server, _credential, _authentication, _Qualification, _startRecord, _maxLimit), server, credentialProxy, Qualification, startRecord, maxLimit, true);
         }
         public static void GetWorkOrderListAsync(this RENVADEXServer server, object sender, GetCredentialProxy credentialProxy, System.Windows.Threading.Dispatcher dispatcher, ResponseCallback<WorkOrder[]> responseCallback, ErrorCallback errorCallback, String Qualification, String startRecord, String maxLimit)
         {
@@ -402,7 +402,7 @@ namespace RENVADEX.Core.SOAP.Remedy
         }
         public async static Task<WorkOrder[]> GetWorkOrderListAsync(this RENVADEXServer server, GetCredentialProxy credentialProxy, String Qualification, String startRecord, String maxLimit)
         {
-            return await BaseWS.GetResponse((_server, _credential, _authentication, _Qualification, _startRecord, _maxLimit) => GetWorkOrderListAsync(_server, _credential, _authentication, _Qualification, _startRecord, _maxLimit), server, credentialProxy, Qualification, startRecord, maxLimit, true);
+            return await BaseWS.GetResponse<string, string, string, Task<WorkOrder[]>>((_server, _credential, _authentication, _Qualification, _startRecord, _maxLimit) => GetWorkOrderListAsync(_server, _credential, _authentication, _Qualification, _startRecord, _maxLimit), server, credentialProxy, Qualification, startRecord, maxLimit, true);
         }
         //Set
         private static String SetWorkOrder(RENVADEXServer server, NetworkCredential credential, String authentication, InputMapping7Proxy SetWorkOrder1_8e3f72b5Proxy)

@@ -58,7 +58,7 @@ namespace RENVADEX.Core.SOAP.Remedy
             // The credential-taking private overload is passed as a method group. Overload
             // resolution picks it by matching the parameter list that GetResponse expects. Every
             // wrapper in this class passes the same trailing true.
-            return BaseWS.GetResponse(GetWorkOrderLastModifyDate, server, credentialProxy, Work_Order_ID, true);
+            return BaseWS.GetResponse<string, WOI.WorkOrderLight>(GetWorkOrderLastModifyDate, server, credentialProxy, Work_Order_ID, true);
         }
 
         /// <summary>
@@ -129,7 +129,7 @@ namespace RENVADEX.Core.SOAP.Remedy
         {
             // GetResponse is awaited because the selected overload returns a task. Without the
             // await the caller would get the result before the call had finished.
-            return await BaseWS.GetResponse(GetWorkOrderLastModifyDateAsync, server, credentialProxy, Work_Order_ID, true);
+            return await BaseWS.GetResponse<string, Task<WOI.WorkOrderLight>>(GetWorkOrderLastModifyDateAsync, server, credentialProxy, Work_Order_ID, true);
         }
 
         #endregion
@@ -237,7 +237,7 @@ namespace RENVADEX.Core.SOAP.Remedy
             var response = webResponse?.CreateResponse1?.WorkOrder_ID; ;
             // The ID is already known at this point. Task.FromResult wraps it in a finished task,
             // so this await completes at once.
-            return await Task.FromResult(response);
+            return await System.Threading.Tasks.Task.FromResult(response);
 
         }
 
@@ -311,7 +311,7 @@ namespace RENVADEX.Core.SOAP.Remedy
         {
             // Stored-credential form. The three query strings pass through unchanged to the
             // worker.
-            return BaseWS.GetResponse(GetWorkOrderWorkInfo, server, credentialProxy, Qualification, startRecord, maxLimit, true);
+            return BaseWS.GetResponse<string, string, string, WOI.WorkOrderWorkInfo[]>(GetWorkOrderWorkInfo, server, credentialProxy, Qualification, startRecord, maxLimit, true);
         }
 
         /// <summary>
@@ -378,7 +378,7 @@ namespace RENVADEX.Core.SOAP.Remedy
 
             // The array is already processed here. Task.FromResult makes a finished task, so
             // awaiting it adds no further wait.
-            return await Task.FromResult(response);
+            return await System.Threading.Tasks.Task.FromResult(response);
 
         }
         /// <summary>
@@ -394,7 +394,7 @@ namespace RENVADEX.Core.SOAP.Remedy
         {
             // Awaited so the caller's task finishes only after the query and the post-processing
             // are both done.
-            return await BaseWS.GetResponse(GetWorkOrderWorkInfoAsync, server, credentialProxy, Qualification, startRecord, maxLimit, true);
+            return await BaseWS.GetResponse<string, string, string, Task<WOI.WorkOrderWorkInfo[]>>(GetWorkOrderWorkInfoAsync, server, credentialProxy, Qualification, startRecord, maxLimit, true);
         }
 
         #endregion
@@ -447,7 +447,7 @@ namespace RENVADEX.Core.SOAP.Remedy
         public static WOI.WorkOrderWorkInfo[] GetWorkOrderWorkInfoNoData(this RENVADEXServer server, GetCredentialProxy credentialProxy, string Qualification, string startRecord, string maxLimit)
         {
             // Stored-credential form of the listing without post-processing.
-            return BaseWS.GetResponse(GetWorkOrderWorkInfoNoData, server, credentialProxy, Qualification, startRecord, maxLimit, true);
+            return BaseWS.GetResponse<string, string, string, WOI.WorkOrderWorkInfo[]>(GetWorkOrderWorkInfoNoData, server, credentialProxy, Qualification, startRecord, maxLimit, true);
         }
 
         /// <summary>
@@ -508,7 +508,7 @@ namespace RENVADEX.Core.SOAP.Remedy
             var response = webResponse?.GetWorkInfoNoDataResponse1?.WorkInfos;
 
             // Wraps an already known value, so this await completes at once.
-            return await Task.FromResult(response);
+            return await System.Threading.Tasks.Task.FromResult(response);
 
         }
 
@@ -524,7 +524,7 @@ namespace RENVADEX.Core.SOAP.Remedy
         public static async Task<WOI.WorkOrderWorkInfo[]> GetWorkOrderWorkInfoNoDataAsync(this RENVADEXServer server, GetCredentialProxy credentialProxy, string Qualification, string startRecord, string maxLimit)
         {
             // Awaited so the returned task reflects the finished service call.
-            return await BaseWS.GetResponse(GetWorkOrderWorkInfoNoDataAsync, server, credentialProxy, Qualification, startRecord, maxLimit, true);
+            return await BaseWS.GetResponse<string, string, string, Task<WOI.WorkOrderWorkInfo[]>>(GetWorkOrderWorkInfoNoDataAsync, server, credentialProxy, Qualification, startRecord, maxLimit, true);
         }
 
         #endregion
@@ -620,7 +620,7 @@ namespace RENVADEX.Core.SOAP.Remedy
             var response = webResponses?.CreateWorkInfoResponse1?.Work_Log_ID; ;
 
             // The log ID is already known, so Task.FromResult completes at once.
-            return await Task.FromResult(response);
+            return await System.Threading.Tasks.Task.FromResult(response);
         }
 
         /// <summary>
@@ -669,7 +669,7 @@ namespace RENVADEX.Core.SOAP.Remedy
         /// </summary>
         public static WOI.WorkOrderWorkInfo[] GetWorkOrderWorkInfoNoData_v2(this RENVADEXServer server, GetCredentialProxy credentialProxy, string Qualification, string startRecord, string maxLimit)
         {
-            return BaseWS.GetResponse(GetWorkOrderWorkInfoNoData_v2, server, credentialProxy, Qualification, startRecord, maxLimit, true);
+            return BaseWS.GetResponse<string, string, string, WOI.WorkOrderWorkInfo[]>(GetWorkOrderWorkInfoNoData_v2, server, credentialProxy, Qualification, startRecord, maxLimit, true);
         }
 
         /// <summary>
@@ -734,7 +734,7 @@ namespace RENVADEX.Core.SOAP.Remedy
         public static async Task<WOI.WorkOrderWorkInfo[]> GetWorkOrderWorkInfoNoData_v2Async(this RENVADEXServer server, GetCredentialProxy credentialProxy, string Qualification, string startRecord, string maxLimit)
         {
             // Awaited so the returned task reflects the finished v2 query.
-            return await BaseWS.GetResponse(GetWorkOrderWorkInfoNoData_v2Async, server, credentialProxy, Qualification, startRecord, maxLimit, true);
+            return await BaseWS.GetResponse<string, string, string, Task<WOI.WorkOrderWorkInfo[]>>(GetWorkOrderWorkInfoNoData_v2Async, server, credentialProxy, Qualification, startRecord, maxLimit, true);
         }
         #endregion
 
@@ -835,7 +835,7 @@ namespace RENVADEX.Core.SOAP.Remedy
             var response = webResponses?.SetWorkInfoResponse1?.InstanceId;
 
             // The value is already known, so Task.FromResult completes at once.
-            return await Task.FromResult(response);
+            return await System.Threading.Tasks.Task.FromResult(response);
         }
         #endregion
 

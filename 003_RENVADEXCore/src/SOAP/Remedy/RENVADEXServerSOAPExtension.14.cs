@@ -261,7 +261,7 @@ namespace RENVADEX.Core.SOAP.Remedy
             return await BaseWS.GetResponse<InputMapping8WorkInfoAsyncProxy, Task<string>>(CreateRequestWorkLogAsync, server, credentialProxy, WorkInfoProxy, true);
         }
 
-        private static RequestWorkInfo[] GetRequestWorkLogList(RENVADEXServer server, System.Net.NetworkCredential credential, string authentication, string Qualification, string startRecord, string maxLimit)
+        private static RequestWorkInfo[] GetRequestWorkLogList(this RENVADEXServer server, System.Net.NetworkCredential credential, string authentication, string Qualification, string startRecord, string maxLimit)
         {
             AuthenticationInfo authenticationInfo = new AuthenticationInfo()
             {

@@ -28,7 +28,7 @@ namespace RENVADEX.Core.SOAP.Remedy
         /// <param name="responseCallback">Une fonction a appeller une fois que la réponse a été recu</param>
         /// <param name="errorCallback">Une fonction a appeller si il y a eu une erreur lors de l'appel</param>
         /// <param name="Set1_d77730b9Proxy">InputMapping3Proxy à définir</param>
-        public static void SetRequestAsync(this RENVADEXServer server, object sender, GetCredentialProxy credentialProxy, Dispatcher dispatcher, ResponseCallback<string> responseCallback, ErrorCallback errorCallback, InputMapping3Proxy Set1_d77730b9Proxy)
+        public static void SetRequestAsync(this RENVADEXServer server, object sender, GetCredentialProxy credentialProxy, Dispatcher dispatcher, ResponseCallback<string> responseCallback, ErrorCallback errorCallback, SRM.InputMapping3Proxy Set1_d77730b9Proxy)
         {
             // SetRequest is handed to BaseWS.GetAsync as the work to run. The result or the error
             // comes back through responseCallback or errorCallback, using the dispatcher given
@@ -44,7 +44,7 @@ namespace RENVADEX.Core.SOAP.Remedy
         /// <param name="authentication">Un string contenant les informations d'authentification</param>
         /// <param name="Set_a9e2fa8dProxy">InputMapping3AsyncProxy à définir</param>
         /// <returns>Un string</returns>
-        public static async Task<string> SetRequestAsync(this RENVADEXServer server, System.Net.NetworkCredential credential, string authentication, InputMapping3AsyncProxy Set_a9e2fa8dProxy)
+        public static async Task<string> SetRequestAsync(this RENVADEXServer server, System.Net.NetworkCredential credential, string authentication, SRM.InputMapping3AsyncProxy Set_a9e2fa8dProxy)
         {
             // If credential is null, this line throws before any request is sent. The user name
             // and password are copied into the header object that goes with every call below.
@@ -52,10 +52,8 @@ namespace RENVADEX.Core.SOAP.Remedy
             _authenticationInfo.userName = credential.UserName;
             _authenticationInfo.password = credential.Password;
             _authenticationInfo.authentication = authentication;
-            // The callback proxy gets the service client and the authentication header, and it
-            // chooses the operation. Its result is returned unchanged, so a null reply gives null
-            // and is not turned into an error here.
-            return (await server.Call<SRM.SRM_RequestInterface_PortTypeClient, SRM.SRM_RequestInterface_PortType, Task<string>>(credential, authentication, async (RENVADEX.Core.SOAP.Remedy.SRM.SRM_RequestInterface_PortTypeClient RenvadexService) => await Set_a9e2fa8dProxy.Invoke(RenvadexService, _authenticationInfo)));
+            // The proxy fills the request that SRMSetAsync sends.
+            return await server.SRMSetAsync(credential, authentication, Set_a9e2fa8dProxy);
         }
 
         /// <summary>
@@ -65,7 +63,7 @@ namespace RENVADEX.Core.SOAP.Remedy
         /// <param name="credentialProxy">Une fonction renvoyant les informations permettant de s'authentifier</param>
         /// <param name="Set_a9e2fa8dProxy">InputMapping3AsyncProxy à définir</param>
         /// <returns>Un string</returns>
-        public static async Task<string> SetRequestAsync(this RENVADEXServer server, GetCredentialProxy credentialProxy, InputMapping3AsyncProxy Set_a9e2fa8dProxy)
+        public static async Task<string> SetRequestAsync(this RENVADEXServer server, GetCredentialProxy credentialProxy, SRM.InputMapping3AsyncProxy Set_a9e2fa8dProxy)
         {
             // The method group resolves to the overload that takes a NetworkCredential, an
             // authentication string and an InputMapping3AsyncProxy. BaseWS.GetResponse provides
@@ -110,7 +108,7 @@ namespace RENVADEX.Core.SOAP.Remedy
             // The method group resolves to the private overload above, which takes a
             // NetworkCredential, because it is the only blocking GetRequestList with that
             // parameter list.
-            return BaseWS.GetResponse(GetRequestList, server, credentialProxy, Qualification, startRecord, maxLimit);
+            return BaseWS.GetResponse<string, string, string, Request[]>(GetRequestList, server, credentialProxy, Qualification, startRecord, maxLimit);
         }
 
         /// <summary>
@@ -166,7 +164,7 @@ namespace RENVADEX.Core.SOAP.Remedy
         {
             // The method group resolves to the task overload that takes a NetworkCredential.
             // BaseWS.GetResponse awaits it after it has obtained the credentials.
-            return await BaseWS.GetResponse(GetRequestListAsync, server, credentialProxy, Qualification, startRecord, maxLimit);
+            return await BaseWS.GetResponse<string, string, string, Task<Request[]>>(GetRequestListAsync, server, credentialProxy, Qualification, startRecord, maxLimit);
         }
 
         /// <summary>
@@ -198,7 +196,7 @@ namespace RENVADEX.Core.SOAP.Remedy
         public static RequestLight GetRequestLastModifyDate(this RENVADEXServer server, GetCredentialProxy credentialProxy, string Request_ID)
         {
             // The method group resolves to the private blocking overload above.
-            return BaseWS.GetResponse(GetRequestLastModifyDate, server, credentialProxy, Request_ID);
+            return BaseWS.GetResponse<string, RequestLight>(GetRequestLastModifyDate, server, credentialProxy, Request_ID);
         }
 
         /// <summary>
@@ -232,7 +230,7 @@ namespace RENVADEX.Core.SOAP.Remedy
             _authenticationInfo.password = credential.Password;
             _authenticationInfo.authentication = authentication;
             // As in the blocking version, a null reply gives a null RequestLight.
-            return (await server.Call<SRM.SRM_RequestInterface_PortTypeClient, SRM.SRM_RequestInterface_PortType, Task<SRM.GetLastModifyDateResponse>>(credential, authentication, async (RENVADEX.Core.SOAP.Remedy.SRM.SRM_RequestInterface_PortTypeClient RenvadexService) => await RenvadexService.GetLastModifyDateAsync(_authenticationInfo, new InputMapping61 { Request_ID = Request_ID })))?.BaseRequest;
+            return (await server.Call<SRM.SRM_RequestInterface_PortTypeClient, SRM.SRM_RequestInterface_PortType, Task<SRM.GetLastModifyDateResponse>>(credential, authentication, async (RENVADEX.Core.SOAP.Remedy.SRM.SRM_RequestInterface_PortTypeClient RenvadexService) => await RenvadexService.GetLastModifyDateAsync(_authenticationInfo, new InputMapping61 { Request_ID = Request_ID })))?.GetLastModifyDateResponse1?.BaseRequest;
         }
 
         /// <summary>
@@ -245,7 +243,7 @@ namespace RENVADEX.Core.SOAP.Remedy
         public static async Task<RequestLight> GetRequestLastModifyDateAsync(this RENVADEXServer server, GetCredentialProxy credentialProxy, string Request_ID)
         {
             // The method group resolves to the task overload that takes a NetworkCredential.
-            return await BaseWS.GetResponse(GetRequestLastModifyDateAsync, server, credentialProxy, Request_ID);
+            return await BaseWS.GetResponse<string, Task<RequestLight>>(GetRequestLastModifyDateAsync, server, credentialProxy, Request_ID);
         }
         #endregion
 
@@ -270,93 +268,6 @@ namespace RENVADEX.Core.SOAP.Remedy
             // namespaces both define a type with that name and both are imported, so the bare name
             // would be ambiguous.
             return (await server.Call<AP.AP_DetailSignature_PortTypeClient, AP.AP_DetailSignature_PortType, Task<AP.GetResponse>>(credential, authentication, async (RENVADEX.Core.SOAP.Remedy.AP.AP_DetailSignature_PortTypeClient RenvadexService) => await RenvadexService.GetAsync(_authenticationInfo, new RENVADEX.Core.SOAP.Remedy.AP.InputMapping2 { Request_ID = Request_ID })))?.GetResponse1?.Approval;
-        }
-        #endregion
-
-        #region CHG support
-
-        /// <summary>
-        /// Renvoi une demande de changement
-        /// </summary>
-        /// <param name="server">serveur Renvadex</param>
-        /// <param name="credential">Un NetworkCredential contenant les informations de connexion à Renvadex</param>
-        /// <param name="authentication">Un string contenant les informations d'authentification</param>
-        /// <param name="Infrastructure_Change_ID">Id de la demande de changement</param>
-        /// <returns>Une demande de changement</returns>
-        public static async Task<Change> GetChangeAsync(this RENVADEXServer server, System.Net.NetworkCredential credential, string authentication, string Infrastructure_Change_ID)
-        {
-            var _authenticationInfo = new AuthenticationInfo();
-            _authenticationInfo.userName = credential.UserName;
-            _authenticationInfo.password = credential.Password;
-            _authenticationInfo.authentication = authentication;
-            // The change is taken from two null-propagated levels, so an empty reply gives null
-            // instead of throwing.
-            return (await server.Call<CHG.CHG_ChangeInterface_PortTypeClient, CHG.CHG_ChangeInterface_PortType, Task<CHG.GetChangeResponse>>(credential, authentication, async (RENVADEX.Core.SOAP.Remedy.CHG.CHG_ChangeInterface_PortTypeClient RenvadexService) => await RenvadexService.GetChangeAsync(_authenticationInfo, new GetInputMap { Infrastructure_Change_ID = Infrastructure_Change_ID })))?.GetChangeResponse1?.Change;
-        }
-        /// <summary>
-        /// Renvoi la liste des demandes de changement
-        /// </summary>
-        /// <param name="server">serveur Renvadex</param>
-        /// <param name="credential">Un NetworkCredential contenant les informations de connexion à Renvadex</param>
-        /// <param name="authentication">Un string contenant les informations d'authentification</param>
-        /// <param name="Qualification">Un string contenant les critères de recherche</param>
-        /// <param name="startRecord">Un string contenant le numéro de commencement des résultats</param>
-        /// <param name="maxLimit">Un string contenant le numéro de fin des résultats</param>
-        /// <returns>Une liste de demandes de changement</returns>
-        public static async Task<Change[]> GetChangeListAsync(this RENVADEXServer server, System.Net.NetworkCredential credential, string authentication, string Qualification, string startRecord, string maxLimit)
-        {
-            var _authenticationInfo = new AuthenticationInfo();
-            _authenticationInfo.userName = credential.UserName;
-            _authenticationInfo.password = credential.Password;
-            _authenticationInfo.authentication = authentication;
-            // A null reply or a null GetChangeListResponse1 gives a null array. Paging values are
-            // passed to the server as strings without checking.
-            return (await server.Call<CHG.CHG_ChangeInterface_PortTypeClient, CHG.CHG_ChangeInterface_PortType, Task<CHG.GetChangeListResponse>>(credential, authentication, async (RENVADEX.Core.SOAP.Remedy.CHG.CHG_ChangeInterface_PortTypeClient RenvadexService) => await RenvadexService.GetChangeListAsync(_authenticationInfo, new GetListInputMap { Qualification = Qualification, startRecord = startRecord, maxLimit = maxLimit })))?.GetChangeListResponse1?.Changes;
-        }
-
-        /// <summary>
-        /// Crée une demande de changement
-        /// </summary>
-        /// <param name="server">serveur Renvadex</param>
-        /// <param name="credential">Un NetworkCredential contenant les informations de connexion à Renvadex</param>
-        /// <param name="authentication">Un string contenant les informations d'authentification</param>
-        /// <param name="SetChange_b1ae92b2Proxy">SetInputMapAsyncProxy à définir</param>
-        /// <returns>Un string</returns>
-        public static async Task<string> SetChangeAsync(this RENVADEXServer server, System.Net.NetworkCredential credential, string authentication, SetInputMapAsyncProxy SetChange_b1ae92b2Proxy)
-        {
-            var _authenticationInfo = new AuthenticationInfo();
-            _authenticationInfo.userName = credential.UserName;
-            _authenticationInfo.password = credential.Password;
-            _authenticationInfo.authentication = authentication;
-            // The input map is created empty here and filled only by the caller's proxy.
-            SetInputMap SetChange_b1ae92b2 = new SetInputMap();
-            // The proxy is awaited before the service call, so every field it sets is in place
-            // when the map is sent. If the proxy throws, no request reaches the server.
-            await SetChange_b1ae92b2Proxy.Invoke(SetChange_b1ae92b2);
-            // Only Request_ID is returned from the creation reply. It is null when the reply or
-            // SetChangeResponse1 is missing.
-            return (await server.Call<CHG.CHG_ChangeInterface_PortTypeClient, CHG.CHG_ChangeInterface_PortType, Task<CHG.SetChangeResponse>>(credential, authentication, async (RENVADEX.Core.SOAP.Remedy.CHG.CHG_ChangeInterface_PortTypeClient RenvadexService) => await RenvadexService.SetChangeAsync(_authenticationInfo, SetChange_b1ae92b2)))?.SetChangeResponse1?.Request_ID;
-        }
-
-        /// <summary>
-        /// Renvoi la liste des travaux en lien avec las demandes de changement
-        /// </summary>
-        /// <param name="server">serveur Renvadex</param>
-        /// <param name="credential">Un NetworkCredential contenant les informations de connexion à Renvadex</param>
-        /// <param name="authentication">Un string contenant les informations d'authentification</param>
-        /// <param name="Qualification">Un string contenant les critères de recherche</param>
-        /// <param name="startRecord">Un string contenant le numéro de commencement des résultats</param>
-        /// <param name="maxLimit">Un string contenant le numéro de fin des résultats</param>
-        /// <returns>Une liste de travaux de changement</returns>
-        public static async Task<ChangeWorkInfo[]> GetChangeWorkInfoListAsync(this RENVADEXServer server, System.Net.NetworkCredential credential, string authentication, string Qualification, string startRecord, string maxLimit)
-        {
-            var _authenticationInfo = new AuthenticationInfo();
-            _authenticationInfo.userName = credential.UserName;
-            _authenticationInfo.password = credential.Password;
-            _authenticationInfo.authentication = authentication;
-            // InputMapping2 is the CHG type, qualified to tell it apart from the AP type of the
-            // same name. A missing reply level gives a null array of work notes.
-            return (await server.Call<CHG.CHG_ChangeInterface_PortTypeClient, CHG.CHG_ChangeInterface_PortType, Task<CHG.GetChangeWorkInfoListResponse>>(credential, authentication, async (RENVADEX.Core.SOAP.Remedy.CHG.CHG_ChangeInterface_PortTypeClient RenvadexService) => await RenvadexService.GetChangeWorkInfoListAsync(_authenticationInfo, new RENVADEX.Core.SOAP.Remedy.CHG.InputMapping2 { Qualification = Qualification, startRecord = startRecord, maxLimit = maxLimit })))?.GetChangeWorkInfoListResponse1?.ChangeWorkInfo;
         }
         #endregion
     }

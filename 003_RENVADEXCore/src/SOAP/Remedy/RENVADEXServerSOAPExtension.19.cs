@@ -239,7 +239,7 @@ namespace RENVADEX.Core.SOAP.Remedy
         /// This is generic function for Get - GetProblem
         /// </summary>
         /// <returns> problem</returns>
-        public static async Task<PBM.Problem> GetAsync(this RENVADEXServer server,
+        public static async Task<PBM.Problem> GetProblemAsync(this RENVADEXServer server,
                                                        string Problem_Investigation_ID,
                                                        NetworkCredential credential,
                                                        string authentication)
@@ -247,8 +247,6 @@ namespace RENVADEX.Core.SOAP.Remedy
         {
             PBM.Problem result = null;
 
-            // This overload has the same name as the support group GetAsync, and the two differ
-            // only in their return type and the client type used.
             result = (await server.Call<PBM.PBM_ProblemInterface_PortTypeClient, PBM.PBM_ProblemInterface_PortType, Task<PBM.GetProblemResponse>>
                   (
                   credential,

@@ -29,7 +29,7 @@ namespace RENVADEX.Core.SOAP.Remedy
 		/// work info input, sends it over the change interface port and returns the Request_ID the
 		/// server reports. It returns null when the call yields no response object.
 		/// </summary>
-		private static string SetChangeWorkInfo(RENVADEXServer server, System.Net.NetworkCredential credential, string authentication, InputMapping3Proxy SetWorkInfo1_e4d75bc2Proxy)
+		private static string SetChangeWorkInfo(RENVADEXServer server, System.Net.NetworkCredential credential, string authentication, CHG.InputMapping3Proxy SetWorkInfo1_e4d75bc2Proxy)
 		{
 			var _authenticationInfo = new AuthenticationInfo();
 			_authenticationInfo.userName = credential.UserName;
@@ -44,7 +44,7 @@ namespace RENVADEX.Core.SOAP.Remedy
 			// The credential goes both into the SOAP header (AuthenticationInfo) and to
 			// server.Call. The header is built once, outside the lambda, and the lambda captures
 			// it.
-			OutputMapping3 SetWorkInfo1_bb115dd5 = server.Call<CHG_ChangeInterface_PortTypeClient, CHG_ChangeInterface_PortType, OutputMapping3>(credential, authentication, (RenvadexService) => {
+			CHG.OutputMapping3 SetWorkInfo1_bb115dd5 = server.Call<CHG_ChangeInterface_PortTypeClient, CHG_ChangeInterface_PortType, CHG.OutputMapping3>(credential, authentication, (RenvadexService) => {
 				return RenvadexService.SetWorkInfo(_authenticationInfo, SetWorkInfo1_e4d75bc2);
 			});
 			// The null-conditional returns null rather than throwing when the service returns no
@@ -56,7 +56,7 @@ namespace RENVADEX.Core.SOAP.Remedy
 		/// Gets the credential through credentialProxy, then runs the private overload above
 		/// through BaseWS.GetResponse.
 		/// </summary>
-		public static string SetChangeWorkInfo(this RENVADEXServer server, GetCredentialProxy credentialProxy, InputMapping3Proxy SetWorkInfo1_e4d75bc2Proxy)
+		public static string SetChangeWorkInfo(this RENVADEXServer server, GetCredentialProxy credentialProxy, CHG.InputMapping3Proxy SetWorkInfo1_e4d75bc2Proxy)
 		{
 			return BaseWS.GetResponse(SetChangeWorkInfo, server, credentialProxy, SetWorkInfo1_e4d75bc2Proxy);
 		}
@@ -67,9 +67,9 @@ namespace RENVADEX.Core.SOAP.Remedy
 		/// only adapts the private overload to the delegate shape GetAsync expects.
 		/// </summary>
 		public static void SetChangeWorkInfoAsync(this RENVADEXServer server, object sender, GetCredentialProxy credentialProxy,
-			Dispatcher dispatcher, ResponseCallback<string> responseCallback, ErrorCallback errorCallback, InputMapping3Proxy SetWorkInfo1_e4d75bc2Proxy)
+			Dispatcher dispatcher, ResponseCallback<string> responseCallback, ErrorCallback errorCallback, CHG.InputMapping3Proxy SetWorkInfo1_e4d75bc2Proxy)
 		{
-			BaseWS.GetAsync<InputMapping3Proxy, string>(sender, server, credentialProxy, (c,s, a, t) => SetChangeWorkInfo(c, s, a, t), dispatcher, responseCallback, errorCallback, SetWorkInfo1_e4d75bc2Proxy);
+			BaseWS.GetAsync<CHG.InputMapping3Proxy, string>(sender, server, credentialProxy, (c,s, a, t) => SetChangeWorkInfo(c, s, a, t), dispatcher, responseCallback, errorCallback, SetWorkInfo1_e4d75bc2Proxy);
 		}
 
 		/// <summary>
@@ -77,7 +77,7 @@ namespace RENVADEX.Core.SOAP.Remedy
 		/// fill the input asynchronously before the request is sent.
 		/// </summary>
 		public static async Task<string> SetChangeWorkInfoAsync(this RENVADEXServer server, NetworkCredential credential, string authentication
-			, InputMapping3AsyncProxy SetWorkInfo_29d4cb0Proxy)
+			, CHG.InputMapping3AsyncProxy SetWorkInfo_29d4cb0Proxy)
 		{
 			var _authenticationInfo = new AuthenticationInfo();
 			_authenticationInfo.userName = credential.UserName;
@@ -87,12 +87,12 @@ namespace RENVADEX.Core.SOAP.Remedy
 			// Awaiting here keeps the order the same as the blocking form: the input is fully
 			// populated before server.Call runs.
 			await SetWorkInfo_29d4cb0Proxy(SetWorkInfo1_e4d75bc2);
-			OutputMapping3 SetWorkInfo1_bb115dd5 = await server.Call<CHG_ChangeInterface_PortTypeClient, CHG_ChangeInterface_PortType, Task<OutputMapping3>>(credential, authentication, async (RenvadexService) => {
-				return await RenvadexService.SetWorkInfoAsync(_authenticationInfo, SetWorkInfo1_e4d75bc2);
+			CHG.OutputMapping3 SetWorkInfo1_bb115dd5 = await server.Call<CHG_ChangeInterface_PortTypeClient, CHG_ChangeInterface_PortType, Task<CHG.OutputMapping3>>(credential, authentication, async (RenvadexService) => {
+				return (await RenvadexService.SetWorkInfoAsync(_authenticationInfo, SetWorkInfo1_e4d75bc2))?.SetWorkInfoResponse1;
 			});
 			return SetWorkInfo1_bb115dd5?.Request_ID;
 		}
-		public static async Task<string> SetChangeWorkInfoAsync(this RENVADEXServer server, GetCredentialProxy credentialProxy, InputMapping3AsyncProxy SetWorkInfo_29d4cb0Proxy)
+		public static async Task<string> SetChangeWorkInfoAsync(this RENVADEXServer server, GetCredentialProxy credentialProxy, CHG.InputMapping3AsyncProxy SetWorkInfo_29d4cb0Proxy)
 		{
 			return await BaseWS.GetResponse(SetChangeWorkInfoAsync, server, credentialProxy, SetWorkInfo_29d4cb0Proxy);
 		}
@@ -109,10 +109,10 @@ namespace RENVADEX.Core.SOAP.Remedy
 			_authenticationInfo.userName = credential.UserName;
 			_authenticationInfo.password = credential.Password;
 			_authenticationInfo.authentication = authentication;
-			OutputMapping4 GetLastModifyDate1_39549cd2 = server.Call<CHG_ChangeInterface_PortTypeClient, CHG_ChangeInterface_PortType, OutputMapping4>(credential, authentication, (RenvadexService) => {
+			CHG.OutputMapping4 GetLastModifyDate1_39549cd2 = server.Call<CHG_ChangeInterface_PortTypeClient, CHG_ChangeInterface_PortType, CHG.OutputMapping4>(credential, authentication, (RenvadexService) => {
 				// The ID is passed through unchanged. An empty or null ID is sent as-is and left
 				// for the server to handle.
-				return RenvadexService.GetLastModifyDate(_authenticationInfo, new InputMapping4()
+				return RenvadexService.GetLastModifyDate(_authenticationInfo, new CHG.InputMapping4()
 				{
 					Infrastructure_Change_ID = Infrastructure_Change_ID
 				});
@@ -122,7 +122,7 @@ namespace RENVADEX.Core.SOAP.Remedy
 
 		public static RENVADEX.Core.SOAP.Remedy.CHG.ChangeLight GetChangeLastModifyDate(this RENVADEXServer server, GetCredentialProxy credentialProxy, string Infrastructure_Change_ID)
 		{
-			return BaseWS.GetResponse(GetChangeLastModifyDate, server, credentialProxy, Infrastructure_Change_ID);
+			return BaseWS.GetResponse<string, RENVADEX.Core.SOAP.Remedy.CHG.ChangeLight>(GetChangeLastModifyDate, server, credentialProxy, Infrastructure_Change_ID);
 		}
 
 		/// <summary>
@@ -142,16 +142,16 @@ namespace RENVADEX.Core.SOAP.Remedy
 			_authenticationInfo.userName = credential.UserName;
 			_authenticationInfo.password = credential.Password;
 			_authenticationInfo.authentication = authentication;
-			OutputMapping4 GetLastModifyDate1_39549cd2 = await server.Call<CHG_ChangeInterface_PortTypeClient, CHG_ChangeInterface_PortType, Task<OutputMapping4>>(credential, authentication, async (RenvadexService) => {
-				return await RenvadexService.GetLastModifyDateAsync(_authenticationInfo, new InputMapping4() {
+			CHG.OutputMapping4 GetLastModifyDate1_39549cd2 = await server.Call<CHG_ChangeInterface_PortTypeClient, CHG_ChangeInterface_PortType, Task<CHG.OutputMapping4>>(credential, authentication, async (RenvadexService) => {
+				return (await RenvadexService.GetLastModifyDateAsync(_authenticationInfo, new CHG.InputMapping4() {
 					Infrastructure_Change_ID = Infrastructure_Change_ID
-				});
+				}))?.GetLastModifyDateResponse1;
 			});
 			return GetLastModifyDate1_39549cd2?.BaseChange;
 		}
 		public static async Task<RENVADEX.Core.SOAP.Remedy.CHG.ChangeLight> GetChangeLastModifyDateAsync(this RENVADEXServer server, GetCredentialProxy credentialProxy, string Infrastructure_Change_ID)
 		{
-			return await BaseWS.GetResponse(GetChangeLastModifyDateAsync, server, credentialProxy, Infrastructure_Change_ID);
+			return await BaseWS.GetResponse<string, Task<RENVADEX.Core.SOAP.Remedy.CHG.ChangeLight>>(GetChangeLastModifyDateAsync, server, credentialProxy, Infrastructure_Change_ID);
 		}
 
 #endregion
@@ -170,7 +170,7 @@ namespace RENVADEX.Core.SOAP.Remedy
 			CHG.CreateInputMap Create1_13817ff5 = new CHG.CreateInputMap();
 			// The caller fills the create input here. This wrapper sets none of its fields.
 			Create1_13817ff5Proxy(Create1_13817ff5);
-			CreateOutputMap Create1_49109de0 = server.Call<CHG_ChangeInterface_Create_PortTypeClient, CHG_ChangeInterface_Create_PortType, CreateOutputMap>(credential, authentication, (RenvadexService) => {
+			CHG.CreateOutputMap Create1_49109de0 = server.Call<CHG_ChangeInterface_Create_PortTypeClient, CHG_ChangeInterface_Create_PortType, CHG.CreateOutputMap>(credential, authentication, (RenvadexService) => {
 				return RenvadexService.Create(_authenticationInfo, Create1_13817ff5);
 			});
 			return Create1_49109de0?.Infrastructure_Change_ID;
@@ -200,8 +200,8 @@ namespace RENVADEX.Core.SOAP.Remedy
 			_authenticationInfo.authentication = authentication;
 			CHG.CreateInputMap Create1_13817ff5 = new CHG.CreateInputMap();
 			await Create_11a20bb9Proxy(Create1_13817ff5);
-			CreateOutputMap Create1_49109de0 = await server.Call<CHG_ChangeInterface_Create_PortTypeClient, CHG_ChangeInterface_Create_PortType, Task<CreateOutputMap>>(credential, authentication, async (RenvadexService) => {
-				return await RenvadexService.CreateAsync(_authenticationInfo, Create1_13817ff5);
+			CHG.CreateOutputMap Create1_49109de0 = await server.Call<CHG_ChangeInterface_Create_PortTypeClient, CHG_ChangeInterface_Create_PortType, Task<CHG.CreateOutputMap>>(credential, authentication, async (RenvadexService) => {
+				return (await RenvadexService.CreateAsync(_authenticationInfo, Create1_13817ff5))?.CreateResponse1;
 			});
 			return Create1_49109de0?.Infrastructure_Change_ID;
 		}
@@ -223,7 +223,7 @@ namespace RENVADEX.Core.SOAP.Remedy
 			_authenticationInfo.userName = credential.UserName;
 			_authenticationInfo.password = credential.Password;
 			_authenticationInfo.authentication = authentication;
-			OutputMapping5 getChgWLList1_3d280b5e = server.Call<CHG_WorkLog_PortTypeClient, CHG_WorkLog_PortType, OutputMapping5>(credential, authentication, (RenvadexService) => {
+			CHG.OutputMapping5 getChgWLList1_3d280b5e = server.Call<CHG_WorkLog_PortTypeClient, CHG_WorkLog_PortType, CHG.OutputMapping5>(credential, authentication, (RenvadexService) => {
 				// CHG.InputMapping5 is named in full because COM also defines an InputMapping5
 				// with the same fields, and both namespaces are imported.
 				return RenvadexService.GetWorkLogList(_authenticationInfo, new CHG.InputMapping5()
@@ -238,7 +238,7 @@ namespace RENVADEX.Core.SOAP.Remedy
 
 		public static RENVADEX.Core.SOAP.Remedy.CHG.ChangeWorkInfo[] GetChangeWorkLogList(this RENVADEXServer server, GetCredentialProxy credentialProxy, string Qualification, string startRecord, string maxLimit)
 		{
-			return BaseWS.GetResponse(GetChangeWorkLogList, server, credentialProxy, Qualification, startRecord, maxLimit);
+			return BaseWS.GetResponse<string, string, string, RENVADEX.Core.SOAP.Remedy.CHG.ChangeWorkInfo[]>(GetChangeWorkLogList, server, credentialProxy, Qualification, startRecord, maxLimit);
 		}
 
 		public static void GetChangeWorkLogListAsync(this RENVADEXServer server, object sender, GetCredentialProxy credentialProxy,
@@ -256,14 +256,14 @@ namespace RENVADEX.Core.SOAP.Remedy
 			_authenticationInfo.userName = credential.UserName;
 			_authenticationInfo.password = credential.Password;
 			_authenticationInfo.authentication = authentication;
-			OutputMapping5 getChgWLList1_3d280b5e = await server.Call<CHG_WorkLog_PortTypeClient, CHG_WorkLog_PortType, Task<OutputMapping5>>(credential, authentication, async (RenvadexService) => {
-				return await RenvadexService.GetWorkLogListAsync(_authenticationInfo, new CHG.InputMapping5{ Qualification = Qualification, startRecord = startRecord, maxLimit = maxLimit });
+			CHG.OutputMapping5 getChgWLList1_3d280b5e = await server.Call<CHG_WorkLog_PortTypeClient, CHG_WorkLog_PortType, Task<CHG.OutputMapping5>>(credential, authentication, async (RenvadexService) => {
+				return (await RenvadexService.GetWorkLogListAsync(_authenticationInfo, new CHG.InputMapping5{ Qualification = Qualification, startRecord = startRecord, maxLimit = maxLimit }))?.GetWorkLogListResponse1;
 			});
 			return getChgWLList1_3d280b5e?.WorkInfos;
 		}
 		public static async Task<RENVADEX.Core.SOAP.Remedy.CHG.ChangeWorkInfo[]> GetChangeWorkLogListAsync(this RENVADEXServer server, GetCredentialProxy credentialProxy, string Qualification, string startRecord, string maxLimit)
 		{
-			return await BaseWS.GetResponse(GetChangeWorkLogListAsync, server, credentialProxy, Qualification, startRecord, maxLimit);
+			return await BaseWS.GetResponse<string, string, string, Task<RENVADEX.Core.SOAP.Remedy.CHG.ChangeWorkInfo[]>>(GetChangeWorkLogListAsync, server, credentialProxy, Qualification, startRecord, maxLimit);
 		}
 
 #endregion
@@ -285,7 +285,7 @@ namespace RENVADEX.Core.SOAP.Remedy
 			CHG.InputMapping6WorkInfo c = new CHG.InputMapping6WorkInfo();
 			CreateWorkLog1_c05728b6.WorkInfo = c;
 			WorkInfoProxy(c);
-			OutputMapping6 CreateWorkLog1_47780e1c = server.Call<CHG_WorkLog_PortTypeClient, CHG_WorkLog_PortType, OutputMapping6>(credential, authentication, (RenvadexService) => {
+			CHG.OutputMapping6 CreateWorkLog1_47780e1c = server.Call<CHG_WorkLog_PortTypeClient, CHG_WorkLog_PortType, CHG.OutputMapping6>(credential, authentication, (RenvadexService) => {
 				return RenvadexService.CreateWorkLog(_authenticationInfo, CreateWorkLog1_c05728b6);
 			});
 			return CreateWorkLog1_47780e1c?.Work_Log_ID;
@@ -317,8 +317,8 @@ namespace RENVADEX.Core.SOAP.Remedy
 			CHG.InputMapping6WorkInfo c = new CHG.InputMapping6WorkInfo();
 			CreateWorkLog1_c05728b6.WorkInfo = c;
 			await WorkInfoProxy(c);
-			OutputMapping6 CreateWorkLog1_47780e1c = await server.Call<CHG_WorkLog_PortTypeClient, CHG_WorkLog_PortType, Task<OutputMapping6>>(credential, authentication, async (RenvadexService) => {
-				return await RenvadexService.CreateWorkLogAsync(_authenticationInfo, CreateWorkLog1_c05728b6);
+			CHG.OutputMapping6 CreateWorkLog1_47780e1c = await server.Call<CHG_WorkLog_PortTypeClient, CHG_WorkLog_PortType, Task<CHG.OutputMapping6>>(credential, authentication, async (RenvadexService) => {
+				return (await RenvadexService.CreateWorkLogAsync(_authenticationInfo, CreateWorkLog1_c05728b6))?.CreateWorkLogResponse1;
 			});
 			return CreateWorkLog1_47780e1c?.Work_Log_ID;
 		}
@@ -346,7 +346,7 @@ namespace RENVADEX.Core.SOAP.Remedy
 			CHG.InputMapping7UpdateWorkInfo c = new CHG.InputMapping7UpdateWorkInfo();
 			SetWorkLog1_e2540dd4.UpdateWorkInfo = c;
 			UpdateWorkInfoProxy(c);
-			OutputMapping7 SetWorkLog1_56ece44f = server.Call<CHG_WorkLog_PortTypeClient, CHG_WorkLog_PortType, OutputMapping7>(credential, authentication, (RenvadexService) => {
+			CHG.OutputMapping7 SetWorkLog1_56ece44f = server.Call<CHG_WorkLog_PortTypeClient, CHG_WorkLog_PortType, CHG.OutputMapping7>(credential, authentication, (RenvadexService) => {
 				return RenvadexService.SetWorkLog(_authenticationInfo, SetWorkLog1_e2540dd4);
 			});
 			return SetWorkLog1_56ece44f?.InstanceId;
@@ -374,8 +374,8 @@ namespace RENVADEX.Core.SOAP.Remedy
 			CHG.InputMapping7UpdateWorkInfo c = new CHG.InputMapping7UpdateWorkInfo();
 			SetWorkLog1_e2540dd4.UpdateWorkInfo = c;
 			await UpdateWorkInfoProxy(c);
-			OutputMapping7 SetWorkLog1_56ece44f = await server.Call<CHG_WorkLog_PortTypeClient, CHG_WorkLog_PortType, Task<OutputMapping7>>(credential, authentication, async (RenvadexService) => {
-				return await RenvadexService.SetWorkLogAsync(_authenticationInfo, SetWorkLog1_e2540dd4);
+			CHG.OutputMapping7 SetWorkLog1_56ece44f = await server.Call<CHG_WorkLog_PortTypeClient, CHG_WorkLog_PortType, Task<CHG.OutputMapping7>>(credential, authentication, async (RenvadexService) => {
+				return (await RenvadexService.SetWorkLogAsync(_authenticationInfo, SetWorkLog1_e2540dd4))?.SetWorkLogResponse1;
 			});
 			return SetWorkLog1_56ece44f?.InstanceId;
 		}
@@ -411,7 +411,7 @@ namespace RENVADEX.Core.SOAP.Remedy
 
 		public static RENVADEX.Core.SOAP.Remedy.COM.CompanyEntry[] GetCompanyList(this RENVADEXServer server, GetCredentialProxy credentialProxy, string Qualification, string startRecord, string maxLimit)
 		{
-			return BaseWS.GetResponse(GetCompanyList, server, credentialProxy, Qualification, startRecord, maxLimit);
+			return BaseWS.GetResponse<string, string, string, RENVADEX.Core.SOAP.Remedy.COM.CompanyEntry[]>(GetCompanyList, server, credentialProxy, Qualification, startRecord, maxLimit);
 		}
 
 		public static void GetCompanyListAsync(this RENVADEXServer server, object sender, GetCredentialProxy credentialProxy,
@@ -442,7 +442,7 @@ namespace RENVADEX.Core.SOAP.Remedy
 		/// </summary>
 		public static async Task<RENVADEX.Core.SOAP.Remedy.COM.CompanyEntry[]> GetCompanyListAsync(this RENVADEXServer server, GetCredentialProxy credentialProxy, string Qualification, string startRecord, string maxLimit)
 		{
-			return await BaseWS.GetResponse(GetCompanyListAsync, server, credentialProxy, Qualification, startRecord, maxLimit);
+			return await BaseWS.GetResponse<string, string, string, Task<RENVADEX.Core.SOAP.Remedy.COM.CompanyEntry[]>>(GetCompanyListAsync, server, credentialProxy, Qualification, startRecord, maxLimit);
 		}
 
 #endregion

@@ -152,35 +152,10 @@ namespace RENVADEX.Core.SOAP.Remedy
         }
 
         /// <summary>
-        /// This fetches one known error by its ID. The result is null when the response holds no
-        /// known error.
-        /// </summary>
-        public static async Task<KnownError> GetKnownErrorAsync(
-            this RENVADEXServer server,
-            NetworkCredential credential,
-            string authentication,
-            string Known_Error_ID)
-        {
-            return (await server.Call<PBM_KnownErrorInterface_PortTypeClient, PBM_KnownErrorInterface_PortType, Task<GetResponse>>(credential, authentication, async RenvadexService =>
-                    await RenvadexService.GetAsync(new AuthenticationInfo()
-                    {
-                        userName = credential.UserName,
-                        password = credential.Password,
-                        authentication = authentication
-                    }, new InputMapping21()
-                    {
-                        Known_Error_ID = Known_Error_ID
-                    }))
-                )
-                ?.GetResponse1
-                ?.KnownError;
-        }
-
-        /// <summary>
         /// The list query uses the same Qualification, startRecord and maxLimit strings as the
         /// journal queries. It yields null rather than an empty array when the body is missing.
         /// </summary>
-        public static async Task<KnownError[]> GetKnownErrorServiceListAsync(
+        public static async Task<PBM.KnownError[]> GetKnownErrorServiceListAsync(
             this RENVADEXServer server,
             NetworkCredential credential,
             string authentication,
@@ -203,7 +178,7 @@ namespace RENVADEX.Core.SOAP.Remedy
                         })
                 ))
                 ?.GetListResponse1
-                ?.KnownError;
+                ?.KnownErrors;
         }
     }
 }

@@ -13,7 +13,7 @@ namespace RENVADEX.Core.SOAP.Remedy
 
         #region known error
 
-        public static async Task<KnownError[]> GetKnowError(this RENVADEXServer server, NetworkCredential credential, string Qualification, string startRecord, string maxLimit, string authentication)
+        public static async Task<PBM.KnownError[]> GetKnowError(this RENVADEXServer server, NetworkCredential credential, string Qualification, string startRecord, string maxLimit, string authentication)
         {
             // The SOAP header object carries the user name and password from the credential plus
             // the separate authentication value; the credential and authentication are also passed

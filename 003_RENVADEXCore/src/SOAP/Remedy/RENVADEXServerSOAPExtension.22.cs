@@ -144,7 +144,7 @@ namespace RENVADEX.Core.SOAP.Remedy
             var UpdateTaskAndWorkInfo_c552674c = new InputMapping31();
             // The delegate fills the task and work-log input and is awaited first; if it throws,
             // no update reaches the service.
-            await UpdateTaskAndWorkInfo_c552674cProxy.Invoke(UpdateTaskAndWorkInfo_c552674c);
+            await UpdateTaskAndWorkInfo_c552674cProxy.Invoke((UpdateTaskAndWorkInfo_c552674c.TaskUpdate = new[] { new TaskObjectUpdate() })[0], (UpdateTaskAndWorkInfo_c552674c.WorkInfoUpdate = new[] { new WorkInfoUpdateType() })[0]);
 
             var UpdateTaskAndWorkInfoResponse = await server.Call<TMS.TMS_TaskInterfacePortTypeClient, TMS.TMS_TaskInterfacePortType, Task<TMS.UpdateTaskAndWorkInfoResponse>>(credential, authentication, (RENVADEXService) =>
              {

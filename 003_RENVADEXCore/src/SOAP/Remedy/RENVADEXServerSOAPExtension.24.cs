@@ -60,9 +60,9 @@ namespace RENVADEX.Core.SOAP.Remedy
         /// <summary>
         /// Выполняет с сервера SOAP запрос создания заявки
         /// </summary>
-        public static async Task<string> CreateAsync(this RENVADEXServer server, NetworkCredential credential, string authentication, InputMapping1AsyncProxy Create_20f930f2Proxy)
+        public static async Task<string> CreateAsync(this RENVADEXServer server, NetworkCredential credential, string authentication, DATA.InputMapping1AsyncProxy Create_20f930f2Proxy)
         {
-            InputMapping1 Create_20f930f2 = new InputMapping1();
+            DATA.InputMapping1 Create_20f930f2 = new DATA.InputMapping1();
             AuthenticationInfo _authenticationInfo = new AuthenticationInfo()
             {
                 userName = credential.UserName, password = credential.Password, authentication = authentication
@@ -73,7 +73,7 @@ namespace RENVADEX.Core.SOAP.Remedy
             // The request object filled by the proxy is sent as is, with no wrapper, unlike the
             // work log calls. The result is the Request_ID of the created request, or null if the
             // response or its inner part is missing.
-            return (await server.Call<UserRegistry_PortTypeClient, UserRegistry_PortType, Task<CreateResponse>>(credential, authentication, async RenvadexService => await RenvadexService.CreateAsync(_authenticationInfo, Create_20f930f2)))?.CreateResponse1?.Request_ID;
+            return (await server.Call<UserRegistry_PortTypeClient, UserRegistry_PortType, Task<DATA.CreateResponse>>(credential, authentication, async RenvadexService => await RenvadexService.CreateAsync(_authenticationInfo, Create_20f930f2)))?.CreateResponse1?.Request_ID;
         }
 
         /// <summary>
@@ -113,9 +113,9 @@ namespace RENVADEX.Core.SOAP.Remedy
         /// <summary>
         /// Выполняет с сервера SOAP запрос изменения поставщика
         /// </summary>
-        public static async Task<string> SetAsync(this RENVADEXServer server, NetworkCredential credential, string authentication, InputMapping7AsyncProxy Set_5f4dc5c3Proxy)
+        public static async Task<string> SetAsync(this RENVADEXServer server, NetworkCredential credential, string authentication, DATA.InputMapping7AsyncProxy Set_5f4dc5c3Proxy)
         {
-            InputMapping7 Set_5f4dc5c3 = new InputMapping7();
+            DATA.InputMapping7 Set_5f4dc5c3 = new DATA.InputMapping7();
             AuthenticationInfo _authenticationInfo = new AuthenticationInfo()
             {
                 userName = credential.UserName, password = credential.Password, authentication = authentication

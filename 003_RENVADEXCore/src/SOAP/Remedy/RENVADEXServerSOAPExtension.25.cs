@@ -159,7 +159,7 @@ namespace RENVADEX.Core.SOAP.Remedy
       _authenticationInfo.password = credential.Password;
       _authenticationInfo.authentication = authentication;
 
-      var _CreateResponse = await server.Call<SRM_WorkInfo_PortTypeClient, SRM_WorkInfo_PortType, Task<CreateResponse>>(credential, authentication, async RenvadexService => await RenvadexService.CreateAsync(_authenticationInfo, Create_60da1aa1));
+      var _CreateResponse = await server.Call<SRM_WorkInfo_PortTypeClient, SRM_WorkInfo_PortType, Task<SRM.CreateResponse>>(credential, authentication, async RenvadexService => await RenvadexService.CreateAsync(_authenticationInfo, Create_60da1aa1));
 
       #endregion
       // The returned value is the work note's own ID, read from WorkInfoID, not a request ID.
@@ -187,7 +187,7 @@ namespace RENVADEX.Core.SOAP.Remedy
         (credential, authentication, async RenvadexService =>
           await RenvadexService.GetAsync(
             _authenticationInfo,
-            new InputMapping2 { Request_ID = Request_ID }));
+            new SRM.InputMapping2 { Request_ID = Request_ID }));
 
       #endregion
 
@@ -199,12 +199,12 @@ namespace RENVADEX.Core.SOAP.Remedy
       (
       this RENVADEXServer server,
       System.Net.NetworkCredential credential, string authentication,
-      InputMapping3AsyncProxy Set_a9e2fa8dProxy
+      SRM.InputMapping3AsyncProxy Set_a9e2fa8dProxy
       )
     {
       #region Receive Output from the Proxy
 
-      var Set_a9e2fa8d = new InputMapping3();
+      var Set_a9e2fa8d = new SRM.InputMapping3();
 
       #endregion
 

@@ -129,7 +129,7 @@ namespace RENVADEX.Core.SOAP.Remedy
             this RENVADEXServer server, GetCredentialProxy credentialProxy,
             string Qualification, string startRecord, string maxLimit)
         {
-            return BaseWS.GetResponse(GetArViewDefinitionsList, server, credentialProxy, Qualification, startRecord, maxLimit, true);
+            return BaseWS.GetResponse<string, string, string, EDITOR.ArViewProperty[]>(GetArViewDefinitionsList, server, credentialProxy, Qualification, startRecord, maxLimit, true);
         }
 
         public static void GetArViewDefinitionsListAsync(
@@ -167,7 +167,7 @@ namespace RENVADEX.Core.SOAP.Remedy
             this RENVADEXServer server, GetCredentialProxy credentialProxy,
             string Qualification, string startRecord, string maxLimit)
         {
-            return await BaseWS.GetResponse(GetArViewDefinitionsListAsync, server, credentialProxy, Qualification, startRecord, maxLimit, true);
+            return await BaseWS.GetResponse<string, string, string, System.Threading.Tasks.Task<EDITOR.ArViewProperty[]>>(GetArViewDefinitionsListAsync, server, credentialProxy, Qualification, startRecord, maxLimit, true);
         }
         #endregion
         #endregion
@@ -208,7 +208,7 @@ namespace RENVADEX.Core.SOAP.Remedy
             this RENVADEXServer server, GetCredentialProxy credentialProxy,
             string Incident_Number)
         {
-            return BaseWS.GetResponse(GetIncident, server, credentialProxy, Incident_Number, true);
+            return BaseWS.GetResponse<string, HPD.Incident>(GetIncident, server, credentialProxy, Incident_Number, true);
         }
 
         public static void GetIncidentAsync(
@@ -230,10 +230,10 @@ namespace RENVADEX.Core.SOAP.Remedy
 
             HPD.GetOutputMap GetResponse = await server.Call<HPD.HPD_IncidentInterface_PortTypeClient, HPD.HPD_IncidentInterface_PortType, System.Threading.Tasks.Task<HPD.GetOutputMap>>(credential, authentication, async RenvadexService =>
             {
-                return await RenvadexService.GetAsync(_authenticationInfo, new HPD.GetInputMap()
+                return (await RenvadexService.GetAsync(_authenticationInfo, new HPD.GetInputMap()
                 {
                     Incident_Number = Incident_Number,
-                });
+                }))?.GetResponse1;
             });
 
             // Awaited so the caller never sees the incident before post-processing has finished.
@@ -246,7 +246,7 @@ namespace RENVADEX.Core.SOAP.Remedy
             this RENVADEXServer server, GetCredentialProxy credentialProxy,
             string Incident_Number)
         {
-            return await BaseWS.GetResponse(GetIncidentAsync, server, credentialProxy, Incident_Number, true);
+            return await BaseWS.GetResponse<string, System.Threading.Tasks.Task<HPD.Incident>>(GetIncidentAsync, server, credentialProxy, Incident_Number, true);
         }
         #endregion
 
@@ -283,7 +283,7 @@ namespace RENVADEX.Core.SOAP.Remedy
             this RENVADEXServer server, GetCredentialProxy credentialProxy,
             string Qualification, string startRecord, string maxLimit)
         {
-            return BaseWS.GetResponse(GetIncidentList, server, credentialProxy, Qualification, startRecord, maxLimit, true);
+            return BaseWS.GetResponse<string, string, string, HPD.Incident[]>(GetIncidentList, server, credentialProxy, Qualification, startRecord, maxLimit, true);
         }
 
         public static void GetIncidentListAsync(
@@ -306,12 +306,12 @@ namespace RENVADEX.Core.SOAP.Remedy
 
             HPD.GetListOutputMap GetListResponse = await server.Call<HPD.HPD_IncidentInterface_PortTypeClient, HPD.HPD_IncidentInterface_PortType, System.Threading.Tasks.Task<HPD.GetListOutputMap>>(credential, authentication, async RenvadexService =>
             {
-                return await RenvadexService.GetListAsync(_authenticationInfo, new HPD.GetListInputMap()
+                return (await RenvadexService.GetListAsync(_authenticationInfo, new HPD.GetListInputMap()
                 {
                     Qualification = Qualification,
                     startRecord = startRecord,
                     maxLimit = maxLimit,
-                });
+                }))?.GetListResponse1;
             });
 
             await GetIncidentListPostProcessingAsync(server, credential, authentication, GetListResponse?.Incidents);
@@ -323,7 +323,7 @@ namespace RENVADEX.Core.SOAP.Remedy
             this RENVADEXServer server, GetCredentialProxy credentialProxy,
             string Qualification, string startRecord, string maxLimit)
         {
-            return await BaseWS.GetResponse(GetIncidentListAsync, server, credentialProxy, Qualification, startRecord, maxLimit, true);
+            return await BaseWS.GetResponse<string, string, string, System.Threading.Tasks.Task<HPD.Incident[]>>(GetIncidentListAsync, server, credentialProxy, Qualification, startRecord, maxLimit, true);
         }
         #endregion
 
@@ -396,7 +396,7 @@ namespace RENVADEX.Core.SOAP.Remedy
 
             return (await server.Call<HPD.HPD_IncidentInterface_PortTypeClient, HPD.HPD_IncidentInterface_PortType, System.Threading.Tasks.Task<HPD.SetOutputMap>>(credential, authentication, async RenvadexService =>
             {
-                return await RenvadexService.UpdateAsync(_authenticationInfo, UpdateInput);
+                return (await RenvadexService.UpdateAsync(_authenticationInfo, UpdateInput))?.UpdateResponse1;
             }))?.Incident_Number;
         }
 
@@ -437,7 +437,7 @@ namespace RENVADEX.Core.SOAP.Remedy
             this RENVADEXServer server, GetCredentialProxy credentialProxy,
             string Request_ID)
         {
-            return BaseWS.GetResponse(GetIncidentLastModifyDate, server, credentialProxy, Request_ID, true);
+            return BaseWS.GetResponse<string, HPD.IncidentLight>(GetIncidentLastModifyDate, server, credentialProxy, Request_ID, true);
         }
 
         public static void GetIncidentLastModifyDateAsync(
@@ -459,10 +459,10 @@ namespace RENVADEX.Core.SOAP.Remedy
 
             return (await server.Call<HPD.HPD_IncidentInterface_PortTypeClient, HPD.HPD_IncidentInterface_PortType, System.Threading.Tasks.Task<HPD.OutputMapping1>>(credential, authentication, async RenvadexService =>
             {
-                return await RenvadexService.GetLastModifyDateAsync(_authenticationInfo, new HPD.InputMapping1()
+                return (await RenvadexService.GetLastModifyDateAsync(_authenticationInfo, new HPD.InputMapping1()
                 {
                     Request_ID = Request_ID,
-                });
+                }))?.GetLastModifyDateResponse1;
             }))?.Incident;
         }
 
@@ -470,7 +470,7 @@ namespace RENVADEX.Core.SOAP.Remedy
             this RENVADEXServer server, GetCredentialProxy credentialProxy,
             string Request_ID)
         {
-            return await BaseWS.GetResponse(GetIncidentLastModifyDateAsync, server, credentialProxy, Request_ID, true);
+            return await BaseWS.GetResponse<string, System.Threading.Tasks.Task<HPD.IncidentLight>>(GetIncidentLastModifyDateAsync, server, credentialProxy, Request_ID, true);
         }
         #endregion
         #endregion

@@ -75,7 +75,7 @@ namespace RENVADEX.Core.SOAP.Remedy
 			// GetIncidentWorkLogListAsync, which returns a Task, so the awaited result here is the
 			// unwrapped worklog array. Qualification, startRecord and maxLimit must stay in the
 			// same order as that overload's parameters.
-			return await BaseWS.GetResponse(GetIncidentWorkLogListAsync, server, credentialProxy, Qualification, startRecord, maxLimit, true);
+			return await BaseWS.GetResponse<string, string, string, Task<IncidentWorkInfo[]>>(GetIncidentWorkLogListAsync, server, credentialProxy, Qualification, startRecord, maxLimit, true);
 		}
 		#endregion
 		#region HPD.HPD Create Incident Worklog
@@ -184,7 +184,7 @@ namespace RENVADEX.Core.SOAP.Remedy
 			// After the await, ?. turns a null output mapping into a null Work Log ID.
 			return (await server.Call<HPD_WorkLog_WS_PortPortTypeClient, HPD_WorkLog_WS_PortPortType, Task<HPD.OutputMapping6>>(credential, authentication, async (RenvadexService) =>
 			{
-				return await RenvadexService.CreateWorkLogAsync(_authenticationInfo, CreateWorkLog1);
+				return (await RenvadexService.CreateWorkLogAsync(_authenticationInfo, CreateWorkLog1))?.CreateWorkLogResponse1;
 			}))?.Work_Log_ID;
 		}
 
@@ -307,7 +307,7 @@ namespace RENVADEX.Core.SOAP.Remedy
 			// After the await, a null output mapping gives a null Instance Id.
 			return (await server.Call<HPD_WorkLog_WS_PortPortTypeClient, HPD_WorkLog_WS_PortPortType, Task<HPD.OutputMapping7>>(credential, authentication, async (RenvadexService) =>
 			{
-				return await RenvadexService.SetWorkLogAsync(_authenticationInfo, SetWorkLog1);
+				return (await RenvadexService.SetWorkLogAsync(_authenticationInfo, SetWorkLog1))?.SetWorkLogResponse1;
 			}))?.InstanceId;
 		}
 
@@ -381,7 +381,7 @@ namespace RENVADEX.Core.SOAP.Remedy
             // The method group binds to the private GetOverviewItemList overload. Qualification,
             // startRecord and maxLimit are forwarded to BaseWS in this order, which must match
             // that overload's parameter order.
-            return BaseWS.GetResponse(GetOverviewItemList, server, credentialProxy, Qualification, startRecord, maxLimit, true);
+            return BaseWS.GetResponse<string, string, string, OverviewItem[]>(GetOverviewItemList, server, credentialProxy, Qualification, startRecord, maxLimit, true);
         }
 
         /// <summary>
@@ -457,7 +457,7 @@ namespace RENVADEX.Core.SOAP.Remedy
         {
             // The method group binds to the NetworkCredential overload of
             // GetOverviewItemListAsync, which returns a Task.
-            return await BaseWS.GetResponse(GetOverviewItemListAsync, server, credentialProxy, Qualification, startRecord, maxLimit, true);
+            return await BaseWS.GetResponse<string, string, string, Task<OverviewItem[]>>(GetOverviewItemListAsync, server, credentialProxy, Qualification, startRecord, maxLimit, true);
         }
         #endregion
         #region MSO.MSO Get Overview Item Last Modify Date
@@ -499,7 +499,7 @@ namespace RENVADEX.Core.SOAP.Remedy
         {
             // The method group binds to the private GetOverviewItemLastModifyDate overload. The ID
             // is forwarded without any check.
-            return BaseWS.GetResponse(GetOverviewItemLastModifyDate, server, credentialProxy, ID, true);
+            return BaseWS.GetResponse<string, OverviewItemLight>(GetOverviewItemLastModifyDate, server, credentialProxy, ID, true);
         }
 
         /// <summary>
@@ -547,7 +547,7 @@ namespace RENVADEX.Core.SOAP.Remedy
             _authenticationInfo.authentication = authentication;
             // The async client wraps the result, which is read from GetLastModifyDateResponse1. A
             // null wrapper gives null.
-            return (await server.Call<OverviewConsole_PortTypeClient, OverviewConsole_PortType, Task<GetLastModifyDateResponse>>(credential, authentication, async (RenvadexService) =>
+            return (await server.Call<OverviewConsole_PortTypeClient, OverviewConsole_PortType, Task<MSO.GetLastModifyDateResponse>>(credential, authentication, async (RenvadexService) =>
             {
                 return await RenvadexService.GetLastModifyDateAsync(_authenticationInfo, new MSO.InputMapping6 { ID = ID });
             }))?.GetLastModifyDateResponse1;
@@ -570,7 +570,7 @@ namespace RENVADEX.Core.SOAP.Remedy
         {
             // The method group binds to the NetworkCredential overload of
             // GetOverviewItemLastModifyDateAsync.
-            return await BaseWS.GetResponse(GetOverviewItemLastModifyDateAsync, server, credentialProxy, ID, true);
+            return await BaseWS.GetResponse<string, Task<OverviewItemLight>>(GetOverviewItemLastModifyDateAsync, server, credentialProxy, ID, true);
         }
         #endregion
         #region MSO.MSO Get Overview Item Schedule
@@ -617,7 +617,7 @@ namespace RENVADEX.Core.SOAP.Remedy
         {
             // The method group binds to the private GetOverviewItemSchedule overload. The three
             // query strings are forwarded in the same order as that overload's parameters.
-            return BaseWS.GetResponse(GetOverviewItemSchedule, server, credentialProxy, Qualification, startRecord, maxLimit, true);
+            return BaseWS.GetResponse<string, string, string, OutputMapping7ScheduledItem[]>(GetOverviewItemSchedule, server, credentialProxy, Qualification, startRecord, maxLimit, true);
         }
 
         /// <summary>
@@ -693,7 +693,7 @@ namespace RENVADEX.Core.SOAP.Remedy
         {
             // The method group binds to the NetworkCredential overload of
             // GetOverviewItemScheduleAsync.
-            return await BaseWS.GetResponse(GetOverviewItemScheduleAsync, server, credentialProxy, Qualification, startRecord, maxLimit, true);
+            return await BaseWS.GetResponse<string, string, string, Task<OutputMapping7ScheduledItem[]>>(GetOverviewItemScheduleAsync, server, credentialProxy, Qualification, startRecord, maxLimit, true);
         }
 		#endregion
 
@@ -795,7 +795,7 @@ namespace RENVADEX.Core.SOAP.Remedy
 			// After the await, a null output mapping gives a null Person ID.
 			return (await server.Call<PeoplePortTypeClient, PeoplePortType, Task<CTM.OutputMapping1>>(credential, authentication, async (RenvadexService) =>
 			{
-				return await RenvadexService.CreateAsync(_authenticationInfo, Create1);
+				return (await RenvadexService.CreateAsync(_authenticationInfo, Create1))?.CreateResponse1;
 			}))?.Person_ID;
 		}
 
@@ -861,7 +861,7 @@ namespace RENVADEX.Core.SOAP.Remedy
 		{
 			// The method group binds to the private GetPeople overload with a NetworkCredential
 			// and an authentication string, so this public overload does not call itself.
-			return BaseWS.GetResponse(GetPeople, server, credentialProxy, Internet_Email, true);
+			return BaseWS.GetResponse<string, People[]>(GetPeople, server, credentialProxy, Internet_Email, true);
 		}
 
 		/// <summary>

@@ -26,14 +26,14 @@ namespace RENVADEX.Core.SOAP.Remedy
 
             // The lambda captures the header and the input values. It runs only when Call hands it
             // a client, so nothing is sent before that point.
-            CallWebServiceDelegate<PeoplePortTypeClient, Task<GetResponse>> d = (RenvadexService) =>
+            CallWebServiceDelegate<PeoplePortTypeClient, Task<CTM.GetResponse>> d = (RenvadexService) =>
             {
-                return RenvadexService.GetAsync(_authenticationInfo, new InputMapping2() { Internet_Email = Internet_Email });
+                return RenvadexService.GetAsync(_authenticationInfo, new CTM.InputMapping2() { Internet_Email = Internet_Email });
             };
 
             // The ?. turns a null response from Call into a null array. The array inside the
             // response is returned unchanged.
-            return (await server.Call<PeoplePortTypeClient, PeoplePortType, Task<GetResponse>>(credential, authentication, d))?.GetResponse1;
+            return (await server.Call<PeoplePortTypeClient, PeoplePortType, Task<CTM.GetResponse>>(credential, authentication, d))?.GetResponse1;
         }
 
         #region retrocompatibilidad
@@ -52,7 +52,7 @@ namespace RENVADEX.Core.SOAP.Remedy
         /// Private core used by the proxy-based wrappers. It needs an already resolved credential
         /// and an authentication string.
         /// </summary>
-        static string SetPeople(RENVADEXServer server, NetworkCredential credential, string authentication, InputMapping3Proxy Set1_6f6ded43Proxy)
+        static string SetPeople(RENVADEXServer server, NetworkCredential credential, string authentication, CTM.InputMapping3Proxy Set1_6f6ded43Proxy)
         {
             AuthenticationInfo _authenticationInfo = new AuthenticationInfo();
             _authenticationInfo.userName = credential.UserName;
@@ -64,38 +64,38 @@ namespace RENVADEX.Core.SOAP.Remedy
             // it. Whatever fields the proxy leaves unset go to the server at their defaults.
             Set1_6f6ded43Proxy.Invoke(Set1_6f6ded43);
 
-            CallWebServiceDelegate<PeoplePortTypeClient, OutputMapping3> d = (RenvadexService) =>
+            CallWebServiceDelegate<PeoplePortTypeClient, CTM.OutputMapping3> d = (RenvadexService) =>
             {
                 return RenvadexService.Set(_authenticationInfo, Set1_6f6ded43);
             };
 
             // The ID comes from the server's output mapping. A null result from Call becomes a
             // null ID rather than an exception.
-            return (server.Call<PeoplePortTypeClient, PeoplePortType, OutputMapping3>(credential, authentication, d))?.Person_ID;
+            return (server.Call<PeoplePortTypeClient, PeoplePortType, CTM.OutputMapping3>(credential, authentication, d))?.Person_ID;
         }
 
         #region retrocompatibilidad
-        public static string SetPeople(this RENVADEXServer server, GetCredentialProxy credentialProxy, InputMapping3Proxy Set1_6f6ded43Proxy)
+        public static string SetPeople(this RENVADEXServer server, GetCredentialProxy credentialProxy, CTM.InputMapping3Proxy Set1_6f6ded43Proxy)
         {
             // The blocking form. BaseWS obtains the credential from the proxy, then calls the
             // private SetPeople on the calling thread and returns its person ID.
-            return BaseWS.GetResponse<InputMapping3Proxy, string>(new CallWSDelegate<InputMapping3Proxy, string>(SetPeople), server, credentialProxy, Set1_6f6ded43Proxy, true);
+            return BaseWS.GetResponse<CTM.InputMapping3Proxy, string>(new CallWSDelegate<CTM.InputMapping3Proxy, string>(SetPeople), server, credentialProxy, Set1_6f6ded43Proxy, true);
         }
         #endregion
 
         #region retrocompatibilidad
-        public static void SetPeopleAsync(this RENVADEXServer server, object sender, GetCredentialProxy credentialProxy, Dispatcher dispatcher, ResponseCallback<string> responseCallback, ErrorCallback errorCallback, InputMapping3Proxy Set1_6f6ded43Proxy)
+        public static void SetPeopleAsync(this RENVADEXServer server, object sender, GetCredentialProxy credentialProxy, Dispatcher dispatcher, ResponseCallback<string> responseCallback, ErrorCallback errorCallback, CTM.InputMapping3Proxy Set1_6f6ded43Proxy)
         {
             // The callback form. BaseWS runs the same private SetPeople and reports the result
             // through responseCallback, or the failure through errorCallback. Both callbacks use
             // the given dispatcher, and sender is handed through to them.
-            BaseWS.GetAsync<InputMapping3Proxy, string>(sender, server, credentialProxy, new CallWSDelegate<InputMapping3Proxy, string>(SetPeople), dispatcher, responseCallback, errorCallback, Set1_6f6ded43Proxy, true);
+            BaseWS.GetAsync<CTM.InputMapping3Proxy, string>(sender, server, credentialProxy, new CallWSDelegate<CTM.InputMapping3Proxy, string>(SetPeople), dispatcher, responseCallback, errorCallback, Set1_6f6ded43Proxy, true);
         }
         #endregion
         #endregion
 
         #region SetAsyncAsync
-        public static async Task<string> SetPeopleAsync(this RENVADEXServer server, NetworkCredential credential, string authentication, InputMapping3AsyncProxy Set_f3fd2774Proxy)
+        public static async Task<string> SetPeopleAsync(this RENVADEXServer server, NetworkCredential credential, string authentication, CTM.InputMapping3AsyncProxy Set_f3fd2774Proxy)
         {
             AuthenticationInfo _authenticationInfo = new AuthenticationInfo();
             _authenticationInfo.userName = credential.UserName;
@@ -107,22 +107,22 @@ namespace RENVADEX.Core.SOAP.Remedy
             // before SetAsync serializes it, and if the proxy throws, no request is sent.
             await Set_f3fd2774Proxy.Invoke(Set_f3fd2774);
 
-            CallWebServiceDelegate<PeoplePortTypeClient, Task<SetResponse>> d = (RenvadexService) =>
+            CallWebServiceDelegate<PeoplePortTypeClient, Task<CTM.SetResponse>> d = (RenvadexService) =>
             {
                 return RenvadexService.SetAsync(_authenticationInfo, Set_f3fd2774);
             };
 
             // The Task returned by Call is awaited, and the person ID is read from the completed
             // output mapping.
-            return (await server.Call<PeoplePortTypeClient, PeoplePortType, Task<SetResponse>>(credential, authentication, d)).SetResponse1.Person_ID;
+            return (await server.Call<PeoplePortTypeClient, PeoplePortType, Task<CTM.SetResponse>>(credential, authentication, d)).SetResponse1.Person_ID;
         }
 
         #region retrocompatibilidad
-        public async static Task<string> SetPeopleAsync(this RENVADEXServer server, GetCredentialProxy credentialProxy, InputMapping3AsyncProxy Set_f3fd2774Proxy)
+        public async static Task<string> SetPeopleAsync(this RENVADEXServer server, GetCredentialProxy credentialProxy, CTM.InputMapping3AsyncProxy Set_f3fd2774Proxy)
         {
             // Goes through the same BaseWS path as the blocking form, but the delegate returns a
             // Task that is awaited here.
-            return await BaseWS.GetResponse<InputMapping3AsyncProxy, Task<string>>(new CallWSDelegate<InputMapping3AsyncProxy, Task<string>>(SetPeopleAsync), server, credentialProxy, Set_f3fd2774Proxy, true);
+            return await BaseWS.GetResponse<CTM.InputMapping3AsyncProxy, Task<string>>(new CallWSDelegate<CTM.InputMapping3AsyncProxy, Task<string>>(SetPeopleAsync), server, credentialProxy, Set_f3fd2774Proxy, true);
         }
         #endregion
         #endregion
@@ -143,7 +143,7 @@ namespace RENVADEX.Core.SOAP.Remedy
             {
                 // Qualification, startRecord and maxLimit are sent as strings exactly as given.
                 // Paging and filtering are decided by the server, and no check is made here.
-                return RenvadexService.GetList(_authenticationInfo, new InputMapping5() { Qualification = Qualification, startRecord = startRecord, maxLimit = maxLimit });
+                return RenvadexService.GetList(_authenticationInfo, new CTM.InputMapping5() { Qualification = Qualification, startRecord = startRecord, maxLimit = maxLimit });
             };
 
             // The array returned by the server is passed straight back, with no null handling or
@@ -176,14 +176,14 @@ namespace RENVADEX.Core.SOAP.Remedy
             _authenticationInfo.password = credential.Password;
             _authenticationInfo.authentication = authentication;
 
-            CallWebServiceDelegate<PeoplePortTypeClient, Task<GetListResponse>> d = (RenvadexService) =>
+            CallWebServiceDelegate<PeoplePortTypeClient, Task<CTM.GetListResponse>> d = (RenvadexService) =>
             {
-                return RenvadexService.GetListAsync(_authenticationInfo, new InputMapping5() { Qualification = Qualification, startRecord = startRecord, maxLimit = maxLimit });
+                return RenvadexService.GetListAsync(_authenticationInfo, new CTM.InputMapping5() { Qualification = Qualification, startRecord = startRecord, maxLimit = maxLimit });
             };
 
             // GetListResponse1 holds the people array. If the response is null, the result is
             // null.
-            return (await server.Call<PeoplePortTypeClient, PeoplePortType, Task<GetListResponse>>(credential, authentication, d))?.GetListResponse1;
+            return (await server.Call<PeoplePortTypeClient, PeoplePortType, Task<CTM.GetListResponse>>(credential, authentication, d))?.GetListResponse1;
         }
 
         #region retrocompatibilidad
@@ -210,7 +210,7 @@ namespace RENVADEX.Core.SOAP.Remedy
             {
                 // Uses InputMapping6 and the GetPeopleLight operation, which return PeopleLight
                 // records rather than full People.
-                return RenvadexService.GetPeopleLight(_authenticationInfo, new InputMapping6() { Qualification = Qualification, startRecord = startRecord, maxLimit = maxLimit });
+                return RenvadexService.GetPeopleLight(_authenticationInfo, new CTM.InputMapping6() { Qualification = Qualification, startRecord = startRecord, maxLimit = maxLimit });
             };
 
             return server.Call<PeoplePortTypeClient, PeoplePortType, PeopleLight[]>(credential, authentication, d);
@@ -241,7 +241,7 @@ namespace RENVADEX.Core.SOAP.Remedy
 
             CallWebServiceDelegate<PeoplePortTypeClient, Task<GetPeopleLightResponse>> d = (RenvadexService) =>
             {
-                return RenvadexService.GetPeopleLightAsync(_authenticationInfo, new InputMapping6() { Qualification = Qualification, startRecord = startRecord, maxLimit = maxLimit });
+                return RenvadexService.GetPeopleLightAsync(_authenticationInfo, new CTM.InputMapping6() { Qualification = Qualification, startRecord = startRecord, maxLimit = maxLimit });
             };
 
             // A null response yields a null array, as in the other task-based lookups.
@@ -270,15 +270,15 @@ namespace RENVADEX.Core.SOAP.Remedy
             _authenticationInfo.password = credential.Password;
             _authenticationInfo.authentication = authentication;
 
-            CallWebServiceDelegate<CTM_Support_Group_PortTypeClient, OutputMapping21> d = (RenvadexService) =>
+            CallWebServiceDelegate<CTM_Support_Group_PortTypeClient, CTM.OutputMapping21> d = (RenvadexService) =>
             {
                 // Support_Group_ID is sent unvalidated. A null or unknown ID is left for the
                 // server to answer.
-                return RenvadexService.Get(_authenticationInfo, new InputMapping21() { Support_Group_ID = Support_Group_ID });
+                return RenvadexService.Get(_authenticationInfo, new CTM.InputMapping21() { Support_Group_ID = Support_Group_ID });
             };
 
             // The group sits inside OutputMapping21. A null result from Call gives a null group.
-            return (server.Call<CTM_Support_Group_PortTypeClient, CTM_Support_Group_PortType, OutputMapping21>(credential, authentication, d))?.Group;
+            return (server.Call<CTM_Support_Group_PortTypeClient, CTM_Support_Group_PortType, CTM.OutputMapping21>(credential, authentication, d))?.Group;
         }
 
         #region retrocompatibilidad
@@ -308,7 +308,7 @@ namespace RENVADEX.Core.SOAP.Remedy
 
             CallWebServiceDelegate<CTM_Support_Group_PortTypeClient, Task<GetResponse1>> d = (RenvadexService) =>
             {
-                return RenvadexService.GetAsync(_authenticationInfo, new InputMapping21() { Support_Group_ID = Support_Group_ID });
+                return RenvadexService.GetAsync(_authenticationInfo, new CTM.InputMapping21() { Support_Group_ID = Support_Group_ID });
             };
 
             // Same unwrapping as the blocking form, applied after awaiting the Task.
@@ -338,7 +338,7 @@ namespace RENVADEX.Core.SOAP.Remedy
             {
                 // InputMapping51 is the list input type for the support group port. It differs
                 // from the people port's InputMapping5.
-                return RenvadexService.GetList(_authenticationInfo, new InputMapping51() { Qualification = Qualification, startRecord = startRecord, maxLimit = maxLimit });
+                return RenvadexService.GetList(_authenticationInfo, new CTM.InputMapping51() { Qualification = Qualification, startRecord = startRecord, maxLimit = maxLimit });
             };
 
             return server.Call<CTM_Support_Group_PortTypeClient, CTM_Support_Group_PortType, SupportGroup[]>(credential, authentication, d);
@@ -369,7 +369,7 @@ namespace RENVADEX.Core.SOAP.Remedy
 
             CallWebServiceDelegate<CTM_Support_Group_PortTypeClient, Task<GetListResponse1>> d = (RenvadexService) =>
             {
-                return RenvadexService.GetListAsync(_authenticationInfo, new InputMapping51() { Qualification = Qualification, startRecord = startRecord, maxLimit = maxLimit });
+                return RenvadexService.GetListAsync(_authenticationInfo, new CTM.InputMapping51() { Qualification = Qualification, startRecord = startRecord, maxLimit = maxLimit });
             };
 
             // On this port the array property is GetListResponse, inside a GetListResponse1
@@ -404,7 +404,7 @@ namespace RENVADEX.Core.SOAP.Remedy
                 // Membership queries use InputMapping52 and the association port. The
                 // qualification is written against association records, not against people or
                 // groups.
-                return RenvadexService.GetList(_authenticationInfo, new InputMapping52() { Qualification = Qualification, startRecord = startRecord, maxLimit = maxLimit });
+                return RenvadexService.GetList(_authenticationInfo, new CTM.InputMapping52() { Qualification = Qualification, startRecord = startRecord, maxLimit = maxLimit });
             };
 
             return server.Call<CTM_Support_Group_Assoc_PortTypeClient, CTM_Support_Group_Assoc_PortType, SupportGroupAssoc[]>(credential, authentication, d);
@@ -435,7 +435,7 @@ namespace RENVADEX.Core.SOAP.Remedy
 
             CallWebServiceDelegate<CTM_Support_Group_Assoc_PortTypeClient, Task<GetListResponse2>> d = (RenvadexService) =>
             {
-                return RenvadexService.GetListAsync(_authenticationInfo, new InputMapping52() { Qualification = Qualification, startRecord = startRecord, maxLimit = maxLimit });
+                return RenvadexService.GetListAsync(_authenticationInfo, new CTM.InputMapping52() { Qualification = Qualification, startRecord = startRecord, maxLimit = maxLimit });
             };
 
             // The wrapper type for this port is GetListResponse2. Its GetListResponse property
@@ -464,7 +464,7 @@ namespace RENVADEX.Core.SOAP.Remedy
         /// Private core for problem lists. Unlike the other list queries, it post-processes the
         /// records before returning them.
         /// </summary>
-        static Problem[] GetProblemList(RENVADEXServer server, NetworkCredential credential, string authentication, string Qualification, string startRecord, string maxLimit)
+        static PBM.Problem[] GetProblemList(RENVADEXServer server, NetworkCredential credential, string authentication, string Qualification, string startRecord, string maxLimit)
         {
             AuthenticationInfo _authenticationInfo = new AuthenticationInfo();
             _authenticationInfo.userName = credential.UserName;
@@ -489,18 +489,18 @@ namespace RENVADEX.Core.SOAP.Remedy
         }
 
         #region retrocompatibilidad
-        public static Problem[] GetProblemList(this RENVADEXServer server, GetCredentialProxy credentialProxy, string Qualification, string startRecord, string maxLimit)
+        public static PBM.Problem[] GetProblemList(this RENVADEXServer server, GetCredentialProxy credentialProxy, string Qualification, string startRecord, string maxLimit)
         {
-            return BaseWS.GetResponse<string, string, string, Problem[]>(new CallWSDelegate<string, string, string, Problem[]>(GetProblemList), server, credentialProxy, Qualification, startRecord, maxLimit, true);
+            return BaseWS.GetResponse<string, string, string, PBM.Problem[]>(new CallWSDelegate<string, string, string, PBM.Problem[]>(GetProblemList), server, credentialProxy, Qualification, startRecord, maxLimit, true);
         }
         #endregion
 
         #region retrocompatibilidad
-        public static void GetProblemListAsync(this RENVADEXServer server, object sender, GetCredentialProxy credentialProxy, Dispatcher dispatcher, ResponseCallback<Problem[]> responseCallback, ErrorCallback errorCallback, string Qualification, string startRecord, string maxLimit)
+        public static void GetProblemListAsync(this RENVADEXServer server, object sender, GetCredentialProxy credentialProxy, Dispatcher dispatcher, ResponseCallback<PBM.Problem[]> responseCallback, ErrorCallback errorCallback, string Qualification, string startRecord, string maxLimit)
         {
             // Callback form. It runs the private GetProblemList, including its post-processing
             // step, before the result reaches responseCallback.
-            BaseWS.GetAsync<string, string, string, Problem[]>(sender, server, credentialProxy, new CallWSDelegate<string, string, string, Problem[]>(GetProblemList), dispatcher, responseCallback, errorCallback, Qualification, startRecord, maxLimit, true);
+            BaseWS.GetAsync<string, string, string, PBM.Problem[]>(sender, server, credentialProxy, new CallWSDelegate<string, string, string, PBM.Problem[]>(GetProblemList), dispatcher, responseCallback, errorCallback, Qualification, startRecord, maxLimit, true);
         }
         #endregion
         #endregion

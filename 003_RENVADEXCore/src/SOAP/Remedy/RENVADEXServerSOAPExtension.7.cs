@@ -10,7 +10,7 @@ namespace RENVADEX.Core.SOAP.Remedy
             // The task form forwards to a GetProblemListAsync overload that takes a resolved
             // credential; that overload is not one of the methods here. Paging values go through
             // as strings, unparsed.
-            return await BaseWS.GetResponse < string, string, string, System.Threading.Tasks.Task<global::RENVADEX.Core.SOAP.Remedy.PBM.Problem[]> > (GetProblemListAsync, server, credentialProxy, Qualification, startRecord, maxLimit, true);
+            return await BaseWS.GetResponse < string, string, string, System.Threading.Tasks.Task<global::RENVADEX.Core.SOAP.Remedy.PBM.Problem[]> > ((_server, _credential, _authentication, _Qualification, _startRecord, _maxLimit) => _server.GetProblemListAsync(_Qualification, _startRecord, _maxLimit, _credential, _authentication), server, credentialProxy, Qualification, startRecord, maxLimit, true);
         }
 
         
@@ -63,7 +63,7 @@ namespace RENVADEX.Core.SOAP.Remedy
             // The task form forwards to a GetProblemAsync overload that takes a resolved
             // credential. That overload is not one of the methods here, so
             // GetProblemPostProcessing runs only on the blocking path.
-            return await BaseWS.GetResponse < string, System.Threading.Tasks.Task<global::RENVADEX.Core.SOAP.Remedy.PBM.Problem> > (GetProblemAsync, server, credentialProxy, Problem_Investigation_ID, true);
+            return await BaseWS.GetResponse < string, System.Threading.Tasks.Task<global::RENVADEX.Core.SOAP.Remedy.PBM.Problem> > ((_server, _credential, _authentication, _Problem_Investigation_ID) => _server.GetProblemAsync(_Problem_Investigation_ID, _credential, _authentication), server, credentialProxy, Problem_Investigation_ID, true);
         }
 
         
@@ -154,7 +154,7 @@ namespace RENVADEX.Core.SOAP.Remedy
         
         public static async System.Threading.Tasks.Task<global::RENVADEX.Core.SOAP.Remedy.PBM.ProblemWorkInfo[]> GetProblemWorkInfoListAsync(this RENVADEXServer server, global::RENVADEX.Core.SOAP.GetCredentialProxy credentialProxy, string Qualification, string startRecord, string maxLimit)
         {
-            return await BaseWS.GetResponse < string, string, string, System.Threading.Tasks.Task<global::RENVADEX.Core.SOAP.Remedy.PBM.ProblemWorkInfo[]> > (GetProblemWorkInfoListAsync, server, credentialProxy, Qualification, startRecord, maxLimit, true);
+            return await BaseWS.GetResponse < string, string, string, System.Threading.Tasks.Task<global::RENVADEX.Core.SOAP.Remedy.PBM.ProblemWorkInfo[]> > (GetInvestigationJournalsAsync, server, credentialProxy, Qualification, startRecord, maxLimit, true);
         }
 
         
@@ -194,7 +194,7 @@ namespace RENVADEX.Core.SOAP.Remedy
         
         public static async System.Threading.Tasks.Task<global::RENVADEX.Core.SOAP.Remedy.PBM.ProblemLight> GetProblemLastModifyDateAsync(this RENVADEXServer server, global::RENVADEX.Core.SOAP.GetCredentialProxy credentialProxy, string Problem_Investigation_ID)
         {
-            return await BaseWS.GetResponse < string, System.Threading.Tasks.Task<global::RENVADEX.Core.SOAP.Remedy.PBM.ProblemLight> > (GetProblemLastModifyDateAsync, server, credentialProxy, Problem_Investigation_ID, true);
+            return await BaseWS.GetResponse < string, System.Threading.Tasks.Task<global::RENVADEX.Core.SOAP.Remedy.PBM.ProblemLight> > (GetLastModifyDateAsync, server, credentialProxy, Problem_Investigation_ID, true);
         }
 
         
@@ -236,7 +236,7 @@ namespace RENVADEX.Core.SOAP.Remedy
         
         public static async System.Threading.Tasks.Task<global::RENVADEX.Core.SOAP.Remedy.PBM.ProblemWorkInfo[]> GetProblemWorkLogAsync(this RENVADEXServer server, global::RENVADEX.Core.SOAP.GetCredentialProxy credentialProxy, string Qualification, string startRecord, string maxLimit)
         {
-            return await BaseWS.GetResponse < string, string, string, System.Threading.Tasks.Task<global::RENVADEX.Core.SOAP.Remedy.PBM.ProblemWorkInfo[]> > (GetProblemWorkLogAsync, server, credentialProxy, Qualification, startRecord, maxLimit, true);
+            return await BaseWS.GetResponse < string, string, string, System.Threading.Tasks.Task<global::RENVADEX.Core.SOAP.Remedy.PBM.ProblemWorkInfo[]> > (GetJournalsAsync, server, credentialProxy, Qualification, startRecord, maxLimit, true);
         }
 
         
@@ -286,7 +286,7 @@ namespace RENVADEX.Core.SOAP.Remedy
         /// </summary>
         public static async System.Threading.Tasks.Task<string> CreateProblemWorkLogAsync(this RENVADEXServer server, global::RENVADEX.Core.SOAP.GetCredentialProxy credentialProxy, global::RENVADEX.Core.SOAP.Remedy.PBM.InputMapping6WorkInfoAsyncProxy WorkInfoProxy)
         {
-            return await BaseWS.GetResponse < global::RENVADEX.Core.SOAP.Remedy.PBM.InputMapping6WorkInfoAsyncProxy, System.Threading.Tasks.Task<string> > (CreateProblemWorkLogAsync, server, credentialProxy, WorkInfoProxy, true);
+            return await BaseWS.GetResponse < global::RENVADEX.Core.SOAP.Remedy.PBM.InputMapping6WorkInfoAsyncProxy, System.Threading.Tasks.Task<string> > (CreateJournalAsync, server, credentialProxy, WorkInfoProxy, true);
         }
 
         
@@ -335,7 +335,7 @@ namespace RENVADEX.Core.SOAP.Remedy
         /// </summary>
         public static async System.Threading.Tasks.Task<string> SetProblemWorkLogAsync(this RENVADEXServer server, global::RENVADEX.Core.SOAP.GetCredentialProxy credentialProxy, global::RENVADEX.Core.SOAP.Remedy.PBM.InputMapping7UpdateWorkInfoAsyncProxy UpdateWorkInfoProxy)
         {
-            return await BaseWS.GetResponse < global::RENVADEX.Core.SOAP.Remedy.PBM.InputMapping7UpdateWorkInfoAsyncProxy, System.Threading.Tasks.Task<string> > (SetProblemWorkLogAsync, server, credentialProxy, UpdateWorkInfoProxy, true);
+            return await BaseWS.GetResponse < global::RENVADEX.Core.SOAP.Remedy.PBM.InputMapping7UpdateWorkInfoAsyncProxy, System.Threading.Tasks.Task<string> > (UpdateJournalAsync, server, credentialProxy, UpdateWorkInfoProxy, true);
         }
     }
 #pragma warning restore 1591

@@ -11,6 +11,7 @@ using System.Threading.Tasks;
 
 namespace RENVADEX.Core.SOAP.Remedy
 {
+    using KnownError = RENVADEX.Core.SOAP.Remedy.PBM.KnownError;
 
     #region PBM
     
@@ -185,7 +186,7 @@ namespace RENVADEX.Core.SOAP.Remedy
         /// The caller fills a fresh InputMapping3 through the proxy delegate, and then the object
         /// goes to Set unchanged. Any field the delegate does not set keeps its default value.
         /// </summary>
-        private static String SetKnownError(RENVADEXServer server, NetworkCredential credential, string authentication, InputMapping3Proxy Set1_5f511937Proxy)
+        private static String SetKnownError(RENVADEXServer server, NetworkCredential credential, string authentication, PBM.InputMapping3Proxy Set1_5f511937Proxy)
         {
             AuthenticationInfo _authenticationInfo = new AuthenticationInfo()
             {
@@ -193,11 +194,11 @@ namespace RENVADEX.Core.SOAP.Remedy
                 password = credential.Password,
                 authentication = authentication
             };
-            InputMapping3 Set1_5f511937 = new InputMapping3();
+            PBM.InputMapping3 Set1_5f511937 = new PBM.InputMapping3();
             // The delegate runs synchronously before the service call, so its assignments are
             // complete when Set is sent.
             Set1_5f511937Proxy.Invoke(Set1_5f511937);
-            OutputMapping3 outputData = server.Call<PBM_KnownErrorInterface_PortTypeClient, PBM_KnownErrorInterface_PortType, OutputMapping3>(
+            PBM.OutputMapping3 outputData = server.Call<PBM_KnownErrorInterface_PortTypeClient, PBM_KnownErrorInterface_PortType, PBM.OutputMapping3>(
                 credential, authentication,
                 (RenvadexService) => RenvadexService.Set(_authenticationInfo,
                     Set1_5f511937
@@ -206,21 +207,21 @@ namespace RENVADEX.Core.SOAP.Remedy
             // output.
             return outputData?.Known_Error_ID;
         }
-        public static String SetKnownError(this RENVADEXServer server, GetCredentialProxy credentialProxy, InputMapping3Proxy Set1_5f511937Proxy)
+        public static String SetKnownError(this RENVADEXServer server, GetCredentialProxy credentialProxy, PBM.InputMapping3Proxy Set1_5f511937Proxy)
         {
-            return BaseWS.GetResponse<InputMapping3Proxy, String>(SetKnownError, server, credentialProxy, Set1_5f511937Proxy, true);
+            return BaseWS.GetResponse<PBM.InputMapping3Proxy, String>(SetKnownError, server, credentialProxy, Set1_5f511937Proxy, true);
         }
 
-        public static void SetKnownErrorAsync(this RENVADEXServer server, object sender, GetCredentialProxy credentialProxy,System.Windows.Threading.Dispatcher dispatcher, ResponseCallback<String> responseCallback, ErrorCallback errorCallback, InputMapping3Proxy Set1_5f511937Proxy)
+        public static void SetKnownErrorAsync(this RENVADEXServer server, object sender, GetCredentialProxy credentialProxy,System.Windows.Threading.Dispatcher dispatcher, ResponseCallback<String> responseCallback, ErrorCallback errorCallback, PBM.InputMapping3Proxy Set1_5f511937Proxy)
         {
-            BaseWS.GetAsync<InputMapping3Proxy, String>(sender, server, credentialProxy, SetKnownError, dispatcher, responseCallback, errorCallback, Set1_5f511937Proxy, true);
+            BaseWS.GetAsync<PBM.InputMapping3Proxy, String>(sender, server, credentialProxy, SetKnownError, dispatcher, responseCallback, errorCallback, Set1_5f511937Proxy, true);
         }
 
         /// <summary>
         /// The async Set fills the same InputMapping3 through the async proxy and sends it as one
         /// mapping object.
         /// </summary>
-        public static async Task<String> SetKnownErrorAsync(this RENVADEXServer server, NetworkCredential credential, string authentication, InputMapping3AsyncProxy Set_95899e22Proxy)
+        public static async Task<String> SetKnownErrorAsync(this RENVADEXServer server, NetworkCredential credential, string authentication, PBM.InputMapping3AsyncProxy Set_95899e22Proxy)
         {
             AuthenticationInfo _authenticationInfo = new AuthenticationInfo()
             {
@@ -228,17 +229,17 @@ namespace RENVADEX.Core.SOAP.Remedy
                 password = credential.Password,
                 authentication = authentication
             };
-            InputMapping3 Set_95899e22 = new InputMapping3();
+            PBM.InputMapping3 Set_95899e22 = new PBM.InputMapping3();
             // The delegate fills the mapping before any field is read for the call below.
             Set_95899e22Proxy.Invoke(Set_95899e22);
-            OutputMapping3 outputData = null;
-            Task<OutputMapping3> t = server.CallAsync<PBM_KnownErrorInterface_PortTypeClient, PBM_KnownErrorInterface_PortType, OutputMapping3>(
+            PBM.OutputMapping3 outputData = null;
+            Task<PBM.OutputMapping3> t = server.CallAsync<PBM_KnownErrorInterface_PortTypeClient, PBM_KnownErrorInterface_PortType, PBM.OutputMapping3>(
                 credential, authentication,
                 async (RenvadexService) => (await RenvadexService.SetAsync(_authenticationInfo,
                     Set_95899e22
                     ).ConfigureAwait(false))?.SetResponse1);
             // Returns the Known_Error_ID that the service reports after it has applied the update.
-            return await t.ContinueWith(new Action<Task<OutputMapping3>>((i) =>
+            return await t.ContinueWith(new Action<Task<PBM.OutputMapping3>>((i) =>
             {
                 outputData = i.Result;
             })).ContinueWith(task =>
@@ -252,9 +253,9 @@ namespace RENVADEX.Core.SOAP.Remedy
         /// Wraps the async Set for callers that supply a credential proxy instead of a resolved
         /// credential.
         /// </summary>
-        public static async Task<String> SetKnownErrorAsync(this RENVADEXServer server, GetCredentialProxy credentialProxy, InputMapping3AsyncProxy Set_95899e22Proxy)
+        public static async Task<String> SetKnownErrorAsync(this RENVADEXServer server, GetCredentialProxy credentialProxy, PBM.InputMapping3AsyncProxy Set_95899e22Proxy)
         {
-            return await BaseWS.GetResponse<InputMapping3AsyncProxy, Task<String>>(SetKnownErrorAsync, server, credentialProxy, Set_95899e22Proxy, true);
+            return await BaseWS.GetResponse<PBM.InputMapping3AsyncProxy, Task<String>>(SetKnownErrorAsync, server, credentialProxy, Set_95899e22Proxy, true);
         }
         /// <summary>
         /// Calls GetLastModifyDate, which answers with a KnownErrorLight instead of the full

@@ -254,7 +254,7 @@ namespace RENVADEX.Core.SOAP.Remedy
 
         public static SLM_Measurement[] GetSLM_MeasurementList(this RENVADEXServer server, GetCredentialProxy credentialProxy, [AllowNull]string Qualification, [AllowNull]string startRecord, [AllowNull]string maxLimit)
         {
-            return BaseWS.GetResponse(GetSLM_MeasurementList, server, credentialProxy, Qualification, startRecord, maxLimit);
+            return BaseWS.GetResponse<string, string, string, SLM_Measurement[]>(GetSLM_MeasurementList, server, credentialProxy, Qualification, startRecord, maxLimit);
         }
         #endregion
 
@@ -296,7 +296,7 @@ namespace RENVADEX.Core.SOAP.Remedy
 
         public static async Task<SLM_Measurement[]> GetSLM_MeasurementListAsync(this RENVADEXServer server, [AllowNull]GetCredentialProxy credentialProxy, [AllowNull]string Qualification, [AllowNull]string startRecord, [AllowNull]string maxLimit)
         {
-            return await BaseWS.GetResponse(GetSLM_MeasurementListAsync, server, credentialProxy, Qualification, startRecord, maxLimit);
+            return await BaseWS.GetResponse<string, string, string, Task<SLM_Measurement[]>>(GetSLM_MeasurementListAsync, server, credentialProxy, Qualification, startRecord, maxLimit);
         }
         #endregion
         #endregion
@@ -332,7 +332,7 @@ namespace RENVADEX.Core.SOAP.Remedy
 
         public static RENVADEX.Core.SOAP.Remedy.TMS.Task QueryTaskPlusRelationshipsAndWorkInfo(this RENVADEXServer server, GetCredentialProxy credentialProxy, [AllowNull]string TaskID)
         {
-            return BaseWS.GetResponse(QueryTaskPlusRelationshipsAndWorkInfo, server, credentialProxy, TaskID);
+            return BaseWS.GetResponse<string, RENVADEX.Core.SOAP.Remedy.TMS.Task>(QueryTaskPlusRelationshipsAndWorkInfo, server, credentialProxy, TaskID);
         }
         #endregion
 
@@ -374,7 +374,7 @@ namespace RENVADEX.Core.SOAP.Remedy
 
         public static async Task<RENVADEX.Core.SOAP.Remedy.TMS.Task> QueryTaskPlusRelationshipsAndWorkInfoAsync(this RENVADEXServer server, [AllowNull]GetCredentialProxy credentialProxy, [AllowNull]string TaskID)
         {
-            return await BaseWS.GetResponse(QueryTaskPlusRelationshipsAndWorkInfoAsync, server, credentialProxy, TaskID);
+            return await BaseWS.GetResponse<string, Task<RENVADEX.Core.SOAP.Remedy.TMS.Task>>(QueryTaskPlusRelationshipsAndWorkInfoAsync, server, credentialProxy, TaskID);
         }
         #endregion
         #endregion
@@ -408,7 +408,7 @@ namespace RENVADEX.Core.SOAP.Remedy
 
         public static RENVADEX.Core.SOAP.Remedy.TMS.Task QueryTaskPlusRelationships(this RENVADEXServer server, GetCredentialProxy credentialProxy, [AllowNull]string TaskID)
         {
-            return BaseWS.GetResponse(QueryTaskPlusRelationships, server, credentialProxy, TaskID);
+            return BaseWS.GetResponse<string, RENVADEX.Core.SOAP.Remedy.TMS.Task>(QueryTaskPlusRelationships, server, credentialProxy, TaskID);
         }
         #endregion
 
@@ -446,7 +446,7 @@ namespace RENVADEX.Core.SOAP.Remedy
 
         public static async Task<RENVADEX.Core.SOAP.Remedy.TMS.Task> QueryTaskPlusRelationshipsAsync(this RENVADEXServer server, [AllowNull]GetCredentialProxy credentialProxy, [AllowNull]string TaskID)
         {
-            return await BaseWS.GetResponse(QueryTaskPlusRelationshipsAsync, server, credentialProxy, TaskID);
+            return await BaseWS.GetResponse<string, Task<RENVADEX.Core.SOAP.Remedy.TMS.Task>>(QueryTaskPlusRelationshipsAsync, server, credentialProxy, TaskID);
         }
         #endregion
         #endregion
@@ -478,7 +478,7 @@ namespace RENVADEX.Core.SOAP.Remedy
 
         public static RENVADEX.Core.SOAP.Remedy.TMS.Task QueryTaskPlusWorkInfo(this RENVADEXServer server, GetCredentialProxy credentialProxy, [AllowNull]string TaskID)
         {
-            return BaseWS.GetResponse(QueryTaskPlusWorkInfo, server, credentialProxy, TaskID);
+            return BaseWS.GetResponse<string, RENVADEX.Core.SOAP.Remedy.TMS.Task>(QueryTaskPlusWorkInfo, server, credentialProxy, TaskID);
         }
         #endregion
 
@@ -516,7 +516,7 @@ namespace RENVADEX.Core.SOAP.Remedy
 
         public static async Task<RENVADEX.Core.SOAP.Remedy.TMS.Task> QueryTaskPlusWorkInfoAsync(this RENVADEXServer server, [AllowNull]GetCredentialProxy credentialProxy, [AllowNull]string TaskID)
         {
-            return await BaseWS.GetResponse(QueryTaskPlusWorkInfoAsync, server, credentialProxy, TaskID);
+            return await BaseWS.GetResponse<string, Task<RENVADEX.Core.SOAP.Remedy.TMS.Task>>(QueryTaskPlusWorkInfoAsync, server, credentialProxy, TaskID);
         }
         #endregion
         #endregion

@@ -70,11 +70,11 @@ namespace RENVADEX.Core.SOAP.Remedy
             // itself and the await here unwraps it.
             AP.OutputMapping2 Get_4002f569 = await server.Call<AP.AP_DetailSignature_PortTypeClient, AP.AP_DetailSignature_PortType, Task<AP.OutputMapping2>>(credential, authentication, async delegate (AP.AP_DetailSignature_PortTypeClient RenvadexService)
             {
-                return await RenvadexService.GetAsync(_authenticationInfo,
+                return (await RenvadexService.GetAsync(_authenticationInfo,
                     new AP.InputMapping2()
                     {
                         Request_ID = Request_ID
-                    });
+                    }))?.GetResponse1;
             });
 
             return Get_4002f569?.Approval;
@@ -287,7 +287,7 @@ namespace RENVADEX.Core.SOAP.Remedy
 
             var GetChange2_d21f0eb8 = await server.Call<CHG.CHG_ChangeInterface_PortTypeClient, CHG.CHG_ChangeInterface_PortType, Task<CHG.GetOutputMap>>(credential, authentication, async delegate (CHG.CHG_ChangeInterface_PortTypeClient RenvadexService)
             {
-                return await RenvadexService.GetChangeAsync(_authenticationInfo, new CHG.GetInputMap() { Infrastructure_Change_ID = Infrastructure_Change_ID });
+                return (await RenvadexService.GetChangeAsync(_authenticationInfo, new CHG.GetInputMap() { Infrastructure_Change_ID = Infrastructure_Change_ID }))?.GetChangeResponse1;
             });
             GetChangePostProcessing(server, credential, authentication, GetChange2_d21f0eb8?.Change);
             return GetChange2_d21f0eb8?.Change;
@@ -342,7 +342,7 @@ namespace RENVADEX.Core.SOAP.Remedy
 
             var GetChangeList5_02ede909 = await server.Call<CHG.CHG_ChangeInterface_PortTypeClient, CHG.CHG_ChangeInterface_PortType, Task<CHG.GetListOutputMap>>(credential, authentication, async delegate (CHG.CHG_ChangeInterface_PortTypeClient RenvadexService)
             {
-                return await RenvadexService.GetChangeListAsync(_authenticationInfo, new CHG.GetListInputMap() { Qualification = Qualification, startRecord = startRecord, maxLimit = maxLimit });
+                return (await RenvadexService.GetChangeListAsync(_authenticationInfo, new CHG.GetListInputMap() { Qualification = Qualification, startRecord = startRecord, maxLimit = maxLimit }))?.GetChangeListResponse1;
             });
             GetChangeListPostProcessing(server, credential, authentication, GetChangeList5_02ede909?.Changes);
             return GetChangeList5_02ede909?.Changes;
@@ -405,7 +405,7 @@ namespace RENVADEX.Core.SOAP.Remedy
 
             var SetChange4_695cea99 = await server.Call<CHG.CHG_ChangeInterface_PortTypeClient, CHG.CHG_ChangeInterface_PortType, Task<CHG.SetOutputMap>>(credential, authentication, async delegate (CHG.CHG_ChangeInterface_PortTypeClient RenvadexService)
             {
-                return await RenvadexService.SetChangeAsync(_authenticationInfo, SetChange1_22f912cf);
+                return (await RenvadexService.SetChangeAsync(_authenticationInfo, SetChange1_22f912cf))?.SetChangeResponse1;
             });
             return SetChange4_695cea99?.Request_ID;
         }
@@ -460,7 +460,7 @@ namespace RENVADEX.Core.SOAP.Remedy
 
             var GetChangeWorkInfoList3_8bc5ec63 = await server.Call<CHG.CHG_ChangeInterface_PortTypeClient, CHG.CHG_ChangeInterface_PortType, Task<CHG.OutputMapping2>>(credential, authentication, async delegate (CHG.CHG_ChangeInterface_PortTypeClient RenvadexService)
             {
-                return await RenvadexService.GetChangeWorkInfoListAsync(_authenticationInfo, new CHG.InputMapping2() { Qualification = Qualification, startRecord = startRecord, maxLimit = maxLimit });
+                return (await RenvadexService.GetChangeWorkInfoListAsync(_authenticationInfo, new CHG.InputMapping2() { Qualification = Qualification, startRecord = startRecord, maxLimit = maxLimit }))?.GetChangeWorkInfoListResponse1;
             });
             GetChangeWorkInfoListPostProcessing(server, credential, authentication, GetChangeWorkInfoList3_8bc5ec63?.WorkInfos);
             return GetChangeWorkInfoList3_8bc5ec63?.WorkInfos;

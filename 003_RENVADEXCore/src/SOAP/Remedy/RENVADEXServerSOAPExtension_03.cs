@@ -64,7 +64,7 @@ namespace RENVADEX.Core.SOAP.Remedy
             // The task-based Call returns the generated response wrapper, so the template ID is
             // read from the awaited OutputMapping11; a null wrapper yields null instead of
             // throwing.
-            return (await server.Call<HPD_TemplateInterface_PortPortTypeClient, HPD_TemplateInterface_PortPortType, Task<OutputMapping11>>(credential, authentication, async (RenvadexService) => await RenvadexService.CreateAsync(_authenticationInfo, Create_e2231403)))?.HPD_Template_ID;
+            return (await server.Call<HPD_TemplateInterface_PortPortTypeClient, HPD_TemplateInterface_PortPortType, Task<OutputMapping11>>(credential, authentication, async (RenvadexService) => (await RenvadexService.CreateAsync(_authenticationInfo, Create_e2231403))?.CreateResponse1))?.HPD_Template_ID;
         }
         /// <summary>
         /// Task-based public form, resolving credentials through credentialProxy before delegating
@@ -90,7 +90,7 @@ namespace RENVADEX.Core.SOAP.Remedy
         }
         public static OutputMapping2 GetIncidentTemplate(this RENVADEXServer server, GetCredentialProxy credentialProxy, string HPD_Template_ID)
         {
-            return BaseWS.GetResponse(GetIncidentTemplate, server, credentialProxy, HPD_Template_ID, true);
+            return BaseWS.GetResponse<string, OutputMapping2>(GetIncidentTemplate, server, credentialProxy, HPD_Template_ID, true);
         }
         public static void GetIncidentTemplateAsync(this RENVADEXServer server, object sender, GetCredentialProxy credentialProxy, System.Windows.Threading.Dispatcher dispatcher, ResponseCallback<OutputMapping2> responseCallback, ErrorCallback errorCallback, string HPD_Template_ID)
         {
@@ -110,7 +110,7 @@ namespace RENVADEX.Core.SOAP.Remedy
         }
         public static async Task<OutputMapping2> GetIncidentTemplateAsync(this RENVADEXServer server, GetCredentialProxy credentialProxy, string HPD_Template_ID)
         {
-            return await BaseWS.GetResponse(GetIncidentTemplateAsync, server, credentialProxy, HPD_Template_ID, true);
+            return await BaseWS.GetResponse<string, Task<OutputMapping2>>(GetIncidentTemplateAsync, server, credentialProxy, HPD_Template_ID, true);
         }
 
 
@@ -150,7 +150,7 @@ namespace RENVADEX.Core.SOAP.Remedy
             InputMapping3 Set_f975c2a9 = new InputMapping3();
             await Set_f975c2a9Proxy.Invoke(Set_f975c2a9);
 
-            return (await server.Call<HPD_TemplateInterface_PortPortTypeClient, HPD_TemplateInterface_PortPortType, Task<OutputMapping3>>(credential, authentication, async (RenvadexService) => await RenvadexService.SetAsync(_authenticationInfo, Set_f975c2a9)))?.HPD_Template_ID;
+            return (await server.Call<HPD_TemplateInterface_PortPortTypeClient, HPD_TemplateInterface_PortPortType, Task<OutputMapping3>>(credential, authentication, async (RenvadexService) => (await RenvadexService.SetAsync(_authenticationInfo, Set_f975c2a9))?.SetResponse1))?.HPD_Template_ID;
         }
         public static async Task<string> SetIncidentTemplateAsync(this RENVADEXServer server, GetCredentialProxy credentialProxy, InputMapping3AsyncProxy Set_f975c2a9Proxy)
         {
@@ -220,7 +220,7 @@ namespace RENVADEX.Core.SOAP.Remedy
         }
         public static IncidentTemplate[] GetIncidentTemplateList(this RENVADEXServer server, GetCredentialProxy credentialProxy, string Qualification, string startRecord, string maxLimit)
         {
-            return BaseWS.GetResponse(GetIncidentTemplateList, server, credentialProxy, Qualification, startRecord, maxLimit, true);
+            return BaseWS.GetResponse<string, string, string, IncidentTemplate[]>(GetIncidentTemplateList, server, credentialProxy, Qualification, startRecord, maxLimit, true);
         }
         public static void GetIncidentTemplateListAsync(this RENVADEXServer server, object sender, GetCredentialProxy credentialProxy, System.Windows.Threading.Dispatcher dispatcher, ResponseCallback<IncidentTemplate[]> responseCallback, ErrorCallback errorCallback, string Qualification, string startRecord, string maxLimit)
         {
@@ -240,7 +240,7 @@ namespace RENVADEX.Core.SOAP.Remedy
         }
         public static async Task<IncidentTemplate[]> GetIncidentTemplateListAsync(this RENVADEXServer server, GetCredentialProxy credentialProxy, string Qualification, string startRecord, string maxLimit)
         {
-            return await BaseWS.GetResponse(GetIncidentTemplateListAsync, server, credentialProxy, Qualification, startRecord, maxLimit, true);
+            return await BaseWS.GetResponse<string, string, string, Task<IncidentTemplate[]>>(GetIncidentTemplateListAsync, server, credentialProxy, Qualification, startRecord, maxLimit, true);
         }
 
         /// <summary>
@@ -258,7 +258,7 @@ namespace RENVADEX.Core.SOAP.Remedy
         }
         public static IncidentTemplateSPGAssoc[] GetIncidentTemplateSPGAssocLookupList(this RENVADEXServer server, GetCredentialProxy credentialProxy, string Qualification, string startRecord, string maxLimit)
         {
-            return BaseWS.GetResponse(GetIncidentTemplateSPGAssocLookupList, server, credentialProxy, Qualification, startRecord, maxLimit, true);
+            return BaseWS.GetResponse<string, string, string, IncidentTemplateSPGAssoc[]>(GetIncidentTemplateSPGAssocLookupList, server, credentialProxy, Qualification, startRecord, maxLimit, true);
         }
         public static void GetIncidentTemplateSPGAssocLookupListAsync(this RENVADEXServer server, object sender, GetCredentialProxy credentialProxy, System.Windows.Threading.Dispatcher dispatcher, ResponseCallback<IncidentTemplateSPGAssoc[]> responseCallback, ErrorCallback errorCallback, string Qualification, string startRecord, string maxLimit)
         {
@@ -278,7 +278,7 @@ namespace RENVADEX.Core.SOAP.Remedy
         }
         public static async Task<IncidentTemplateSPGAssoc[]> GetIncidentTemplateSPGAssocLookupListAsync(this RENVADEXServer server, GetCredentialProxy credentialProxy, string Qualification, string startRecord, string maxLimit)
         {
-            return await BaseWS.GetResponse(GetIncidentTemplateSPGAssocLookupListAsync, server, credentialProxy, Qualification, startRecord, maxLimit, true);
+            return await BaseWS.GetResponse<string, string, string, Task<IncidentTemplateSPGAssoc[]>>(GetIncidentTemplateSPGAssocLookupListAsync, server, credentialProxy, Qualification, startRecord, maxLimit, true);
         }
 
         /// <summary>
@@ -306,7 +306,7 @@ namespace RENVADEX.Core.SOAP.Remedy
         }
         public static IncidentWorkInfo[] GetIncidentWorkLogList(this RENVADEXServer server, GetCredentialProxy credentialProxy, string Qualification, string startRecord, string maxLimit)
         {
-            return BaseWS.GetResponse(GetIncidentWorkLogList, server, credentialProxy, Qualification, startRecord, maxLimit, true);
+            return BaseWS.GetResponse<string, string, string, IncidentWorkInfo[]>(GetIncidentWorkLogList, server, credentialProxy, Qualification, startRecord, maxLimit, true);
         }
         public static void GetIncidentWorkLogListAsync(this RENVADEXServer server, object sender, GetCredentialProxy credentialProxy, System.Windows.Threading.Dispatcher dispatcher, ResponseCallback<IncidentWorkInfo[]> responseCallback, ErrorCallback errorCallback, string Qualification, string startRecord, string maxLimit)
         {

@@ -28,7 +28,7 @@ namespace RENVADEX.Core.SOAP.Remedy
         {
             // Runs the credential-taking overload (not shown) through BaseWS, which resolves the
             // credentials from the proxy.
-            return await BaseWS.GetResponse(GetDataStringAsync, server, credentialProxy, Request_ID, true);
+            return await BaseWS.GetResponse<string, Task<OutputMapping21>>(GetDataStringAsync, server, credentialProxy, Request_ID, true);
         }
 
         /// <summary>
@@ -79,15 +79,15 @@ namespace RENVADEX.Core.SOAP.Remedy
             _authenticationInfo.userName = credential.UserName;
             _authenticationInfo.password = credential.Password;
             _authenticationInfo.authentication = authentication;
-            var Set_535ff5b0 = new InputMapping32Async();
+            var Set_535ff5b0 = new InputMapping32();
             // The proxy is awaited so the caller can fill the mapping asynchronously before it is
             // sent.
             await Set_535ff5b0Proxy(Set_535ff5b0);
 
-            var response = await server.Call<DataString_PortTypeClient, DataString_PortType, Task<OutputMapping32Async>>(credential, authentication, async delegate (DataString_PortTypeClient RenvadexService)
+            var response = await server.Call<DataString_PortTypeClient, DataString_PortType, Task<OutputMapping32>>(credential, authentication, async delegate (DataString_PortTypeClient RenvadexService)
             {
                 var response2 = await RenvadexService.SetAsync(_authenticationInfo, Set_535ff5b0);
-                return response2;
+                return response2?.SetResponse;
             });
 
             // A null response gives a null Request_ID.
@@ -131,7 +131,7 @@ namespace RENVADEX.Core.SOAP.Remedy
         /// </summary>
         public static OutputMapping5String[] GetDataStringList(this RENVADEXServer server, GetCredentialProxy credentialProxy, string Qualification, string startRecord, string maxLimit)
         {
-            return BaseWS.GetResponse(GetDataStringList, server, credentialProxy, Qualification, startRecord, maxLimit, true);
+            return BaseWS.GetResponse<string, string, string, OutputMapping5String[]>(GetDataStringList, server, credentialProxy, Qualification, startRecord, maxLimit, true);
         }
         /// <summary>
         /// Get from DataString List form (Async).
@@ -174,7 +174,7 @@ namespace RENVADEX.Core.SOAP.Remedy
         /// </summary>
         public static async Task<OutputMapping5String[]> GetDataStringListAsync(this RENVADEXServer server, GetCredentialProxy credentialProxy, string Qualification, string startRecord, string maxLimit)
         {
-            return await BaseWS.GetResponse(GetDataStringListAsync, server, credentialProxy, Qualification, startRecord, maxLimit, true);               
+            return await BaseWS.GetResponse<string, string, string, Task<OutputMapping5String[]>>(GetDataStringListAsync, server, credentialProxy, Qualification, startRecord, maxLimit, true);               
         }
 
         private static RENVADEX.Core.SOAP.Remedy.DATA.SearchField[] GetSearchFieldList(RENVADEXServer server, NetworkCredential credential, string authentication, string Qualification, string startRecord, string maxLimit)
@@ -203,7 +203,7 @@ namespace RENVADEX.Core.SOAP.Remedy
         /// </summary>
         public static RENVADEX.Core.SOAP.Remedy.DATA.SearchField[] GetSearchFieldList(this RENVADEXServer server, GetCredentialProxy credentialProxy, string Qualification, string startRecord, string maxLimit)
         {
-            return BaseWS.GetResponse(GetSearchFieldList, server, credentialProxy, Qualification, startRecord, maxLimit, true);
+            return BaseWS.GetResponse<string, string, string, RENVADEX.Core.SOAP.Remedy.DATA.SearchField[]>(GetSearchFieldList, server, credentialProxy, Qualification, startRecord, maxLimit, true);
         }
         /// <summary>
         /// Get from SearchFields List form (Async).
@@ -245,7 +245,7 @@ namespace RENVADEX.Core.SOAP.Remedy
         /// </summary>
         public static async Task<RENVADEX.Core.SOAP.Remedy.DATA.SearchField[]> GetSearchFieldListAsync(this RENVADEXServer server, GetCredentialProxy credentialProxy, string Qualification, string startRecord, string maxLimit)
         {
-            return await BaseWS.GetResponse(GetSearchFieldListAsync, server, credentialProxy, Qualification, startRecord, maxLimit, true);
+            return await BaseWS.GetResponse<string, string, string, Task<RENVADEX.Core.SOAP.Remedy.DATA.SearchField[]>>(GetSearchFieldListAsync, server, credentialProxy, Qualification, startRecord, maxLimit, true);
         }
 
         private static ARSortItem[] GetSortItemList(RENVADEXServer server, NetworkCredential credential, string authentication, string Qualification, string startRecord, string maxLimit)
@@ -274,7 +274,7 @@ namespace RENVADEX.Core.SOAP.Remedy
         /// </summary>
         public static ARSortItem[] GetSortItemList(this RENVADEXServer server, GetCredentialProxy credentialProxy, string Qualification, string startRecord, string maxLimit)
         {
-            return BaseWS.GetResponse(GetSortItemList, server, credentialProxy, Qualification, startRecord, maxLimit, true);
+            return BaseWS.GetResponse<string, string, string, ARSortItem[]>(GetSortItemList, server, credentialProxy, Qualification, startRecord, maxLimit, true);
         }
         /// <summary>
         /// Get from SortItem List form (Async).
@@ -316,7 +316,7 @@ namespace RENVADEX.Core.SOAP.Remedy
         /// </summary>
         public static async Task<ARSortItem[]> GetSortItemListAsync(this RENVADEXServer server, GetCredentialProxy credentialProxy, string Qualification, string startRecord, string maxLimit)
         {
-            return await BaseWS.GetResponse(GetSortItemListAsync, server, credentialProxy, Qualification, startRecord, maxLimit, true);
+            return await BaseWS.GetResponse<string, string, string, Task<ARSortItem[]>>(GetSortItemListAsync, server, credentialProxy, Qualification, startRecord, maxLimit, true);
         }
 
         public static OverviewItem GetOverviewItem(this RENVADEXServer server, GetCredentialProxy credentialProxy, string ID)
@@ -427,7 +427,7 @@ namespace RENVADEX.Core.SOAP.Remedy
         /// <summary>
         /// Get the Incident and Handle SRM Source WorkInfos
         /// </summary>
-        static void GetIncidentPostProcessing(RENVADEXServer server, NetworkCredential credential, string authentication, Incident incident)
+        static void GetIncidentPostProcessing(RENVADEXServer server, NetworkCredential credential, string authentication, HPD.Incident incident)
         {
             // Does nothing for a null incident or an incident without work infos.
             if (incident != null && incident.WorkInfos != null)
@@ -444,7 +444,7 @@ namespace RENVADEX.Core.SOAP.Remedy
         /// <summary>
         /// Get the Incidents and Handle SRM Source WorkInfos
         /// </summary>
-        static void GetIncidentListPostProcessing(RENVADEXServer server, NetworkCredential credential, string authentication, Incident[] incidents)
+        static void GetIncidentListPostProcessing(RENVADEXServer server, NetworkCredential credential, string authentication, HPD.Incident[] incidents)
         {
             // Does nothing for a null array. Incidents with null WorkInfos are skipped, but a null
             // element in the array would throw.
@@ -455,6 +455,16 @@ namespace RENVADEX.Core.SOAP.Remedy
                 var SRMSourcedWI = incidents.Where(i => i.WorkInfos != null).SelectMany(i => i.WorkInfos.Where(w => !string.IsNullOrWhiteSpace(w.AttachmentSourceGUID) && string.Equals(w.AttachmentSourceFormName, "SRM:WorkInfo")));
                 InjectWorkInfoName(server, credential, authentication, SRMSourcedWI);
             }
+        }
+
+        static async System.Threading.Tasks.Task GetIncidentPostProcessingAsync(RENVADEXServer server, NetworkCredential credential, string authentication, HPD.Incident incident)
+        {
+            await System.Threading.Tasks.Task.Run(() => GetIncidentPostProcessing(server, credential, authentication, incident));
+        }
+
+        static async System.Threading.Tasks.Task GetIncidentListPostProcessingAsync(RENVADEXServer server, NetworkCredential credential, string authentication, HPD.Incident[] incidents)
+        {
+            await System.Threading.Tasks.Task.Run(() => GetIncidentListPostProcessing(server, credential, authentication, incidents));
         }
 
         /// <summary>

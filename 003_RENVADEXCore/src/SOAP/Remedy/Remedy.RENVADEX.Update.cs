@@ -64,7 +64,7 @@ namespace RENVADEX.Core.SOAP.Remedy
         /// </summary>
         public static async Task<string> UpdateTaskOnlyAsync(this RENVADEXServer server, GetCredentialProxy credentialProxy, TaskObjectUpdateAsyncProxy UpdateTaskOnly_37fb638fProxy)
         {
-            return (await BaseWS.GetResponse<TaskObjectUpdateAsyncProxy, Task<string>>(UpdateTaskOnlyAsync, server, credentialProxy, UpdateTaskOnly_37fb638fProxy, false));
+            return (await BaseWS.GetResponse<TaskObjectUpdateAsyncProxy, Task<string>>(Task_Write, server, credentialProxy, UpdateTaskOnly_37fb638fProxy, false));
         }
 
         /// <summary>
@@ -116,7 +116,7 @@ namespace RENVADEX.Core.SOAP.Remedy
 
         public static async Task<string> UpdateTaskAndWorkInfoAsync(this RENVADEXServer server, GetCredentialProxy credentialProxy, InputMapping31AsyncProxy UpdateTaskAndWorkInfo_c552674cProxy)
         {
-            return (await BaseWS.GetResponse<InputMapping31AsyncProxy, Task<string>>(UpdateTaskAndWorkInfoAsync, server, credentialProxy, UpdateTaskAndWorkInfo_c552674cProxy, false));
+            return (await BaseWS.GetResponse<InputMapping31AsyncProxy, Task<string>>(UpdateTaskAndWorkInfo_c552674c, server, credentialProxy, UpdateTaskAndWorkInfo_c552674cProxy, false));
         }
 
         /// <summary>
@@ -162,7 +162,7 @@ namespace RENVADEX.Core.SOAP.Remedy
 
         public static async Task<string> UpdateTaskAndRelationshipsAsync(this RENVADEXServer server, GetCredentialProxy credentialProxy, InputMapping5AsyncProxy UpdateTaskAndRelationships_a0250f1dProxy)
         {
-            return (await BaseWS.GetResponse<InputMapping5AsyncProxy, Task<string>>(UpdateTaskAndRelationshipsAsync, server, credentialProxy, UpdateTaskAndRelationships_a0250f1dProxy, false));
+            return (await BaseWS.GetResponse<InputMapping5AsyncProxy, Task<string>>(UpdateTaskAndRelationships_a0250f1d, server, credentialProxy, UpdateTaskAndRelationships_a0250f1dProxy, false));
         }
 
         /// <summary>
@@ -214,7 +214,7 @@ namespace RENVADEX.Core.SOAP.Remedy
         /// </summary>
         public static async Task<string> UpdateTaskAndRelationshipsAndWorkInfoAsync(this RENVADEXServer server, GetCredentialProxy credentialProxy, InputMapping6AsyncProxy UpdateTaskAndRelationshipsAndWorkInfo_4e80772cProxy)
         {
-            return (await BaseWS.GetResponse<InputMapping6AsyncProxy, Task<string>>(UpdateTaskAndRelationshipsAndWorkInfoAsync, server, credentialProxy, UpdateTaskAndRelationshipsAndWorkInfo_4e80772cProxy, false));
+            return (await BaseWS.GetResponse<InputMapping6AsyncProxy, Task<string>>(UpdateTaskAndRelationshipsAndWorkInfo_4e80772c, server, credentialProxy, UpdateTaskAndRelationshipsAndWorkInfo_4e80772cProxy, false));
         }
     }
 }

@@ -51,7 +51,7 @@ namespace RENVADEX.Core.SOAP.Remedy
 
         public static async Task<BaseTask> GetTaskLastModifyDateAsync(this RENVADEXServer server, GetCredentialProxy credentialProxy, string TaskID)
         {
-            return (await BaseWS.GetResponse<string, Task<BaseTask>>(GetTaskLastModifyDateAsync, server, credentialProxy, TaskID, true));
+            return (await BaseWS.GetResponse<string, Task<BaseTask>>(GetLastModifyDateTask_4afdd4f6, server, credentialProxy, TaskID, true));
         }
     }
 }
