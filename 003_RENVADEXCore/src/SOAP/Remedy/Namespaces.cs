@@ -17,3 +17,15 @@ namespace RENVADEX.Core.SOAP.Remedy.RKM { }
 namespace RENVADEX.Core.SOAP.Remedy.TA { }
 namespace RENVADEX.Core.SOAP.Remedy.TKT { }
 namespace RENVADEX.Core.SOAP.Remedy.USR { }
+// Other namespaces that files of this part import and nothing declares.
+namespace RENVADEX.Shared.Delegates { }
+namespace RENVADEX.Core.CMDB { }
+namespace RENVADEX.Core.Extensions { }
+namespace RENVADEX.Shared.Http { }
+namespace RENVADEX.Shared.Model { }
+namespace RENVADEX.Shared.Utilities.Validation { }
+namespace RENVADEX.Core.SOAP.Clients { }
+namespace RENVADEX.Core.SOAP.Service { }
+namespace RENVADEX.Core.SOAP.TaskMgnt { }
+namespace RENVADEX.Shared.Server { }
+namespace RENVADEX.Core.Extension { }
