@@ -79,8 +79,14 @@ namespace CredentialManagement
 
         private static void Write(XElement store)
         {
+            // Written beside and renamed over the store, so another process never reads half a file.
             Directory.CreateDirectory(Path.GetDirectoryName(StorePath));
-            store.Save(StorePath);
+            var temp = StorePath + "." + Guid.NewGuid().ToString("N");
+            store.Save(temp);
+            if (File.Exists(StorePath))
+                File.Replace(temp, StorePath, null);
+            else
+                File.Move(temp, StorePath);
         }
     }
 }
