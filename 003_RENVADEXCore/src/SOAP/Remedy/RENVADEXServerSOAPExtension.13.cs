@@ -328,34 +328,15 @@ namespace RENVADEX.Core.SOAP.Remedy
 			BaseWS.GetAsync(sender, server, credentialProxy, CreateDataProvider, dispatcher, responseCallback, errorCallback, Create1_8904dca4Proxy);
 		}
 
-        static async Task<string> CreateDataProviderAsync(RENVADEXServer server,
-	          NetworkCredential credential, string authentication,
-			  InputMapping62AsyncProxy Create_bb68c0cProxy
-        )
-        {
-			var _authenticationInfo = new AuthenticationInfo();
-	      	_authenticationInfo.userName = credential.UserName;
-	      	_authenticationInfo.password = credential.Password;
-	      	_authenticationInfo.authentication = authentication;
-		      
-			var Create_bb68c0c = new InputMapping62(); 
-            await Create_bb68c0cProxy(Create_bb68c0c);
-
-	      	var result = await server.Call<Providers_PortTypeClient, Providers_PortType, Task<CreateResponse1>>(credential, authentication: authentication,
-				          async RenvadexService => await RenvadexService.CreateAsync(_authenticationInfo, Create_bb68c0c));
-						  
-			return result?.CreateResponse?.Request_ID;
-        }
-
         public static async Task<string> CreateDataProviderAsync(this RENVADEXServer server,
 	   			  GetCredentialProxy credentialProxy, 
 			  InputMapping62AsyncProxy Create_bb68c0cProxy
         )
         {
             // This passes an InputMapping62AsyncProxy, not the InputMapping62Proxy taken by the
-            // synchronous and callback forms. The CreateDataProviderAsync it binds to is therefore
+            // synchronous and callback forms. The CreateAsync it binds to is therefore
             // the overload accepting that proxy type.
-            return  await BaseWS.GetResponse(CreateDataProviderAsync, server, credentialProxy, Create_bb68c0cProxy);
+            return  await BaseWS.GetResponse(CreateAsync, server, credentialProxy, Create_bb68c0cProxy);
         }
 
         /// <summary>
@@ -405,33 +386,14 @@ namespace RENVADEX.Core.SOAP.Remedy
 			BaseWS.GetAsync(sender, server, credentialProxy, SetDataProvider, dispatcher, responseCallback, errorCallback, Set1_967aae8cProxy);
 		}
 
-        static async Task<string> SetDataProviderAsync(RENVADEXServer server,
-	          NetworkCredential credential, string authentication,
-			  InputMapping7AsyncProxy Set_5f4dc5c3Proxy
-        )
-        {
-			var _authenticationInfo = new AuthenticationInfo();
-	      	_authenticationInfo.userName = credential.UserName;
-	      	_authenticationInfo.password = credential.Password;
-	      	_authenticationInfo.authentication = authentication;
-		      
-			var Set_5f4dc5c3 = new InputMapping7(); 
-            await Set_5f4dc5c3Proxy(Set_5f4dc5c3);
-
-	      	var result = await server.Call<Providers_PortTypeClient, Providers_PortType, Task<SetResponse1>>(credential, authentication: authentication,
-				          async RenvadexService => await RenvadexService.SetAsync(_authenticationInfo, Set_5f4dc5c3));
-						  
-			return result?.SetResponse?.Request_ID;
-        }
-
         public static async Task<string> SetDataProviderAsync(this RENVADEXServer server,
 	   			  GetCredentialProxy credentialProxy, 
 			  InputMapping7AsyncProxy Set_5f4dc5c3Proxy
         )
         {
             // This takes an InputMapping7AsyncProxy, so overload resolution selects the
-            // SetDataProviderAsync that accepts that type rather than InputMapping7Proxy.
-            return  await BaseWS.GetResponse(SetDataProviderAsync, server, credentialProxy, Set_5f4dc5c3Proxy);
+            // SetAsync that accepts that type rather than InputMapping7Proxy.
+            return  await BaseWS.GetResponse(SetAsync, server, credentialProxy, Set_5f4dc5c3Proxy);
         }
 
         static SysMenuItem[] GetSysMenuItemMenuItems(RENVADEXServer server,
