@@ -3,14 +3,10 @@ using GalaSoft.MvvmLight.CommandWpf;
 using GalaSoft.MvvmLight.Messaging;
 using RENVADEX.Core;
 using RENVADEX.Core.DORVIMEX.AR;
-using RENVADEX.Core.DORVIMEX.AR.DataProviders;
-using RENVADEX.Core.DORVIMEX.AR.Web;
-using RENVADEX.Core.Extensions;
-using RENVADEX.Core.QuickSearchExpression;
+using static RENVADEX.Core.QuickSearchExpression;
 using RENVADEX.Core.SOAP;
 using RENVADEX.Core.SOAP.Remedy.CTM;
 using RENVADEX.Error;
-using RENVADEX.Mail;
 using RENVADEX.Outlook.Api;
 using RENVADEX.Outlook.ViewModel;
 using RENVADEX.Outlook.ViewModel.ServiceNow;
@@ -37,6 +33,7 @@ using System.Management.Automation;
 using System.Runtime.CompilerServices;
 using System.Threading;
 using System.Threading.Tasks;
+using Task = System.Threading.Tasks.Task;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Data;
@@ -48,11 +45,8 @@ using UI;
 using UI.Collections;
 using UI.Controls;
 using UI.Converters;
-using UI.Extensions;
 using UI.Native;
 using UI.Utilities.Helpers;
-using WindowsInput;
-using WindowsInput.Native;
 
 namespace RENVADEX.Outlook
 {
@@ -693,7 +687,7 @@ namespace RENVADEX.Outlook
                         Label = "Submitted By Me",
                         Type = ViewType.Default,
                         Mode = ViewMode.Assignee,
-                        Submitters = new object[] { Keywords.User },
+                        Submitters = new object[] { Keywords.USER },
                         UseGroupFiltering = false
                     }.PostInit());
                 if (!ViewItemList.Where(v => string.Equals(v.GUID, "7bc14f19-78ce-4cf9-a89d-51905dd2e162")).Any())
@@ -704,7 +698,7 @@ namespace RENVADEX.Outlook
                         Label = "Assigned To Me",
                         Type = ViewType.Default,
                         Mode = ViewMode.Assignee,
-                        Assignees = new object[] { Keywords.User }
+                        Assignees = new object[] { Keywords.USER }
                     }.PostInit());
                 if (!ViewItemList.Where(v => string.Equals(v.GUID, "bc11dcbf-3362-438c-af10-3b7ff64e0d8c")).Any())
                     ViewItemList.Add(await new ViewItem()
@@ -737,7 +731,7 @@ namespace RENVADEX.Outlook
                         Label = "Managed By Me",
                         Type = ViewType.Default,
                         Mode = ViewMode.Manager,
-                        Managers = new object[] { Keywords.User }
+                        Managers = new object[] { Keywords.USER }
                     }.PostInit());
                 if (!ViewItemList.Where(v => string.Equals(v.GUID, "deb49887-0ec4-4d62-a12e-759fe28f9f52")).Any())
                     ViewItemList.Add(await new ViewItem()
@@ -1646,7 +1640,7 @@ namespace RENVADEX.Outlook
                         var FieldName = TryGetValue(Args, 0);
                         var Value = TryGetValue(Args, 1);
                         var OperatorTypeValue = TryGetValue(Args, 2);
-                        var OperatorType = OperatorTypeValue != null ? RENVADEX.Core.CoreUtil.GetEnumWithDescription(typeof(OperationTypes), OperatorTypeValue, true) : OperationTypes.Default;
+                        var OperatorType = OperatorTypeValue != null ? RENVADEX.Core.CoreUtil.GetEnumWithDescription(typeof(OperationTypes), OperatorTypeValue, true) : OperationTypes.Like;
 
                         // Search fields are loaded synchronously on the UI thread, because this
                         // method must return a bool.
@@ -1683,7 +1677,7 @@ namespace RENVADEX.Outlook
                         var Value = TryGetValue(Args, 1);
                         var _Value = Value;
                         var OperatorTypeValue = TryGetValue(Args, 2);
-                        var OperatorType = OperatorTypeValue != null ? RENVADEX.Core.CoreUtil.GetEnumWithDescription(typeof(OperationTypes), OperatorTypeValue, true) : OperationTypes.Default;
+                        var OperatorType = OperatorTypeValue != null ? RENVADEX.Core.CoreUtil.GetEnumWithDescription(typeof(OperationTypes), OperatorTypeValue, true) : OperationTypes.Like;
 
                         FieldMatch[] sfl = AsyncContext.Run(LoadSearchFieldsAsync);
                         var Expression = new QuickSearchExpression(sfl).Parse(SearchBox.Text);

@@ -18,6 +18,7 @@ using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Threading.Tasks;
+using Task = System.Threading.Tasks.Task;
 using System.Timers;
 using System.Windows.Data;
 using System.Windows.Threading;
@@ -679,7 +680,7 @@ namespace RENVADEX.Outlook.ViewModel
                 var items = await _ActionExtensions.GetValueOrDefault(Server?.GetSortItems(CredentialProxy, view.Form, view.ContentType), null).ConfigureAwait(false);
                 if (items == null && view.Form == null)
                 {
-                    Xaml.TryGetOrBuild("LegacySortingList", Assembly.GetExecutingAssembly().GetResourceText("RENVADEX.Outlook.XML.LegacySortingList.xaml"), out items);
+                    UI.Xaml.TryGetOrBuild("LegacySortingList", Assembly.GetExecutingAssembly().GetResourceText("RENVADEX.Outlook.XML.LegacySortingList.xaml"), out items);
                 }
 
 

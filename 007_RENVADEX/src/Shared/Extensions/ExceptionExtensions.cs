@@ -1,5 +1,5 @@
 using System;
-using RENVADEX.Shared.Utilities;
+using RENVADEX.Shared.Utilities.Logging;
 
 namespace RENVADEX.Shared.Extensions
 {
@@ -53,6 +53,17 @@ namespace RENVADEX.Shared.Extensions
         public static string FormatException(this Exception ex)
         {
             return ExceptionFormater.FormatException(ex, 0);
+        }
+
+        /// <summary>
+        /// The messages of the exception and of all its inner exceptions, one per line.
+        /// </summary>
+        public static string GetErrorMessages(this Exception ex)
+        {
+            var messages = new System.Collections.Generic.List<string>();
+            for (var e = ex; e != null; e = e.InnerException)
+                messages.Add(e.Message);
+            return string.Join(Environment.NewLine, messages);
         }
     }
 }
