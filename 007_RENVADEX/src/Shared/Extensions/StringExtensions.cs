@@ -2,9 +2,9 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Net;
+using System.Text.RegularExpressions;
 using System.Security;
 using System.Text;
-using System.Text.RegularExpressions;
 using System.Xml;
 
 namespace RENVADEX.Shared.Extensions
