@@ -56,7 +56,7 @@ namespace RENVADEX.Core.SOAP.Remedy
         /// </summary>
         public static async Task<string> UpdateTaskOnlyAsync(this RENVADEXServer server, NetworkCredential credential, string authentication, TaskObjectUpdateAsyncProxy UpdateTaskOnly_37fb638fProxy)
         {
-            return await server.UpdateTaskOnlyAsync(new GetCredentialProxy(() => credential, () => authentication), UpdateTaskOnly_37fb638fProxy);
+            return await server.UpdateTaskOnlyAsync(new GetCredentialProxy(callback => callback(credential, authentication)), UpdateTaskOnly_37fb638fProxy);
         }
 
         /// <summary>
@@ -64,7 +64,7 @@ namespace RENVADEX.Core.SOAP.Remedy
         /// </summary>
         public static async Task<string> UpdateTaskOnlyAsync(this RENVADEXServer server, GetCredentialProxy credentialProxy, TaskObjectUpdateAsyncProxy UpdateTaskOnly_37fb638fProxy)
         {
-            return (await BaseWS.GetResponse<TaskObjectUpdateAsyncProxy, Task<string>>(UpdateTaskOnlyAsync, server, credentialProxy, UpdateTaskOnly_37fb638fProxy, false));
+            return (await BaseWS.GetResponse<TaskObjectUpdateAsyncProxy, Task<string>>(Task_Write, server, credentialProxy, UpdateTaskOnly_37fb638fProxy, false));
         }
 
         /// <summary>
@@ -111,12 +111,12 @@ namespace RENVADEX.Core.SOAP.Remedy
         /// </summary>
         public static async Task<string> UpdateTaskAndWorkInfoAsync(this RENVADEXServer server, NetworkCredential credential, string authentication, InputMapping31AsyncProxy UpdateTaskAndWorkInfo_c552674cProxy)
         {
-            return await server.UpdateTaskAndWorkInfoAsync(new GetCredentialProxy(()=> credential, ()=> authentication), UpdateTaskAndWorkInfo_c552674cProxy);
+            return await server.UpdateTaskAndWorkInfoAsync(new GetCredentialProxy(callback => callback(credential, authentication)), UpdateTaskAndWorkInfo_c552674cProxy);
         }
 
         public static async Task<string> UpdateTaskAndWorkInfoAsync(this RENVADEXServer server, GetCredentialProxy credentialProxy, InputMapping31AsyncProxy UpdateTaskAndWorkInfo_c552674cProxy)
         {
-            return (await BaseWS.GetResponse<InputMapping31AsyncProxy, Task<string>>(UpdateTaskAndWorkInfoAsync, server, credentialProxy, UpdateTaskAndWorkInfo_c552674cProxy, false));
+            return (await BaseWS.GetResponse<InputMapping31AsyncProxy, Task<string>>(UpdateTaskAndWorkInfo_c552674c, server, credentialProxy, UpdateTaskAndWorkInfo_c552674cProxy, false));
         }
 
         /// <summary>
@@ -157,12 +157,12 @@ namespace RENVADEX.Core.SOAP.Remedy
 
         public static async Task<string> UpdateTaskAndRelationshipsAsync(this RENVADEXServer server, NetworkCredential credential, string authentication, InputMapping5AsyncProxy UpdateTaskAndRelationships_a0250f1dProxy)
         {
-            return await server.UpdateTaskAndRelationshipsAsync(new GetCredentialProxy(() => credential, () => authentication), UpdateTaskAndRelationships_a0250f1dProxy);
+            return await server.UpdateTaskAndRelationshipsAsync(new GetCredentialProxy(callback => callback(credential, authentication)), UpdateTaskAndRelationships_a0250f1dProxy);
         }
 
         public static async Task<string> UpdateTaskAndRelationshipsAsync(this RENVADEXServer server, GetCredentialProxy credentialProxy, InputMapping5AsyncProxy UpdateTaskAndRelationships_a0250f1dProxy)
         {
-            return (await BaseWS.GetResponse<InputMapping5AsyncProxy, Task<string>>(UpdateTaskAndRelationshipsAsync, server, credentialProxy, UpdateTaskAndRelationships_a0250f1dProxy, false));
+            return (await BaseWS.GetResponse<InputMapping5AsyncProxy, Task<string>>(UpdateTaskAndRelationships_a0250f1d, server, credentialProxy, UpdateTaskAndRelationships_a0250f1dProxy, false));
         }
 
         /// <summary>
@@ -206,7 +206,7 @@ namespace RENVADEX.Core.SOAP.Remedy
 
         public static async Task<string> UpdateTaskAndRelationshipsAndWorkInfoAsync(this RENVADEXServer server, NetworkCredential credential, string authentication, InputMapping6AsyncProxy UpdateTaskAndRelationshipsAndWorkInfo_4e80772cProxy)
         {
-            return await server.UpdateTaskAndRelationshipsAndWorkInfoAsync(new GetCredentialProxy(()=> credential, ()=> authentication), UpdateTaskAndRelationshipsAndWorkInfo_4e80772cProxy);
+            return await server.UpdateTaskAndRelationshipsAndWorkInfoAsync(new GetCredentialProxy(callback => callback(credential, authentication)), UpdateTaskAndRelationshipsAndWorkInfo_4e80772cProxy);
         }
 
         /// <summary>
@@ -214,7 +214,7 @@ namespace RENVADEX.Core.SOAP.Remedy
         /// </summary>
         public static async Task<string> UpdateTaskAndRelationshipsAndWorkInfoAsync(this RENVADEXServer server, GetCredentialProxy credentialProxy, InputMapping6AsyncProxy UpdateTaskAndRelationshipsAndWorkInfo_4e80772cProxy)
         {
-            return (await BaseWS.GetResponse<InputMapping6AsyncProxy, Task<string>>(UpdateTaskAndRelationshipsAndWorkInfoAsync, server, credentialProxy, UpdateTaskAndRelationshipsAndWorkInfo_4e80772cProxy, false));
+            return (await BaseWS.GetResponse<InputMapping6AsyncProxy, Task<string>>(UpdateTaskAndRelationshipsAndWorkInfo_4e80772c, server, credentialProxy, UpdateTaskAndRelationshipsAndWorkInfo_4e80772cProxy, false));
         }
     }
 }
