@@ -7,6 +7,7 @@ using NetOffice.OfficeApi;
 using NetOffice.OfficeApi.Native;
 using NetOffice.OutlookApi;
 using NetOffice.WordApi;
+using RENVADEX.Core.SOAP;
 using RENVADEX.Office.Utilities;
 using RENVADEX.Outlook.ViewModel;
 
@@ -84,15 +85,18 @@ namespace RENVADEX.Outlook
         }
 
         /// <summary>
-        /// Answers all with the tags of the mail's record filled in.
+        /// Answers all with the tags of the mail's record and sender filled in.
         /// </summary>
         public void RENVADEXMagicReply_OnAction(IRibbonControl control)
         {
             using (var comTracker = new DisposableTracker())
             {
-                var reply = OutlookUtil.GetReplyToAll(comTracker, Util.GetOlItem(comTracker, control) as MailItem);
+                var oMail = Util.GetOlItem(comTracker, control) as MailItem;
+                var reply = OutlookUtil.GetReplyToAll(comTracker, oMail);
                 if (reply == null) return;
-                Util.TagLookup(comTracker, null, reply);
+                var sender = oMail.Sender?.GetExchangeUser();
+                comTracker.Add(sender);
+                Util.TagLookup(comTracker, (ITalreNiaItem)null, reply, sender);
                 reply.Display();
             }
         }
