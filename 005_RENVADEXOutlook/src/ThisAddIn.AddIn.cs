@@ -52,6 +52,7 @@ namespace RENVADEX.Outlook
             }
 
             var servers = RenvadexSettings.Get(RENVADEX.Shared.Globals.GlobalConfigFolder).Servers;
+            servers.ToList().ForEach(s => s.CacheDirectory = RENVADEX.Shared.Globals.GlobalConfigFolder);
             if (!string.IsNullOrWhiteSpace(Settings.Default.RENVADEXServerInstance_GUID))
                 Globals.CurrentServer = servers[Settings.Default.RENVADEXServerInstance_GUID];
         }

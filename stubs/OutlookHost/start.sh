@@ -24,7 +24,7 @@ cat > "$XDG_CONFIG_HOME/RENVADEX/Servers.config" <<XML
   </configSections>
   <RenvadexSettings>
     <Servers>
-      <add GUID="$guid" Name="ServiceNow stand-in" URL="127.0.0.1:$port" Protocol="http" ServerType="ServiceNow" LoginID="beth.anglin" CacheDirectory="$XDG_CONFIG_HOME/RENVADEX" />
+      <add GUID="$guid" Name="ServiceNow stand-in" URL="127.0.0.1:$port" Protocol="http" ServerType="ServiceNow" LoginID="beth.anglin" />
     </Servers>
   </RenvadexSettings>
 </configuration>
