@@ -25,10 +25,10 @@ namespace OutlookHost
         public static readonly string[] RibbonIDs = { "Microsoft.Outlook.Explorer", "Microsoft.Outlook.Mail.Compose" };
 
         private readonly TextWriter _out;
-        private readonly bool _hasWpf;
         private int _invalidated;
 
         public Application Application { get; } = new Application();
+        public bool HasWpf { get; }
         public object AddIn { get; private set; }
         public IRibbonUI RibbonUI { get; } = new IRibbonUI();
 
@@ -43,8 +43,8 @@ namespace OutlookHost
         public Host(TextWriter output)
         {
             _out = output;
-            try { Assembly.Load("PresentationFramework, Version=4.0.0.0, Culture=neutral, PublicKeyToken=31bf3856ad364e35"); _hasWpf = true; }
-            catch (Exception) { _hasWpf = false; }
+            try { Assembly.Load("PresentationFramework, Version=4.0.0.0, Culture=neutral, PublicKeyToken=31bf3856ad364e35"); HasWpf = true; }
+            catch (Exception) { }
 
             var me = Application.Session.CurrentUser.Address;
             foreach (var (subject, body) in new[] {
@@ -215,7 +215,7 @@ namespace OutlookHost
         private void Report(string callback, Exception e)
         {
             _out.WriteLine($"  {callback}: {e.GetType().FullName}: {e.Message}");
-            if (!_hasWpf && (e is TypeLoadException || e is FileNotFoundException || e is MissingMethodException))
+            if (!HasWpf && (e is TypeLoadException || e.ToString().Contains("PresentationFramework")))
                 _out.WriteLine("  (stops at PresentationFramework: WPF is not in Mono)");
         }
 

@@ -30,7 +30,8 @@ cat > "$XDG_CONFIG_HOME/RENVADEX/Servers.config" <<XML
 </configuration>
 XML
 
-# Mono keeps a program's user settings under its data folder, named by the program's URL.
+# Mono keeps a program's user settings under its data folder, named by the program's URL. The task
+# pane starts closed: reopening it at start-up is queued on the dispatcher in a way Mono's lacks.
 host=$(readlink -f stubs/OutlookHost/bin/Debug/net48/OutlookHost.exe)
 settings=$XDG_DATA_HOME/OutlookHost/OutlookHost.exe_Url_$(printf 'file://%s' "$host" | sha1sum | cut -d' ' -f1)
 mkdir -p "$settings"
@@ -45,6 +46,7 @@ cat > "$settings/user.config" <<XML
   <userSettings>
     <RENVADEX.Outlook.Properties.Settings>
       <setting name="RENVADEXServerInstance_GUID" serializeAs="String"><value>$guid</value></setting>
+      <setting name="TalreNiaTaskPaneVisible" serializeAs="String"><value>False</value></setting>
     </RENVADEX.Outlook.Properties.Settings>
   </userSettings>
 </configuration>
