@@ -1,4 +1,5 @@
 using System;
+using System.Reflection;
 using System.Runtime.Serialization;
 using System.ServiceModel;
 using System.ServiceModel.Channels;
@@ -59,6 +60,21 @@ namespace RENVADEX.Core
             }
         }
     }
+    internal class TaskReplyFormatter : IClientMessageFormatter
+    {
+        readonly IClientMessageFormatter formatter;
+        readonly MethodInfo fromResult;
+
+        public TaskReplyFormatter(IClientMessageFormatter formatter, Type resultType)
+        {
+            this.formatter = formatter;
+            fromResult = typeof(System.Threading.Tasks.Task).GetMethod("FromResult").MakeGenericMethod(resultType);
+        }
+
+        public Message SerializeRequest(MessageVersion messageVersion, object[] parameters) => formatter.SerializeRequest(messageVersion, parameters);
+
+        public object DeserializeReply(Message message, object[] parameters) => fromResult.Invoke(null, new[] { formatter.DeserializeReply(message, parameters) });
+    }
     internal class RenvadexClientBehavior : IEndpointBehavior
     {
         public void AddBindingParameters(ServiceEndpoint serviceEndpoint, BindingParameterCollection bindingParameters)
@@ -68,6 +84,18 @@ namespace RENVADEX.Core
         public void ApplyClientBehavior(ServiceEndpoint serviceEndpoint, ClientRuntime clientRuntime)
         {
             clientRuntime.MessageInspectors.Add(new RenvadexExceptionHandlingMessageInspector());
+
+            // Mono describes a XxxAsync method returning Task<T> as an operation of its own, sent
+            // in DataContract form and answered with a T read as a Task. Such an operation takes
+            // the formatter of its synchronous twin, the reply wrapped in a finished task. .NET
+            // merges the two into one operation, so nothing matches there.
+            foreach (var operation in serviceEndpoint.Contract.Operations)
+            {
+                var method = operation.SyncMethod;
+                var twin = operation.Name.EndsWith("Async") ? serviceEndpoint.Contract.Operations.Find(operation.Name.Substring(0, operation.Name.Length - 5)) : null;
+                if (twin != null && method != null && method.ReturnType.IsGenericType && method.ReturnType.GetGenericTypeDefinition() == typeof(System.Threading.Tasks.Task<>))
+                    clientRuntime.Operations[operation.Name].Formatter = new TaskReplyFormatter(clientRuntime.Operations[twin.Name].Formatter, method.ReturnType.GetGenericArguments()[0]);
+            }
         }
 
         public void ApplyDispatchBehavior(ServiceEndpoint serviceEndpoint, EndpointDispatcher endpointDispatcher)
