@@ -208,7 +208,7 @@ namespace ARServerStub
             {
                 throw new ARException($"Operation {action} does not exist in web service {webService}");
             }
-            var user = Authenticate(document.SelectSingleNode("/s:Envelope/s:Header/*[local-name()='AuthenticationInfo']", names));
+            var caller = Authenticate(document.SelectSingleNode("/s:Envelope/s:Header/*[local-name()='AuthenticationInfo']", names));
 
             // The body parts are read and written in the namespace the client gave its part (the
             // contract's, or none as Mono's client writes it).
@@ -218,16 +218,16 @@ namespace ARServerStub
             object result;
             lock (store)
             {
-                result = Operations.Execute(operation.Name, service, part.FieldType, input, user);
+                result = Operations.Execute(operation.Name, service, part.FieldType, input, caller);
             }
             Serializer(operation.Response, body.NamespaceURI.Length == 0 ? "" : null).Serialize(writer, new[] { result });
         }
 
         /// <summary>
-        /// The login of the user whose name and password the header carries (its elements are
-        /// read by local name, whatever namespace the client wrote them in).
+        /// The user whose name and password the header carries (its elements are read by local
+        /// name, whatever namespace the client wrote them in).
         /// </summary>
-        string Authenticate(XmlNode header)
+        Caller Authenticate(XmlNode header)
         {
             string Value(string name) => header?.ChildNodes.OfType<XmlElement>().FirstOrDefault(e => e.LocalName == name)?.InnerText;
             var userName = Value("userName");
@@ -241,7 +241,7 @@ namespace ARServerStub
             {
                 throw new ARException(AuthenticationFailed);
             }
-            return Qualification.Text(user.Get("login_name"));
+            return new Caller { Login = Qualification.Text(user.Get("login_name")), User = user };
         }
 
         static FieldInfo BodyMember(Type message) => message.GetFields().Single(f => f.GetCustomAttribute<MessageBodyMemberAttribute>() != null);

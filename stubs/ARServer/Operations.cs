@@ -15,18 +15,18 @@ namespace ARServerStub
     {
         public const string NoEntry = "ERROR (302): Entry does not exist in database";
 
-        public static object Execute(string operation, Service service, Type response, object input, string user)
+        public static object Execute(string operation, Service service, Type response, object input, Caller caller)
         {
             var form = service.Form;
             var fields = new Dictionary<string, object>();
             if (input != null)
             {
-                Read(input, fields);
+                Read(input, service, fields);
             }
             List<Record> records;
             if (input?.GetType().GetProperty("Qualification") != null)
             {
-                var qualification = new Qualification(Qualification.Text(Take(fields, "qualification")), form, user);
+                var qualification = new Qualification(Qualification.Text(Take(fields, "qualification")), form, caller);
                 int.TryParse(Qualification.Text(Take(fields, "startrecord")), out var start);
                 int.TryParse(Qualification.Text(Take(fields, "maxlimit")), out var max);
                 records = form.Records.Where(qualification.Matches).Skip(Math.Max(start, 0)).Take(max > 0 ? max : int.MaxValue).ToList();
@@ -38,17 +38,16 @@ namespace ARServerStub
                 {
                     record.Set(field.Key, field.Value);
                 }
-                form.Stamp(record, user, true);
+                form.Stamp(record, caller.Login, true);
                 form.Add(record);
                 records = new List<Record> { record };
             }
             else if (operation.StartsWith("Set") || operation.StartsWith("Update"))
             {
-                // The entry is named by a key of the web service, else the form's ID field, else
-                // the Request ID; the other fields sent are written to it.
-                var key = service.Keys.Keys.Concat(new[] { Form.Key(form.IdField), "request_id" }).FirstOrDefault(fields.ContainsKey);
-                var target = key == null ? null : service.Keys.TryGetValue(key, out var mapped) ? mapped : key;
-                var record = key == null ? null : form.Records.FirstOrDefault(r => Equal(r.Get(target), fields[key]));
+                // The entry is named by the form's ID field, else by its Request ID; the other
+                // fields sent are written to it.
+                var key = new[] { Form.Key(form.IdField), "request_id" }.FirstOrDefault(fields.ContainsKey);
+                var record = key == null ? null : form.Records.FirstOrDefault(r => Equal(r.Get(key), fields[key]));
                 if (record == null)
                 {
                     throw new ARException(NoEntry);
@@ -57,18 +56,21 @@ namespace ARServerStub
                 {
                     record.Set(field.Key, field.Value);
                 }
-                form.Stamp(record, user, false);
+                form.Stamp(record, caller.Login, false);
                 records = new List<Record> { record };
             }
             else
             {
-                records = form.Records.Where(r => fields.All(f => Equal(r.Get(service.Keys.TryGetValue(f.Key, out var mapped) ? mapped : f.Key), f.Value))).ToList();
+                // The entries whose fields equal those sent; a field the form does not keep, or a
+                // keyword's value, is not compared.
+                var known = fields.Where(f => form.Records.Any(r => r.Values.ContainsKey(f.Key))).ToList();
+                records = form.Records.Where(r => known.All(f => Equal(r.Get(f.Key), f.Value is string text ? caller.Expand(text) : f.Value))).ToList();
             }
             if (records.Count == 0)
             {
                 throw new ARException(NoEntry);
             }
-            return Fill(response, records, 0);
+            return Fill(response, service, records, caller, 0);
         }
 
         static object Take(Dictionary<string, object> fields, string key)
@@ -94,10 +96,19 @@ namespace ARServerStub
                 !(p.Name.EndsWith("Specified") && p.PropertyType == typeof(bool) && type.GetProperty(p.Name.Substring(0, p.Name.Length - 9)) != null));
 
         /// <summary>
+        /// The element a property is written as.
+        /// </summary>
+        static string Element(PropertyInfo property)
+        {
+            var name = property.GetCustomAttributes<XmlElementAttribute>().Select(a => a.ElementName).FirstOrDefault(n => !string.IsNullOrEmpty(n));
+            return name ?? property.Name;
+        }
+
+        /// <summary>
         /// The fields a request sets, its nested groups (e.g. a work log's WorkInfo) flattened into
         /// one entry; enumerations by their AR names.
         /// </summary>
-        static void Read(object input, Dictionary<string, object> fields)
+        static void Read(object input, Service service, Dictionary<string, object> fields)
         {
             var type = input.GetType();
             foreach (var property in Properties(type))
@@ -110,11 +121,11 @@ namespace ARServerStub
                 }
                 if (IsComplex(property.PropertyType))
                 {
-                    Read(value, fields);
+                    Read(value, service, fields);
                 }
                 else if (!IsList(property.PropertyType))
                 {
-                    fields[Form.Key(property.Name)] = value is Enum ? EnumName(value) : value;
+                    fields[service.Field(Element(property))] = value is Enum ? EnumName(value) : value;
                 }
             }
         }
@@ -125,16 +136,20 @@ namespace ARServerStub
         /// <summary>
         /// A response from the records: an array (or the list member of the top class) gets one
         /// element per record, any other class the fields of the first record; nested classes
-        /// show the same record.
+        /// show the same record. A stored keyword ($USER$, $GROUPS$) gives its value for the caller.
         /// </summary>
-        static object Fill(Type type, List<Record> records, int depth)
+        static object Fill(Type type, Service service, List<Record> records, Caller caller, int depth)
         {
+            if (depth > 4)
+            {
+                return null;
+            }
             if (type.IsArray)
             {
                 var array = Array.CreateInstance(type.GetElementType(), records.Count);
                 for (int i = 0; i < records.Count; i++)
                 {
-                    array.SetValue(Fill(type.GetElementType(), new List<Record> { records[i] }, depth + 1), i);
+                    array.SetValue(Fill(type.GetElementType(), service, new List<Record> { records[i] }, caller, depth + 1), i);
                 }
                 return array;
             }
@@ -145,16 +160,17 @@ namespace ARServerStub
                 {
                     if (depth == 0)
                     {
-                        property.SetValue(instance, Fill(property.PropertyType, records, depth + 1));
+                        property.SetValue(instance, Fill(property.PropertyType, service, records, caller, depth + 1));
                     }
                 }
-                else if (IsComplex(property.PropertyType) && property.PropertyType != typeof(byte[]))
+                else if (IsComplex(property.PropertyType))
                 {
-                    property.SetValue(instance, Fill(property.PropertyType, records, depth + 1));
+                    property.SetValue(instance, Fill(property.PropertyType, service, records, caller, depth + 1));
                 }
                 else
                 {
-                    var value = Convert(records[0].Get(Form.Key(property.Name)), property.PropertyType);
+                    var stored = records[0].Get(service.Field(Element(property)));
+                    var value = Convert(stored is string text ? caller.Expand(text) : stored, property.PropertyType);
                     if (value != null)
                     {
                         property.SetValue(instance, value);

@@ -1,12 +1,11 @@
 // Stand-in for the AR server's SOAP web services (mid-tier): the AR qualification language the
-// add-in sends ('Field' or 'FieldID', "text" with "" escapes, numbers, $NULL$, $USER$,
-// $TIMESTAMP$, $DATE$, = != < > <= >= LIKE, AND OR NOT, parentheses), parsed once and evaluated
+// add-in sends ('Field' or 'FieldID', "text" with "" escapes, numbers, keywords such as $NULL$,
+// $USER$ and $TIMESTAMP$, = != < > <= >= LIKE, AND OR NOT, parentheses), parsed once and evaluated
 // against the stored records of a form.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
-using System.Text;
 using System.Text.RegularExpressions;
 
 namespace ARServerStub
@@ -24,17 +23,17 @@ namespace ARServerStub
 
         readonly List<string> tokens = new List<string>();
         readonly Form form;
-        readonly string user;
+        readonly Caller caller;
         int position;
         readonly Func<Record, bool> test;
 
         /// <summary>
         /// An empty qualification matches every record, as on the AR server.
         /// </summary>
-        public Qualification(string text, Form form, string user)
+        public Qualification(string text, Form form, Caller caller)
         {
             this.form = form;
-            this.user = user;
+            this.caller = caller;
             Tokenize(text ?? "");
             if (tokens.Count == 0)
             {
@@ -200,20 +199,11 @@ namespace ARServerStub
                     var text = token.Substring(1, token.Length - 2).Replace("\"\"", "\"");
                     return r => text;
                 case '$':
-                    // $\NULL$ is the add-in's escaped spelling of $NULL$.
-                    switch (token.Replace("\\", "").ToUpperInvariant())
+                    if (caller.Expand(token) as string == token)
                     {
-                        case "$NULL$":
-                            return r => null;
-                        case "$USER$":
-                            return r => user;
-                        case "$TIMESTAMP$":
-                            return r => DateTime.Now;
-                        case "$DATE$":
-                            return r => DateTime.Today;
-                        default:
-                            throw Error($"unknown keyword {token}");
+                        throw Error($"unknown keyword {token}");
                     }
+                    return r => caller.Expand(token);
                 default:
                     if (decimal.TryParse(token, NumberStyles.Number, CultureInfo.InvariantCulture, out var number))
                     {

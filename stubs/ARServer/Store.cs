@@ -3,7 +3,6 @@
 // works on.
 using System;
 using System.Collections.Generic;
-using System.Globalization;
 using System.Linq;
 using System.Text.RegularExpressions;
 using System.Xml.Linq;
@@ -110,15 +109,56 @@ namespace ARServerStub
 
     /// <summary>
     /// A web service (by the name in the endpoint's webService parameter) working on a form, for all
-    /// its operations or for the listed ones. Keys maps a request field to the form field it
-    /// stands for, where the web service names it otherwise (Request_ID=Incident_Number).
+    /// its operations or for the listed ones. Map names the form field behind an element of its
+    /// messages where the two are named otherwise (WorkInfoSummary=Description), as the AR
+    /// server's web service mappings do.
     /// </summary>
     public class Service
     {
         public string Name { get; set; }
         public string[] Operations { get; set; }
         public Form Form { get; set; }
-        public Dictionary<string, string> Keys { get; } = new Dictionary<string, string>();
+        public Dictionary<string, string> Map { get; } = new Dictionary<string, string>();
+
+        public string Field(string element)
+        {
+            var key = Form.Key(element);
+            return Map.TryGetValue(key, out var field) ? field : key;
+        }
+    }
+
+    /// <summary>
+    /// The signed-in user: the login and the entry of the User form.
+    /// </summary>
+    public class Caller
+    {
+        public string Login { get; set; }
+        public Record User { get; set; }
+
+        /// <summary>
+        /// The value of an AR keyword ($USER$, $GROUPS$, $GROUPIDS$, $TIMESTAMP$, $DATE$, $NULL$;
+        /// the add-in also writes $\NULL$) for this user, or the text itself when it is none.
+        /// </summary>
+        public object Expand(string text)
+        {
+            switch (text?.Replace("\\", "").ToUpperInvariant())
+            {
+                case "$NULL$":
+                    return null;
+                case "$USER$":
+                    return Login;
+                case "$GROUPS$":
+                    return User?.Get("groups");
+                case "$GROUPIDS$":
+                    return User?.Get("group_list");
+                case "$TIMESTAMP$":
+                    return DateTime.Now;
+                case "$DATE$":
+                    return DateTime.Today;
+                default:
+                    return text;
+            }
+        }
     }
 
     public class Store
@@ -175,9 +215,9 @@ namespace ARServerStub
                     Operations = element.Attribute("operations") == null ? null : List(element, "operations"),
                     Form = store.Forms[(string)element.Attribute("form")]
                 };
-                foreach (var pair in List(element, "keys").Select(k => k.Split('=')))
+                foreach (var pair in List(element, "map").Select(k => k.Split('=')))
                 {
-                    service.Keys[Form.Key(pair[0])] = Form.Key(pair[1]);
+                    service.Map[Form.Key(pair[0])] = Form.Key(pair[1]);
                 }
                 store.Services.Add(service);
             }
