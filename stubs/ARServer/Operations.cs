@@ -162,6 +162,12 @@ namespace ARServerStub
                     {
                         property.SetValue(instance, Fill(property.PropertyType, service, records, caller, depth + 1));
                     }
+                    else if (service.Form.Children.TryGetValue(Form.Key(Element(property)), out var child))
+                    {
+                        var link = records[0].Get(child.Link);
+                        var children = child.Service.Form.Records.Where(r => link != null && Equal(r.Get(child.Link), link)).ToList();
+                        property.SetValue(instance, Fill(property.PropertyType, child.Service, children, caller, depth + 1));
+                    }
                 }
                 else if (IsComplex(property.PropertyType))
                 {

@@ -44,8 +44,18 @@ namespace ARServerStub
         public string[] Submitter { get; set; } = new string[0];
         public string[] ModifiedBy { get; set; } = new string[0];
 
+        /// <summary>
+        /// Fields that get a new instance ID (as the AR server's GUID fields) when an entry lacks one.
+        /// </summary>
+        public string[] InstanceIds { get; set; } = new string[0];
+
         public Dictionary<string, string> FieldIds { get; } = new Dictionary<string, string>();
         public List<Record> Records { get; } = new List<Record>();
+
+        /// <summary>
+        /// Lists an entry shows of another form's entries (an incident's work infos), by element.
+        /// </summary>
+        public Dictionary<string, Child> Children { get; } = new Dictionary<string, Child>();
 
         int lastId;
         int lastRequestId;
@@ -76,6 +86,10 @@ namespace ARServerStub
             {
                 lastId = Math.Max(lastId, Number(record.Get(id)));
             }
+            foreach (var field in InstanceIds.Select(Key).Where(f => record.Get(f) == null))
+            {
+                record.Set(field, "AG" + Guid.NewGuid().ToString("N").Substring(0, 26).ToUpperInvariant());
+            }
             if (record.Get("request_id") == null)
             {
                 record.Set("request_id", (++lastRequestId).ToString().PadLeft(15, '0'));
@@ -105,6 +119,16 @@ namespace ARServerStub
                 record.Set(Key(field), user);
             }
         }
+    }
+
+    /// <summary>
+    /// The entries of a form whose Link field equals the parent's, shown as a web service shows
+    /// that form.
+    /// </summary>
+    public class Child
+    {
+        public Service Service { get; set; }
+        public string Link { get; set; }
     }
 
     /// <summary>
@@ -186,7 +210,8 @@ namespace ARServerStub
                     CreateStamp = List(element, "createStamp"),
                     ModifyStamp = List(element, "modifyStamp"),
                     Submitter = List(element, "submitter"),
-                    ModifiedBy = List(element, "modifiedBy")
+                    ModifiedBy = List(element, "modifiedBy"),
+                    InstanceIds = List(element, "instanceId")
                 };
                 foreach (var field in element.Elements("Field"))
                 {
@@ -220,6 +245,17 @@ namespace ARServerStub
                     service.Map[Form.Key(pair[0])] = Form.Key(pair[1]);
                 }
                 store.Services.Add(service);
+            }
+            foreach (var element in root.Elements("Form"))
+            {
+                foreach (var child in element.Elements("Child"))
+                {
+                    store.Forms[(string)element.Attribute("name")].Children[Form.Key((string)child.Attribute("element"))] = new Child
+                    {
+                        Service = store.Services.First(s => s.Name == (string)child.Attribute("service")),
+                        Link = Form.Key((string)child.Attribute("link"))
+                    };
+                }
             }
             return store;
         }
