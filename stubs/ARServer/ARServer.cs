@@ -40,9 +40,9 @@ namespace ARServerStub
         Thread thread;
 
         /// <summary>
-        /// Serves ARServerData.xml from beside the assembly.
+        /// Serves ARServerData.xml from the program's folder (the assembly may run from a shadow copy).
         /// </summary>
-        public ARServer() : this(Path.Combine(Path.GetDirectoryName(typeof(ARServer).Assembly.Location), "ARServerData.xml"))
+        public ARServer() : this(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ARServerData.xml"))
         {
         }
 
