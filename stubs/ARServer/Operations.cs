@@ -17,32 +17,61 @@ namespace ARServerStub
 
         public static object Execute(string operation, Service service, Type response, object input, Caller caller)
         {
+            var records = input == null ? new List<Record>() : Apply(operation, service, input, caller);
+            if (operation.StartsWith("Get") && operation.EndsWith("Count"))
+            {
+                return Count(response, records);
+            }
+            if (records.Count == 0)
+            {
+                throw new ARException(NoEntry);
+            }
+            return Fill(response, service, records, caller, 0);
+        }
+
+        /// <summary>
+        /// The entries an operation lists, gets, creates or changes. An array sent changes (or
+        /// creates) one entry per element; a request of lists only (a task update with its work
+        /// infos) applies the lists of the form's own entries, then adds the children to the first.
+        /// </summary>
+        static List<Record> Apply(string operation, Service service, object input, Caller caller)
+        {
+            if (input is Array items)
+            {
+                return items.Cast<object>().SelectMany(item => Apply(operation, service, item, caller)).ToList();
+            }
             var form = service.Form;
             var fields = new Dictionary<string, object>();
-            if (input != null)
+            var lists = new Dictionary<string, Array>();
+            Read(input, service, fields, lists);
+            if (fields.Count == 0 && lists.Count > 0)
             {
-                Read(input, service, fields);
+                var own = lists.Where(l => !form.Children.ContainsKey(l.Key)).SelectMany(l => Apply(operation, service, l.Value, caller)).ToList();
+                foreach (var list in lists.Where(l => form.Children.ContainsKey(l.Key) && own.Count > 0))
+                {
+                    var child = form.Children[list.Key];
+                    foreach (var item in list.Value)
+                    {
+                        var entry = new Dictionary<string, object>();
+                        Read(item, child.Service, entry, new Dictionary<string, Array>());
+                        entry[child.Link] = own[0].Get(child.Link);
+                        Create(child.Service.Form, entry, caller);
+                    }
+                }
+                return own;
             }
-            List<Record> records;
-            if (input?.GetType().GetProperty("Qualification") != null)
+            if (input.GetType().GetProperty("Qualification") != null)
             {
                 var qualification = new Qualification(Qualification.Text(Take(fields, "qualification")), form, caller);
                 int.TryParse(Qualification.Text(Take(fields, "startrecord")), out var start);
                 int.TryParse(Qualification.Text(Take(fields, "maxlimit")), out var max);
-                records = form.Records.Where(qualification.Matches).Skip(Math.Max(start, 0)).Take(max > 0 ? max : int.MaxValue).ToList();
+                return form.Records.Where(qualification.Matches).Skip(Math.Max(start, 0)).Take(max > 0 ? max : int.MaxValue).ToList();
             }
-            else if (operation.StartsWith("Create") || operation.Contains("Submit"))
+            if (operation.StartsWith("Create") || operation.Contains("Submit"))
             {
-                var record = new Record();
-                foreach (var field in fields)
-                {
-                    record.Set(field.Key, field.Value);
-                }
-                form.Stamp(record, caller.Login, true);
-                form.Add(record);
-                records = new List<Record> { record };
+                return new List<Record> { Create(form, fields, caller) };
             }
-            else if (operation.StartsWith("Set") || operation.StartsWith("Update"))
+            if (operation.StartsWith("Set") || operation.StartsWith("Update"))
             {
                 // The entry is named by the form's ID field, else by its Request ID; the other
                 // fields sent are written to it.
@@ -57,20 +86,41 @@ namespace ARServerStub
                     record.Set(field.Key, field.Value);
                 }
                 form.Stamp(record, caller.Login, false);
-                records = new List<Record> { record };
+                return new List<Record> { record };
             }
-            else
+            // The entries whose fields equal those sent (a keyword sent, as $USER$, stands for its
+            // value); a field the form does not keep is not compared.
+            var known = fields.Where(f => form.Records.Any(r => r.Values.ContainsKey(f.Key))).ToList();
+            return form.Records.Where(r => known.All(f => Equal(r.Get(f.Key), f.Value is string text ? caller.Expand(text) : f.Value))).ToList();
+        }
+
+        static Record Create(Form form, Dictionary<string, object> fields, Caller caller)
+        {
+            var record = new Record();
+            foreach (var field in fields)
             {
-                // The entries whose fields equal those sent; a field the form does not keep, or a
-                // keyword's value, is not compared.
-                var known = fields.Where(f => form.Records.Any(r => r.Values.ContainsKey(f.Key))).ToList();
-                records = form.Records.Where(r => known.All(f => Equal(r.Get(f.Key), f.Value is string text ? caller.Expand(text) : f.Value))).ToList();
+                record.Set(field.Key, field.Value);
             }
-            if (records.Count == 0)
+            form.Stamp(record, caller.Login, true);
+            form.Add(record);
+            return record;
+        }
+
+        /// <summary>
+        /// The counts of a XxxCount operation: Total... all the entries found, Open... those not
+        /// in a final status.
+        /// </summary>
+        static object Count(Type response, List<Record> records)
+        {
+            var final = new[] { "Closed", "Cancelled", "Completed", "Rejected", "Bypassed" };
+            var instance = Activator.CreateInstance(response);
+            foreach (var property in Properties(response).Where(p => p.Name.EndsWith("Count")))
             {
-                throw new ARException(NoEntry);
+                var count = property.Name.StartsWith("Open") ? records.Count(r => !final.Contains(Qualification.Text(r.Get("status")), StringComparer.OrdinalIgnoreCase)) : records.Count;
+                property.SetValue(instance, Convert(count, property.PropertyType));
+                response.GetProperty(property.Name + "Specified")?.SetValue(instance, true);
             }
-            return Fill(response, service, records, caller, 0);
+            return instance;
         }
 
         static object Take(Dictionary<string, object> fields, string key)
@@ -106,9 +156,9 @@ namespace ARServerStub
 
         /// <summary>
         /// The fields a request sets, its nested groups (e.g. a work log's WorkInfo) flattened into
-        /// one entry; enumerations by their AR names.
+        /// one entry, enumerations by their AR names; and the lists it sends, by element.
         /// </summary>
-        static void Read(object input, Service service, Dictionary<string, object> fields)
+        static void Read(object input, Service service, Dictionary<string, object> fields, Dictionary<string, Array> lists)
         {
             var type = input.GetType();
             foreach (var property in Properties(type))
@@ -121,9 +171,13 @@ namespace ARServerStub
                 }
                 if (IsComplex(property.PropertyType))
                 {
-                    Read(value, service, fields);
+                    Read(value, service, fields, lists);
                 }
-                else if (!IsList(property.PropertyType))
+                else if (IsList(property.PropertyType))
+                {
+                    lists[Form.Key(Element(property))] = (Array)value;
+                }
+                else
                 {
                     fields[service.Field(Element(property))] = value is Enum ? EnumName(value) : value;
                 }
