@@ -54,7 +54,7 @@ namespace ARServerStub
                     {
                         var entry = new Dictionary<string, object>();
                         Read(item, child.Service, entry, new Dictionary<string, Array>());
-                        entry[child.Link] = own[0].Get(child.Link);
+                        entry[child.ChildLink] = own[0].Get(child.ParentLink);
                         Create(child.Service.Form, entry, caller);
                     }
                 }
@@ -73,9 +73,9 @@ namespace ARServerStub
             }
             if (operation.StartsWith("Set") || operation.StartsWith("Update"))
             {
-                // The entry is named by the form's ID field, else by its Request ID; the other
-                // fields sent are written to it.
-                var key = new[] { Form.Key(form.IdField), "request_id" }.FirstOrDefault(fields.ContainsKey);
+                // The entry is named by the form's ID field, else by its Request ID or instance
+                // ID; the other fields sent are written to it.
+                var key = new[] { Form.Key(form.IdField), "request_id", "instanceid" }.FirstOrDefault(fields.ContainsKey);
                 var record = key == null ? null : form.Records.FirstOrDefault(r => Equal(r.Get(key), fields[key]));
                 if (record == null)
                 {
@@ -218,8 +218,8 @@ namespace ARServerStub
                     }
                     else if (service.Form.Children.TryGetValue(Form.Key(Element(property)), out var child))
                     {
-                        var link = records[0].Get(child.Link);
-                        var children = child.Service.Form.Records.Where(r => link != null && Equal(r.Get(child.Link), link)).ToList();
+                        var link = records[0].Get(child.ParentLink);
+                        var children = child.Service.Form.Records.Where(r => link != null && Equal(r.Get(child.ChildLink), link)).ToList();
                         property.SetValue(instance, Fill(property.PropertyType, child.Service, children, caller, depth + 1));
                     }
                 }

@@ -50,7 +50,26 @@ namespace ARServerStub
         public string[] InstanceIds { get; set; } = new string[0];
 
         public Dictionary<string, string> FieldIds { get; } = new Dictionary<string, string>();
-        public List<Record> Records { get; } = new List<Record>();
+
+        readonly List<Record> entries = new List<Record>();
+
+        /// <summary>
+        /// The forms a union form (as MSO:Union_OverviewConsole) shows the entries of, each with
+        /// its ID under ID and its form under FORMNAME.
+        /// </summary>
+        public List<Form> Sources { get; } = new List<Form>();
+
+        public List<Record> Records => Sources.Count == 0 ? entries : Sources.SelectMany(source => source.Records.Select(record =>
+        {
+            var entry = new Record();
+            foreach (var value in record.Values)
+            {
+                entry.Set(value.Key, value.Value);
+            }
+            entry.Set("id", record.Get(Key(source.IdField)));
+            entry.Set("formname", source.Name);
+            return entry;
+        })).ToList();
 
         /// <summary>
         /// Lists an entry shows of another form's entries (an incident's work infos), by element.
@@ -98,7 +117,7 @@ namespace ARServerStub
             {
                 lastRequestId = Math.Max(lastRequestId, Number(record.Get("request_id")));
             }
-            Records.Add(record);
+            entries.Add(record);
         }
 
         static int Number(object id)
@@ -122,13 +141,14 @@ namespace ARServerStub
     }
 
     /// <summary>
-    /// The entries of a form whose Link field equals the parent's, shown as a web service shows
-    /// that form.
+    /// The entries of a form whose ChildLink field equals the parent's ParentLink field, shown as a
+    /// web service shows that form.
     /// </summary>
     public class Child
     {
         public Service Service { get; set; }
-        public string Link { get; set; }
+        public string ParentLink { get; set; }
+        public string ChildLink { get; set; }
     }
 
     /// <summary>
@@ -248,12 +268,15 @@ namespace ARServerStub
             }
             foreach (var element in root.Elements("Form"))
             {
+                store.Forms[(string)element.Attribute("name")].Sources.AddRange(((string)element.Attribute("union") ?? "").Split(new[] { ';' }, StringSplitOptions.RemoveEmptyEntries).Select(name => store.Forms[name]));
                 foreach (var child in element.Elements("Child"))
                 {
+                    var link = ((string)child.Attribute("link")).Split('=');
                     store.Forms[(string)element.Attribute("name")].Children[Form.Key((string)child.Attribute("element"))] = new Child
                     {
                         Service = store.Services.First(s => s.Name == (string)child.Attribute("service")),
-                        Link = Form.Key((string)child.Attribute("link"))
+                        ParentLink = Form.Key(link[0]),
+                        ChildLink = Form.Key(link[link.Length - 1])
                     };
                 }
             }
