@@ -1,7 +1,7 @@
 using GalaSoft.MvvmLight;
 using RENVADEX.Core;
 using RENVADEX.Core.DORVIMEX.AR;
-using RENVADEX.Core.QuickSearchExpression;
+using static RENVADEX.Core.QuickSearchExpression;
 using RENVADEX.Shared;
 using RENVADEX.Shared.Extensions;
 using RENVADEX.Shared.Utilities.Logging;
@@ -12,6 +12,7 @@ using System.IO;
 using System.Linq;
 using System.Runtime.Serialization;
 using System.Threading.Tasks;
+using Task = System.Threading.Tasks.Task;
 using System.Windows.Data;
 using UI.Collections;
 

@@ -2,9 +2,7 @@ using System.ServiceModel.Dispatcher;
 using System.Windows.Data;
 using System.Xml.Serialization;
 using RENVADEX.Office.Utilities;
-using RENVADEX.Shared.Constants;
 using RENVADEX.Shared.Utilities.Logging;
-using RENVADEX.Web.Services.Client.UserManagement;
 
 namespace RENVADEX.Outlook.DataModel
 {
@@ -21,7 +19,12 @@ namespace RENVADEX.Outlook.DataModel
     Binding,
     Selection,
     Current,
-    Invalid
+    Invalid,
+    // Set from outside the form, e.g. by a script through the field.
+    External,
+    // The field's own default value or key, after a script reset it.
+    InternalDefault,
+    InternalDefaultKey
   }
 
   public enum SourceUpdateType

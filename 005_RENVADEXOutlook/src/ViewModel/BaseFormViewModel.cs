@@ -5,6 +5,7 @@ using System.ComponentModel;
 using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
+using Task = System.Threading.Tasks.Task;
 using System.Windows.Data;
 using System.Windows.Threading;
 using GalaSoft.MvvmLight;
@@ -162,6 +163,11 @@ namespace RENVADEX.Outlook.ViewModel
             get { return _isLoaded; }
             set { Set(ref _isLoaded, value); }
         }
+
+        /// <summary>
+        /// Set by an owner that loads the form in the background and sets IsLoaded itself.
+        /// </summary>
+        public bool DeferedLoaded { get; set; }
 
         public bool IsValid => _invalidFields.Count == 0;
 

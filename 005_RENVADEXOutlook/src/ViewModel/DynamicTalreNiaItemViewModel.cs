@@ -11,7 +11,6 @@ using GalaSoft.MvvmLight.Messaging;
 
 using RENVADEX.Core.Dynamic;
 using RENVADEX.Core.SOAP;
-using RENVADEX.Services.XmlSerializationHelper;
 using RENVADEX.Shared;
 using RENVADEX.Shared.Utilities.Logging;
 using RENVADEX.Shared.Extensions;
@@ -20,7 +19,7 @@ using RENVADEX.Shared.Messaging;
 namespace RENVADEX.Outlook.ViewModel
 {
     [XmlInclude(typeof(DynamicTalreNiaItemViewModel))]
-    public class DynamicTalreNiaItemViewModel : TalreNiaItemBaseViewModel, IItemWrapper
+    public class DynamicTalreNiaItemViewModel : TalreNiaItemBaseViewModel, IItemWrapper, IID
     {
         #region Props
 
