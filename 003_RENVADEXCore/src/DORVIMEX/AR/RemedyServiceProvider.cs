@@ -120,7 +120,7 @@ namespace RENVADEX.Core.DORVIMEX.AR
 
 		public async Task<IEnumerable<IID>> ExecQueryAsync<T>(RENVADEXServer server, GetCredentialProxy credential, RenvadexQuery<T> query, ICoreProvider provider, Func<RenvadexProvider, object, IID> ItemFactory) where T : QueryViewBase<T>
 		{
-			return await Task.Run<IEnumerable<IID>>(() =>
+			return await System.Threading.Tasks.Task.Run<IEnumerable<IID>>(() =>
 			{
 				switch (query.Type)
 				{
@@ -1119,7 +1119,7 @@ namespace RENVADEX.Core.DORVIMEX.AR
 															.OrderBy(e => e.Menu_Order_1)
 															.Select(e => new RenvadexEnum(e.Selection_Code, e.Status_Reason_Menu_Item, e.Status_Reason_Menu_Item, e.Locale)
 															{
-																Selection_Field_Value = e.Selection_Field_Value ?? false,
+																Selection_Field_Value = e.Selection_Field_Value ?? 0,
 																Character_Field_Value = e.Character_Field_Value,
 																Menu_Visible = string.Equals(e.Menu_Visible, "Yes", StringComparison.InvariantCultureIgnoreCase),
 																SortOrder = e.Menu_Order_1
@@ -1225,7 +1225,7 @@ namespace RENVADEX.Core.DORVIMEX.AR
 
 			jsonProp.fieldType = ARProp.fieldType;
 			jsonProp.defaultValue = (string.IsNullOrWhiteSpace(ARProp.defaultValueOverride) ? ARProp.defaultValue : ARProp.defaultValueOverride);
-			jsonProp.datatype = (ARProp.TypeOverride.HasValue ? ARProp.TypeOverride.Value : (string.IsNullOrWhiteSpace(ARProp.MenuSourceName) ? ARProp.datatype : (int)ARFieldDataTypes.ENUM));
+			jsonProp.datatype = (ARProp.TypeOverride.HasValue ? ARProp.TypeOverride.Value : (string.IsNullOrWhiteSpace(ARProp.MenuSourceName) ? ARProp.datatype : (int)AR_DATA_TYPE.ENUM));
 			jsonProp.rangeHigh = ARProp.rangeHigh;
 			jsonProp.rangeLow = ARProp.rangeLow;
 			jsonProp.charMenu = ARProp.charMenu;

@@ -31,12 +31,12 @@ namespace RENVADEX.Core.SOAP.Remedy
         }
 
         /// <summary>
-        /// Wraps a fixed credential and authentication string in a proxy. Both lambdas return the
-        /// values captured at this call.
+        /// Wraps a fixed credential and authentication string in a proxy that hands on the values
+        /// captured at this call.
         /// </summary>
         public static async Task<Task> QueryTaskOnlyAsync(this RENVADEXServer server, NetworkCredential credential, string authentication, string TaskID)
         {
-            return await server.QueryTaskOnlyAsync(new GetCredentialProxy(() => credential, () => authentication), TaskID);
+            return await server.QueryTaskOnlyAsync(new GetCredentialProxy(callback => callback(credential, authentication)), TaskID);
         }
 
         /// <summary>
@@ -45,7 +45,7 @@ namespace RENVADEX.Core.SOAP.Remedy
         /// </summary>
         public static async Task<Task> QueryTaskOnlyAsync(this RENVADEXServer server, GetCredentialProxy credentialProxy, string TaskID)
         {
-            return (await BaseWS.GetResponse<string, Task<Task>>(QueryTaskOnlyAsync, server, credentialProxy, TaskID, true));
+            return (await BaseWS.GetResponse<string, Task<Task>>(Task_Watcher, server, credentialProxy, TaskID, true));
         }
 
         /// <summary>
@@ -84,7 +84,7 @@ namespace RENVADEX.Core.SOAP.Remedy
 
         public static async Task<Task[]> GetTaskListAsync(this RENVADEXServer server, NetworkCredential credential, string authentication, string Qualification, string startRecord, string maxLimit)
         {
-            return await server.GetTaskListAsync(new GetCredentialProxy(() => credential, () => authentication), Qualification, startRecord, maxLimit);
+            return await server.GetTaskListAsync(new GetCredentialProxy(callback => callback(credential, authentication)), Qualification, startRecord, maxLimit);
         }
 
         /// <summary>
@@ -92,7 +92,7 @@ namespace RENVADEX.Core.SOAP.Remedy
         /// </summary>
         public static async Task<Task[]> GetTaskListAsync(this RENVADEXServer server, GetCredentialProxy credentialProxy, string Qualification, string startRecord, string maxLimit)
         {
-            return (await BaseWS.GetResponse<string, string, string, Task<Task[]>>(GetTaskListAsync, server, credentialProxy, Qualification, startRecord, maxLimit, true));
+            return (await BaseWS.GetResponse<string, string, string, Task<Task[]>>(Task_Wnkls, server, credentialProxy, Qualification, startRecord, maxLimit, true));
         }
     }
 }

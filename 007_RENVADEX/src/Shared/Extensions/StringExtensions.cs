@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Net;
+using System.Text.RegularExpressions;
 using System.Security;
 using System.Text;
 using System.Xml;
@@ -99,6 +100,32 @@ namespace RENVADEX.Shared.Extensions
             if (extension.Length >= maxLength)
                 return clean.Substring(0, maxLength);
             return clean.Substring(0, maxLength - extension.Length).TrimEnd() + extension;
+        }
+
+        /// <summary>
+        /// The text before the first occurrence of separator; the whole string when it has none.
+        /// </summary>
+        public static string Left(this string value, string separator)
+        {
+            var index = value?.IndexOf(separator, StringComparison.Ordinal) ?? -1;
+            return index < 0 ? value : value.Substring(0, index);
+        }
+
+        /// <summary>
+        /// A regular expression matching the whole text against a wildcard pattern: * is any run
+        /// of characters, ? any one character.
+        /// </summary>
+        public static string WildcardToRegex(this string pattern)
+        {
+            return "^" + Regex.Escape(pattern).Replace(@"\*", ".*").Replace(@"\?", ".") + "$";
+        }
+
+        /// <summary>
+        /// The non-empty lines of the text; null for null.
+        /// </summary>
+        public static string[] SplitLine(this string value)
+        {
+            return value?.Split(new[] { "\r\n", "\r", "\n" }, StringSplitOptions.RemoveEmptyEntries);
         }
     }
 }
