@@ -150,7 +150,8 @@ namespace ARServerStub
         /// </summary>
         static string Element(PropertyInfo property)
         {
-            var name = property.GetCustomAttributes<XmlElementAttribute>().Select(a => a.ElementName).FirstOrDefault(n => !string.IsNullOrEmpty(n));
+            var name = property.GetCustomAttributes<XmlElementAttribute>().Select(a => a.ElementName)
+                .Concat(property.GetCustomAttributes<XmlArrayAttribute>().Select(a => a.ElementName)).FirstOrDefault(n => !string.IsNullOrEmpty(n));
             return name ?? property.Name;
         }
 
