@@ -1804,8 +1804,7 @@ namespace RENVADEX.Outlook
             {
                 // An STA runspace on the calling thread lets scripts use the Outlook and Word COM
                 // objects exposed as variables.
-                Runspace runspace = RunspaceFactory.CreateRunspace(RunspaceConfiguration.Create());
-                runspace.ApartmentState = ApartmentState.STA;
+                Runspace runspace = RunspaceFactory.CreateRunspace();
                 runspace.ThreadOptions = PSThreadOptions.UseCurrentThread;
                 runspace.Open();
                 // Variables

@@ -28,7 +28,7 @@ namespace RENVADEX.Core.SOAP
         /// Data may be a file path, bytes or null. Any other type, an empty byte array, or a path
         /// that is missing or blank leaves the slot untouched.
         /// </summary>
-        public static void SetAttachment(object Target, int attachmentNumber, string fileName, object Data)
+        public static void SetAttachment(this object Target, int attachmentNumber, string fileName, object Data)
         {
             string additionalErrorMessage = null;
 

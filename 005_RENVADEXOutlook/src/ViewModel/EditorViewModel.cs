@@ -274,7 +274,7 @@ namespace RENVADEX.Outlook.ViewModel
                 // resolvedName. Single throws if a reference has two webService operations, and
                 // the catch below then leaves every list after this one unset.
                 WSList = Globals.CurrentServer.GetArReferenceList(credentialProxy, string.Format("'containerType' = {0}" + " AND " + "'referenceType' = {1}", 5, 32798), "0", "1000")
-                    .Select(arRef => new { resolvedName = arRef.resolvedName, operation = arRef?.XML()?.ParseXML()?.Descendants("operation")?.Single(x => x.Attribute("type")?.Value == "webService")?.Attribute("name")?.Value })
+                    .Select(arRef => new { resolvedName = arRef.resolvedName, operation = arRef?.ParseXML()?.Descendants("operation")?.Single(x => x.Attribute("type")?.Value == "webService")?.Attribute("name")?.Value })
                     .Where(ArRef => ArRef.operation != null)
                     .GroupBy(r => r.resolvedName);
 

@@ -160,7 +160,7 @@ namespace RENVADEX.Outlook.ViewModel
                 //Note that Status_Reason is not allowed when status is resolved
             }));
             // The resolution text goes into a work info entry, not onto the update request.
-            UnderlyingItem.AddWorkInfo(Globals.CurrentServer, Credentials, null, "Resolved by " + RenvadexUtil.GetUserName(), Resolution, "Email", "Resolution Communications", true);
+            UnderlyingItem.AddWorkInfo(Globals.CurrentServer, Credentials, null, "Resolved by " + RenvadexUtil.GetUserName(), Resolution, "Email", "Resolution Communications", true, null, null, null);
             return true;
         }
 

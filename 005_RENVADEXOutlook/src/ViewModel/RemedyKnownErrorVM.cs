@@ -159,12 +159,7 @@ namespace RENVADEX.Outlook.ViewModel
 
             // The summary names the current user, as "Resolved by " followed by the user name. The
             // resolution text goes in the detail, and the note is secured with Email view access.
-            UnderlyingItem.AddWorkInfo(Globals.CurrentServer, Credentials,
-                Resolution_Log_Summary: "Resolved by " + RenvadexUtil.GetUserName(),
-                Detailed_Decription: Resolution,
-                View_Access: "Email",
-                Description: "Resolution Communications",
-                Secured: true);
+            UnderlyingItem.AddWorkInfo(Globals.CurrentServer, Credentials, null, "Resolved by " + RenvadexUtil.GetUserName(), Resolution, "Email", "Resolution Communications", true, null, null, null);
 
             return true;
         }

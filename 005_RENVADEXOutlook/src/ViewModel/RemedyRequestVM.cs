@@ -120,7 +120,7 @@ namespace RENVADEX.Outlook.ViewModel
 
             // The work entry is added whether or not the update above returned a result, and the
             // method always reports success.
-            UnderlyingItem.AddWorkInfo(Globals.CurrentServer, Credentials, null, "Resolved by " + RenvadexUtil.GetUserName(), Resolution, "Email", "Resolution Communications");
+            UnderlyingItem.AddWorkInfo(Globals.CurrentServer, Credentials, null, "Resolved by " + RenvadexUtil.GetUserName(), Resolution, "Email", "Resolution Communications", true, null, null, null);
             return true;
         }
 

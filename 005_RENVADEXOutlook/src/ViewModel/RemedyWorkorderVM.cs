@@ -147,7 +147,7 @@ namespace RENVADEX.Outlook.ViewModel
                                         Resolution,
                                         "Email",
                                         "Resolution Communications",
-                                        true);
+                                        true, null, null, null);
 
             return true;
         }

@@ -5,6 +5,7 @@ using RENVADEX.Core.SOAP;
 using RENVADEX.Outlook.Controls;
 using RENVADEX.Outlook.Properties;
 using RENVADEX.Shared;
+using RENVADEX.Shared.Extensions;
 using RENVADEX.Shared.Messaging;
 using RENVADEX.Shared.Utilities.Logging;
 using System;
@@ -16,6 +17,7 @@ using System.Threading.Tasks;
 using Task = System.Threading.Tasks.Task;
 using System.Windows.Data;
 using System.Windows.Threading;
+using UI.Helpers;
 
 namespace RENVADEX.Outlook.ViewModel.ServiceNow
 {
@@ -484,7 +486,7 @@ namespace RENVADEX.Outlook.ViewModel.ServiceNow
         #endregion
     }
 
-    public class SN_WorkInfoViewModel : LoaderBaseViewModel
+    public partial class SN_WorkInfoViewModel : LoaderBaseViewModel
     {
         public SN_WorkInfoViewModel(TreeViewItemViewModel Parent) : base(Parent) { }
     }
