@@ -58,7 +58,7 @@ namespace RENVADEX.Outlook.ViewModel
                 //command will fail with an error or the assignee will be removed in remedy
 
                 //get current user groups
-                var groups = Globals.MainViewModel.UserGroups;
+                var groups = Globals.MainViewModel.UserGroups?.OfType<SupportGroupAssoc>();
 
                 //find up incident group
                 var incidentGroup = UnderlyingIncident.Assignee_SupportCompany + UnderlyingIncident.Assignee_SupportOrganization + UnderlyingIncident.Assignee_SupportGroup;

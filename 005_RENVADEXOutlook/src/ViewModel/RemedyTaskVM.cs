@@ -5,6 +5,7 @@ using RENVADEX.Core.SOAP.Remedy;
 using RENVADEX.Core.SOAP.Remedy.CTM;
 using RENVADEX.Core.SOAP.Remedy.TMS;
 using RENVADEX.Outlook.Properties;
+using RENVADEX.Script;
 using RENVADEX.Shared.Extensions;
 using NetOffice.OutlookApi.Enums;
 
@@ -74,15 +75,15 @@ namespace RENVADEX.Outlook.ViewModel
                            // group marked Default "Yes". If UserGroups is null, the group is left
                            // unchanged.
                            if (Globals.MainViewModel.UserGroups != null &&
-                               !Globals.MainViewModel.UserGroups.Select(g => g.Company + g.Support_Organization + g.Support_Group_Name).Contains(temp)
+                               !Globals.MainViewModel.UserGroups.OfType<SupportGroupAssoc>().Select(g => g.Company + g.Support_Organization + g.Support_Group_Name).Contains(temp)
                                )
                            {
-                               SupportGroupAssoc assignee = Globals.MainViewModel.UserGroups.Where(g => string.Equals(g.Company, Settings.Default.SupportCompany)
+                               SupportGroupAssoc assignee = Globals.MainViewModel.UserGroups.OfType<SupportGroupAssoc>().Where(g => string.Equals(g.Company, Settings.Default.SupportCompany)
                                && string.Equals(g.Support_Organization, Settings.Default.SettingSupportOrganization)
                                && string.Equals(g.Support_Group_Name, Settings.Default.SupportGroup)).FirstOrDefault();
 
                                if (assignee == null)
-                                   assignee = Globals.MainViewModel.UserGroups.Where(g => string.Equals(g.Default, "Yes"))
+                                   assignee = Globals.MainViewModel.UserGroups.OfType<SupportGroupAssoc>().Where(g => string.Equals(g.Default, "Yes"))
                                        .FirstOrDefault();
 
                                // When neither fallback matches, only the person fields change.

@@ -70,7 +70,7 @@ namespace RENVADEX.Outlook.ViewModel
                             await this.Dispatcher.InvokeAsync(this.Pack);
                             // Packing can leave no files, and then no work info is added.
                             if (fileNames != null && fileNames.Any())
-                                KnownError.AddWorkInfo(Globals.CurrentServer, credentialProxy, response.Incident_Number, input: InitData.Subject, description: string.Join(Environment.NewLine, fileNames), fileNames: fileNames, filesData: filesData, falgAttachmentsScreening: true, recievedTime: this.InitData?.Email?.ReceivedTime);
+                                KnownError.AddWorkInfo(Globals.CurrentServer, credentialProxy, response.Incident_Number, null, InitData.Subject, string.Join(Environment.NewLine, fileNames), "1000", "General Information", true, this.InitData?.Email?.ReceivedTime, fileNames, filesData);
                         }
                     }
 
