@@ -77,16 +77,16 @@ namespace RENVADEX.Outlook.DataModel
         public static readonly DependencyProperty QualProperty = DependencyProperty.Register("Qual", typeof(string), typeof(FieldDataModel),
             new PropertyMetadata(null, (d, e) => ((FieldDataModel)d).OnQualChanged(e)));
 
-        public static readonly DependencyProperty SelectedItemQualProperty = DependencyProperty.Register("SelectedItemQual", typeof(string), typeof(FieldDataModel),
+        private static readonly DependencyProperty SelectedItemQualProperty = DependencyProperty.Register("SelectedItemQual", typeof(string), typeof(FieldDataModel),
             new PropertyMetadata(null, (d, e) => ((FieldDataModel)d).OnSelectedItemQualChanged(e)));
 
         public static readonly DependencyProperty ValueProperty = DependencyProperty.Register("Value", typeof(object), typeof(FieldDataModel),
             new PropertyMetadata(null, (d, e) => ((FieldDataModel)d).OnValueChanged(e)));
 
-        public static readonly DependencyProperty DefaultValueProperty = DependencyProperty.Register("DefaultValue", typeof(object), typeof(FieldDataModel),
+        private static readonly DependencyProperty DefaultValueProperty = DependencyProperty.Register("DefaultValue", typeof(object), typeof(FieldDataModel),
             new PropertyMetadata(null, (d, e) => ((FieldDataModel)d).OnDefaultValueChanged(e)));
 
-        public static readonly DependencyProperty DefaultKeyProperty = DependencyProperty.Register("DefaultKey", typeof(object), typeof(FieldDataModel),
+        private static readonly DependencyProperty DefaultKeyProperty = DependencyProperty.Register("DefaultKey", typeof(object), typeof(FieldDataModel),
             new PropertyMetadata(null, (d, e) => ((FieldDataModel)d).OnDefaultKeyChanged(e)));
 
         public static readonly DependencyProperty SelectedItemProperty = DependencyProperty.Register("SelectedItem", typeof(object), typeof(FieldDataModel),
@@ -102,8 +102,8 @@ namespace RENVADEX.Outlook.DataModel
         /// <summary>
         /// Where the current value, selected item, default value and default key came from.
         /// </summary>
-        public DataSourceType ValueSource { get; private set; }
-        public DataSourceType SelectedItemSource { get; private set; }
+        private DataSourceType ValueSource { get; set; }
+        private DataSourceType SelectedItemSource { get; set; }
         public DataSourceType DefaultValueSource { get; private set; }
         public DataSourceType DefaultKeySource { get; private set; }
 
@@ -508,21 +508,26 @@ namespace RENVADEX.Outlook.DataModel
         private static bool IsDefault(DataSourceType source) => source == DataSourceType.None || source == DataSourceType.DefaultValue || source == DataSourceType.DefaultKey
                                                                 || source == DataSourceType.InternalDefault || source == DataSourceType.InternalDefaultKey;
 
+        private bool IsSelectionDefaultable => _selectedItem == null || IsDefault(SelectedItemSource);
+
+        private bool IsValueDefaultable => IsDefault(ValueSource) || (_value == null && ValueSource == DataSourceType.Binding);
+
         /// <summary>
-        /// A default fills a value (or selection) that nothing else has set; a provider field
-        /// selects the matching suggestion, at once or when the suggestions have loaded.
+        /// A default fills a value (or selection) that nothing else has set, and a default key
+        /// goes before a default value; a provider field selects the matching suggestion, at once
+        /// or when the suggestions have loaded.
         /// </summary>
         private void ApplyDefaultValue()
         {
-            if (!_isInitialized || _defaultValue == null) return;
+            if (!_isInitialized || _defaultValue == null || _defaultKey != null) return;
 
             if (SuggestionsAdapter != null)
             {
-                if (_selectedItem != null && !IsDefault(SelectedItemSource)) return;
+                if (!IsSelectionDefaultable) return;
                 IsDefaultValueSelectionPending = true;
                 SuggestionsAdapter.TryMatchDefaultValue(Convert.ToString(_defaultValue, CultureInfo.InvariantCulture), false);
             }
-            else if (IsDefault(ValueSource))
+            else if (IsValueDefaultable)
                 AssignValue(_defaultValue, DataSourceType.DefaultValue);
         }
 
@@ -532,11 +537,11 @@ namespace RENVADEX.Outlook.DataModel
 
             if (SuggestionsAdapter != null)
             {
-                if (_selectedItem != null && !IsDefault(SelectedItemSource)) return;
+                if (!IsSelectionDefaultable) return;
                 IsDefaultKeySelectionPending = true;
                 SuggestionsAdapter.TryMatchKey(_defaultKey);
             }
-            else if (IsDefault(ValueSource))
+            else if (IsValueDefaultable)
                 AssignValue(_defaultKey, DataSourceType.DefaultKey);
         }
 
@@ -545,11 +550,13 @@ namespace RENVADEX.Outlook.DataModel
         /// </summary>
         private void OnSuggestionsPublished(bool success, bool replaced)
         {
-            if (!success || SuggestionsAdapter == null) return;
+            if (!success || SuggestionsAdapter == null || !IsSelectionDefaultable) return;
 
-            if (IsDefaultKeySelectionPending && _defaultKey != null)
-                SuggestionsAdapter.TryMatchKey(_defaultKey);
-            if (IsDefaultValueSelectionPending && _defaultValue != null && _selectedItem == null)
+            if (_defaultKey != null)
+            {
+                if (IsDefaultKeySelectionPending) SuggestionsAdapter.TryMatchKey(_defaultKey);
+            }
+            else if (IsDefaultValueSelectionPending && _defaultValue != null)
                 SuggestionsAdapter.TryMatchDefaultValue(Convert.ToString(_defaultValue, CultureInfo.InvariantCulture), true);
         }
 
