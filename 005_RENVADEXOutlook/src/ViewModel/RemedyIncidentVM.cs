@@ -58,7 +58,7 @@ namespace RENVADEX.Outlook.ViewModel
                 //command will fail with an error or the assignee will be removed in remedy
 
                 //get current user groups
-                var groups = Globals.MainViewModel.UserGroups;
+                var groups = Globals.MainViewModel.UserGroups?.OfType<SupportGroupAssoc>();
 
                 //find up incident group
                 var incidentGroup = UnderlyingIncident.Assignee_SupportCompany + UnderlyingIncident.Assignee_SupportOrganization + UnderlyingIncident.Assignee_SupportGroup;
@@ -160,7 +160,7 @@ namespace RENVADEX.Outlook.ViewModel
                 //Note that Status_Reason is not allowed when status is resolved
             }));
             // The resolution text goes into a work info entry, not onto the update request.
-            UnderlyingItem.AddWorkInfo(Globals.CurrentServer, Credentials, null, "Resolved by " + RenvadexUtil.GetUserName(), Resolution, "Email", "Resolution Communications", true);
+            UnderlyingItem.AddWorkInfo(Globals.CurrentServer, Credentials, null, "Resolved by " + RenvadexUtil.GetUserName(), Resolution, "Email", "Resolution Communications", true, null, null, null);
             return true;
         }
 
