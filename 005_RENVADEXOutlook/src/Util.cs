@@ -1363,7 +1363,7 @@ namespace RENVADEX.Outlook
             private static List<TagMenuItem> _CommonTags;
             private static Dictionary<Type, List<TagMenuItem>> _TagsCache = new Dictionary<Type, List<TagMenuItem>>();
             private static TagComparer _Comparer = new TagComparer();
-            private Type[] MergedTypes = new Type[] { typeof(Change), typeof(Incident), typeof(Problem), typeof(RENVADEX.Core.SOAP.Remedy.TMS.Task), typeof(WorkOrder) };
+            private Type[] MergedTypes = new Type[] { typeof(RENVADEX.Core.SOAP.Remedy.CHG.Change), typeof(RENVADEX.Core.SOAP.Remedy.HPD.Incident), typeof(RENVADEX.Core.SOAP.Remedy.PBM.Problem), typeof(RENVADEX.Core.SOAP.Remedy.TMS.Task), typeof(WorkOrder) };
 
             private void BuildTags()
             {

@@ -638,7 +638,7 @@ namespace RENVADEX.Outlook.ViewModel
             foreach (var field in ArFields.Where(f => f.IsDirty && f.Properties != null))
             {
                 if (field.IsNew)
-                    Globals.CurrentServer.CreateArProperty(credential, new InputMapping1Proxy(request =>
+                    Globals.CurrentServer.CreateArProperty(credential, new RENVADEX.Core.SOAP.Remedy.EDITOR.InputMapping1Proxy(request =>
                     {
                         // A field id of zero or less marks a field with no real server id. It is
                         // identified by OOBFieldName instead.
@@ -675,7 +675,7 @@ namespace RENVADEX.Outlook.ViewModel
                         request.Tags = field.Properties.Tags;
                     }));
                 else
-                    Globals.CurrentServer.SetArProperty(credential, new InputMapping3Proxy(request =>
+                    Globals.CurrentServer.SetArProperty(credential, new RENVADEX.Core.SOAP.Remedy.EDITOR.InputMapping3Proxy(request =>
                     {
                         request.Request_ID = field.Properties.Request_ID;
                         if (field.FieldId <= 0)

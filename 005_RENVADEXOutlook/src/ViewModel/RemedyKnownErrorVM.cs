@@ -4,6 +4,9 @@ using RENVADEX.Core.SOAP.Remedy.CTM;
 using RENVADEX.Core.SOAP.Remedy.PBM;
 using System;
 using System.Threading.Tasks;
+using InputMapping3 = RENVADEX.Core.SOAP.Remedy.PBM.InputMapping3;
+using InputMapping3Proxy = RENVADEX.Core.SOAP.Remedy.PBM.InputMapping3Proxy;
+using InputMapping3AsyncProxy = RENVADEX.Core.SOAP.Remedy.PBM.InputMapping3AsyncProxy;
 
 namespace RENVADEX.Outlook.ViewModel
 {

@@ -1042,7 +1042,7 @@ namespace RENVADEX.Outlook.ViewModel
 				await ShowLoaderFor(Task.Run(() =>
 				{
 					CheckModifiedSinceLastDate();
-					if (Globals.CurrentServer.Service(Credentials, new InputMapping4Proxy(request =>
+					if (Globals.CurrentServer.Service(Credentials, new RENVADEX.Core.SOAP.Remedy.SRV.InputMapping4Proxy(request =>
 					{
 						// Deletion uses the generic service call with an action name instead of a
 						// work-log update; slot number, ticket type and entry id travel in the

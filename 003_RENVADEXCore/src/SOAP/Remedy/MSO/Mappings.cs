@@ -257,6 +257,8 @@ namespace RENVADEX.Core.SOAP.Remedy.MSO {
         
         private string parentIDField;
         
+        private string instanceIdField;
+        
         [System.Xml.Serialization.XmlElementAttribute()]
         public override string ID {
             get {
@@ -322,6 +324,17 @@ namespace RENVADEX.Core.SOAP.Remedy.MSO {
             set {
                 this.parentIDField = value;
                 this.RaisePropertyChanged("ParentID");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute()]
+        public string InstanceId {
+            get {
+                return this.instanceIdField;
+            }
+            set {
+                this.instanceIdField = value;
+                this.RaisePropertyChanged("InstanceId");
             }
         }
         
