@@ -4,6 +4,9 @@ using RENVADEX.Core.SOAP.Remedy.CTM;
 using RENVADEX.Core.SOAP.Remedy.PBM;
 using System;
 using System.Threading.Tasks;
+using InputMapping3 = RENVADEX.Core.SOAP.Remedy.PBM.InputMapping3;
+using InputMapping3Proxy = RENVADEX.Core.SOAP.Remedy.PBM.InputMapping3Proxy;
+using InputMapping3AsyncProxy = RENVADEX.Core.SOAP.Remedy.PBM.InputMapping3AsyncProxy;
 
 namespace RENVADEX.Outlook.ViewModel
 {
@@ -159,12 +162,7 @@ namespace RENVADEX.Outlook.ViewModel
 
             // The summary names the current user, as "Resolved by " followed by the user name. The
             // resolution text goes in the detail, and the note is secured with Email view access.
-            UnderlyingItem.AddWorkInfo(Globals.CurrentServer, Credentials,
-                Resolution_Log_Summary: "Resolved by " + RenvadexUtil.GetUserName(),
-                Detailed_Decription: Resolution,
-                View_Access: "Email",
-                Description: "Resolution Communications",
-                Secured: true);
+            UnderlyingItem.AddWorkInfo(Globals.CurrentServer, Credentials, null, "Resolved by " + RenvadexUtil.GetUserName(), Resolution, "Email", "Resolution Communications", true, null, null, null);
 
             return true;
         }
