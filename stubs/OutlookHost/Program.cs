@@ -217,6 +217,8 @@ namespace OutlookHost
             _out.WriteLine($"  {callback}: {e.GetType().FullName}: {e.Message}");
             if (!HasWpf && (e is TypeLoadException || e.ToString().Contains("PresentationFramework")))
                 _out.WriteLine("  (stops at PresentationFramework: WPF is not in Mono)");
+            if (e is ArgumentException && e.Message.StartsWith("Value must be a Com object"))
+                _out.WriteLine("  (stops at Marshal: the stand-in's objects are no COM objects)");
         }
 
         /// <summary>

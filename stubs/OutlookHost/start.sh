@@ -1,17 +1,25 @@
 #!/usr/bin/env bash
-# Starts the program after the build: the ServiceNow replacement server on 127.0.0.1 (port given
-# first, 8089 by default), a user profile of its own whose saved server is that one, and the Outlook
-# stand-in loading the add-in. The add-in's logged errors are printed (MONO_TRACE_LISTENER).
+# Starts the program after the build: a replacement server on 127.0.0.1 (`sn` ServiceNow, the
+# default, or `ar` the AR server; port 8089 by default), a user profile of its own whose saved
+# server is that one, and the Outlook stand-in loading the add-in. The add-in's logged errors are
+# printed (MONO_TRACE_LISTENER).
 set -euo pipefail
 cd "$(dirname "$0")/../.."
-port=${1:-8089}
+kind=${1:-sn}
+port=${2:-8089}
 profile=$(mktemp -d)
 export HOME=$profile XDG_CONFIG_HOME=$profile/.config XDG_DATA_HOME=$profile/.local/share
 export MONO_IOMAP=all MONO_TRACE_LISTENER=Console.Out
 
-mono stubs/ServiceNowServer/bin/Debug/net48/ServiceNowServer.exe "$port" &
-server=$!
-trap 'kill $server; rm -rf "$profile"' EXIT
+if [ "$kind" = ar ]; then
+  mono stubs/ARServer/bin/Debug/net48/ARServer.exe "$port" &
+  server='ServerType="DORVIMEXRemedy" AuthenticationType="Password" ServerName="calbro" LoginID="allen"'
+else
+  mono stubs/ServiceNowServer/bin/Debug/net48/ServiceNowServer.exe "$port" &
+  server='ServerType="ServiceNow" LoginID="beth.anglin"'
+fi
+pid=$!
+trap 'kill $pid; rm -rf "$profile"' EXIT
 
 # The saved servers (RenvadexSettings) and the server chosen in the add-in's settings.
 guid=$(cat /proc/sys/kernel/random/uuid)
@@ -24,7 +32,7 @@ cat > "$XDG_CONFIG_HOME/RENVADEX/Servers.config" <<XML
   </configSections>
   <RenvadexSettings>
     <Servers>
-      <add GUID="$guid" Name="ServiceNow stand-in" URL="127.0.0.1:$port" Protocol="http" ServerType="ServiceNow" LoginID="beth.anglin" />
+      <add GUID="$guid" Name="Replacement server" URL="127.0.0.1:$port" Protocol="http" $server />
     </Servers>
   </RenvadexSettings>
 </configuration>
