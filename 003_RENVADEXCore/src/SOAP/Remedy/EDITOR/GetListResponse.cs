@@ -15,7 +15,7 @@ namespace RENVADEX.Core.SOAP.Remedy.EDITOR {
         
         /// <remarks/>
         [System.ServiceModel.MessageBodyMemberAttribute(Name="GetListResponse", Namespace="urn:RENVADEX4Office-Data_Properties", Order=0)]
-        [System.Xml.Serialization.XmlArrayItemAttribute("getListValues", IsNullable=false)]
+        [System.Xml.Serialization.XmlArrayItemAttribute("getListValues", Namespace="urn:RENVADEX4Office-Data_Properties", IsNullable=false)]
         public ArProperty[] GetListResponse1;
         
         public GetListResponse() {

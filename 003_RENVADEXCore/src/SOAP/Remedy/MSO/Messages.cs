@@ -20,7 +20,7 @@ namespace RENVADEX.Core.SOAP.Remedy.MSO {
     public partial class GetListResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Name="GetListResponse", Namespace="urn:MSO-MSO_Union_OverviewConsole", Order=0)]
-        [System.Xml.Serialization.XmlArrayItemAttribute("getListValues", IsNullable=false)]
+        [System.Xml.Serialization.XmlArrayItemAttribute("getListValues", Namespace="urn:MSO-MSO_Union_OverviewConsole", IsNullable=false)]
         public OverviewItem[] GetListResponse1;
     }
     

@@ -43,7 +43,7 @@ namespace RENVADEX.Core.SOAP.Remedy.SRM {
     public partial class GetListResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Name="GetListResponse", Namespace="urn:RENVADEX4Office-SRM_WorkInfo", Order=0)]
-        [System.Xml.Serialization.XmlArrayItemAttribute("getListValues", IsNullable=false)]
+        [System.Xml.Serialization.XmlArrayItemAttribute("getListValues", Namespace="urn:RENVADEX4Office-SRM_WorkInfo", IsNullable=false)]
         public RequestWorkInfo[] GetListResponse1;
     }
     
@@ -137,7 +137,7 @@ namespace RENVADEX.Core.SOAP.Remedy.SRM {
     public partial class GetListResponse1 {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="urn:RENVADEX4Office-SRM_RequestInterface", Order=0)]
-        [System.Xml.Serialization.XmlArrayItemAttribute("getListValues", IsNullable=false)]
+        [System.Xml.Serialization.XmlArrayItemAttribute("getListValues", Namespace="urn:RENVADEX4Office-SRM_RequestInterface", IsNullable=false)]
         public Request[] GetListResponse;
     }
     

@@ -274,7 +274,7 @@ namespace RENVADEX.Core.SOAP.Remedy.TMS {
     public partial class GetListResponse1 {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="urn:MSO-TMS_WorkInfo", Order=0)]
-        [System.Xml.Serialization.XmlArrayItemAttribute("getListValues", IsNullable=false)]
+        [System.Xml.Serialization.XmlArrayItemAttribute("getListValues", Namespace="urn:MSO-TMS_WorkInfo", IsNullable=false)]
         public TaskWorkInfo[] GetListResponse;
     }
     

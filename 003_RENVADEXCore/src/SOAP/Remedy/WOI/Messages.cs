@@ -89,7 +89,7 @@ namespace RENVADEX.Core.SOAP.Remedy.WOI {
     public partial class GetWorkInfoNoData_v2Response {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Name="GetWorkInfoNoData_v2Response", Namespace="urn:MSO-WOI_WorkInfo", Order=0)]
-        [System.Xml.Serialization.XmlArrayItemAttribute("getListValues", IsNullable=false)]
+        [System.Xml.Serialization.XmlArrayItemAttribute("getListValues", Namespace="urn:MSO-WOI_WorkInfo", IsNullable=false)]
         public WorkOrderWorkInfo[] GetWorkInfoNoData_v2Response1;
     }
     
@@ -182,7 +182,7 @@ namespace RENVADEX.Core.SOAP.Remedy.WOI {
     public partial class GetWorkOrderListResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Name="GetWorkOrderListResponse", Namespace="urn:RENVADEX4Office-WOI_WorkOrderInterface", Order=0)]
-        [System.Xml.Serialization.XmlArrayItemAttribute("getListValues", IsNullable=false)]
+        [System.Xml.Serialization.XmlArrayItemAttribute("getListValues", Namespace="urn:RENVADEX4Office-WOI_WorkOrderInterface", IsNullable=false)]
         public WorkOrder[] GetWorkOrderListResponse1;
     }
     
