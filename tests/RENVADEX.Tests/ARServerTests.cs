@@ -64,6 +64,17 @@ namespace RENVADEX.Tests
         }
 
         [Fact]
+        public void WorkOrdersComeWithTheirWorkInfos()
+        {
+            var proxy = SignIn("allen", "allen-pw");
+            _server.UpdateApplicationProfile(proxy);
+
+            var order = _server.GetWorkOrderList(proxy, "'Status' = \"Assigned\"", "0", "10").Single();
+            Assert.Equal("WO0000000000601", order.ID);
+            Assert.Equal(new[] { "Laptops ordered" }, order.WorkInfos.Select(w => w.Summary));
+        }
+
+        [Fact]
         public void ACreatedIncidentIsFoundByItsNewNumber()
         {
             var proxy = SignIn("allen", "allen-pw");
