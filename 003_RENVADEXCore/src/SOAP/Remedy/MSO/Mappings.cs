@@ -242,7 +242,7 @@ namespace RENVADEX.Core.SOAP.Remedy.MSO {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="urn:MSO-MSO_Union_OverviewConsole")]
     public partial class OverviewItemLight : BaseCoreLightItem, System.ComponentModel.INotifyPropertyChanged {
         
         private string iDField;

@@ -7,7 +7,7 @@ namespace RENVADEX.Core.SOAP.Remedy.WOI
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:MSO-WOI_WorkOrderInterface_Create")]
     public class InputMapping1 : OrderedCustomFieldBase, System.ComponentModel.INotifyPropertyChanged
     {
         

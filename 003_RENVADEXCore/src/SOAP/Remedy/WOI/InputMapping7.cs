@@ -11,7 +11,7 @@ namespace RENVADEX.Core.SOAP.Remedy.WOI {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:RENVADEX4Office-WOI_WorkOrderInterface")]
     public class InputMapping7 : OrderedCustomFieldBase, System.ComponentModel.INotifyPropertyChanged {
         
         private string statusField;
