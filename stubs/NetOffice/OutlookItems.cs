@@ -25,7 +25,6 @@ namespace NetOffice.OutlookApi
         public string Subject { get => Get<string>(); set => Set(value); }
         public virtual string Body { get => Get<string>(); set => Set(value); }
         public Attachments Attachments => Child(() => new Attachments());
-        internal Attachments AttachmentList => Own(() => new Attachments(), nameof(Attachments));
         public UserProperties UserProperties => Child(() => new UserProperties());
         public PropertyAccessor PropertyAccessor => Child(() => new PropertyAccessor(Raw));
 

@@ -12,7 +12,7 @@ namespace RENVADEX.Shared
     /// </summary>
     public static class Globals
     {
-        public const string ProductName = "RENVADEX";
+        const string ProductName = "RENVADEX";
 
         static readonly Lazy<TelemetryClient> _telemetryClient = new Lazy<TelemetryClient>(() =>
         {
@@ -30,7 +30,7 @@ namespace RENVADEX.Shared
         public static string GlobalConfigFolder => EnsureFolder(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), ProductName));
         public static string LogFolder => EnsureFolder(Path.Combine(GlobalConfigFolder, "Logs"));
         public static string ViewFolder => EnsureFolder(Path.Combine(GlobalConfigFolder, "Views"));
-        public static string TempFolder => EnsureFolder(Path.Combine(Path.GetTempPath(), ProductName));
+        static string TempFolder => EnsureFolder(Path.Combine(Path.GetTempPath(), ProductName));
 
         public static string GetTempFilePath(string fileName)
         {

@@ -18,8 +18,6 @@ namespace RENVADEX.Shared.Utilities.Logging
         {
         }
 
-        public bool CanWrite(LogLevel level) => Logger.CanWrite(level);
-
         public void Write(LogLevel level, string message) => Logger.Write(level, Name, message);
         public void Write(LogLevel level, string message, params object[] args) => Logger.Write(level, Name, message, args);
         public void Write(LogLevel level, Exception ex) => Logger.Write(level, Name, ex);
