@@ -769,8 +769,8 @@ namespace RENVADEX.Outlook
                 }
                 else if (path.EndsWith("eml", StringComparison.InvariantCultureIgnoreCase))
                 {
-                    var conv = new MimeConverter();
-                    item = conv.Import(path);
+                    using (var conv = new MimeConverter())
+                        item = conv.Import(path);
                 }
 
                 // When delete is true, the file is handed to the tracker for removal rather than

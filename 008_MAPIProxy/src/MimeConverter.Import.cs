@@ -33,9 +33,10 @@ namespace MAPIProxy {
     }
 
     /// <summary>
-    /// Creates a new mail item in the running Outlook and fills it from the file.
+    /// Creates a new mail item in the running Outlook and fills it from the file; the item comes
+    /// wrapped as the add-in reaches Outlook's items.
     /// </summary>
-    public object Import(string path) {
+    public NetOffice.OutlookApi.MailItem Import(string path) {
       dynamic outlook = Marshal.GetActiveObject("Outlook.Application");
       dynamic item = outlook.CreateItem(0);
       var session = (IConverterSession)Activator.CreateInstance(Type.GetTypeFromCLSID(CLSID_IConverterSession));
@@ -48,7 +49,7 @@ namespace MAPIProxy {
         stream.Write(data, data.Length, IntPtr.Zero);
         stream.Seek(0, 0, IntPtr.Zero);
         Marshal.ThrowExceptionForHR(session.MIMEToMAPI(stream, message, null, MAPI_UNICODE | CCSF_SMTP | CCSF_INCLUDE_BCC));
-        return item;
+        return new NetOffice.OutlookApi.MailItem(null, (object)item);
       }
       finally {
         Marshal.Release(message);

@@ -290,9 +290,21 @@ namespace RENVADEX.Core.SOAP.Remedy.PBM {
         
         private string workInfoAttachment1NameField;
         
+        private System.Nullable<int> workInfoAttachment1OrigSizeField;
+        
+        private bool workInfoAttachment1OrigSizeFieldSpecified;
+        
         private string workInfoAttachment2NameField;
         
+        private System.Nullable<int> workInfoAttachment2OrigSizeField;
+        
+        private bool workInfoAttachment2OrigSizeFieldSpecified;
+        
         private string workInfoAttachment3NameField;
+        
+        private System.Nullable<int> workInfoAttachment3OrigSizeField;
+        
+        private bool workInfoAttachment3OrigSizeFieldSpecified;
         
         private string workLogSubmitterField;
         
@@ -412,7 +424,30 @@ namespace RENVADEX.Core.SOAP.Remedy.PBM {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=8)]
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=8)]
+        public System.Nullable<int> WorkInfoAttachment1OrigSize {
+            get {
+                return this.workInfoAttachment1OrigSizeField;
+            }
+            set {
+                this.workInfoAttachment1OrigSizeField = value;
+                this.RaisePropertyChanged("WorkInfoAttachment1OrigSize");
+                this.WorkInfoAttachment1OrigSizeSpecified = true;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool WorkInfoAttachment1OrigSizeSpecified {
+            get {
+                return this.workInfoAttachment1OrigSizeFieldSpecified;
+            }
+            set {
+                this.workInfoAttachment1OrigSizeFieldSpecified = value;
+                this.RaisePropertyChanged("WorkInfoAttachment1OrigSizeSpecified");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=9)]
         public string WorkInfoAttachment2Name {
             get {
                 return this.workInfoAttachment2NameField;
@@ -423,7 +458,30 @@ namespace RENVADEX.Core.SOAP.Remedy.PBM {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=9)]
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=10)]
+        public System.Nullable<int> WorkInfoAttachment2OrigSize {
+            get {
+                return this.workInfoAttachment2OrigSizeField;
+            }
+            set {
+                this.workInfoAttachment2OrigSizeField = value;
+                this.RaisePropertyChanged("WorkInfoAttachment2OrigSize");
+                this.WorkInfoAttachment2OrigSizeSpecified = true;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool WorkInfoAttachment2OrigSizeSpecified {
+            get {
+                return this.workInfoAttachment2OrigSizeFieldSpecified;
+            }
+            set {
+                this.workInfoAttachment2OrigSizeFieldSpecified = value;
+                this.RaisePropertyChanged("WorkInfoAttachment2OrigSizeSpecified");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=11)]
         public string WorkInfoAttachment3Name {
             get {
                 return this.workInfoAttachment3NameField;
@@ -434,7 +492,30 @@ namespace RENVADEX.Core.SOAP.Remedy.PBM {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=10)]
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=12)]
+        public System.Nullable<int> WorkInfoAttachment3OrigSize {
+            get {
+                return this.workInfoAttachment3OrigSizeField;
+            }
+            set {
+                this.workInfoAttachment3OrigSizeField = value;
+                this.RaisePropertyChanged("WorkInfoAttachment3OrigSize");
+                this.WorkInfoAttachment3OrigSizeSpecified = true;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool WorkInfoAttachment3OrigSizeSpecified {
+            get {
+                return this.workInfoAttachment3OrigSizeFieldSpecified;
+            }
+            set {
+                this.workInfoAttachment3OrigSizeFieldSpecified = value;
+                this.RaisePropertyChanged("WorkInfoAttachment3OrigSizeSpecified");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=13)]
         public string WorkLogSubmitter {
             get {
                 return this.workLogSubmitterField;
@@ -445,7 +526,7 @@ namespace RENVADEX.Core.SOAP.Remedy.PBM {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=11)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=14)]
         [Enumeration(TypeName="ViewAccessType", Namespace="urn:MSO-PBM_WorkLog", IsNullable=false)]
         public string ViewAccess {
             get {
@@ -457,7 +538,7 @@ namespace RENVADEX.Core.SOAP.Remedy.PBM {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=12)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=15)]
         [Enumeration(TypeName="WorkLog_Action_StatusType", Namespace="urn:MSO-PBM_WorkLog", IsNullable=false)]
         public string WorkLog_Action_Status {
             get {
@@ -469,7 +550,7 @@ namespace RENVADEX.Core.SOAP.Remedy.PBM {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=13)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=16)]
         [Enumeration(TypeName="WorkLog_Action_CompletedType", Namespace="urn:MSO-PBM_WorkLog", IsNullable=false)]
         public string WorkLog_Action_Completed {
             get {
@@ -481,7 +562,7 @@ namespace RENVADEX.Core.SOAP.Remedy.PBM {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary", Order=14)]
+        [System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary", Order=17)]
         public byte[] WorkInfoAttachment1Data {
             get {
                 return this.workInfoAttachment1DataField;
@@ -492,7 +573,7 @@ namespace RENVADEX.Core.SOAP.Remedy.PBM {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary", Order=15)]
+        [System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary", Order=18)]
         public byte[] WorkInfoAttachment2Data {
             get {
                 return this.workInfoAttachment2DataField;
@@ -503,7 +584,7 @@ namespace RENVADEX.Core.SOAP.Remedy.PBM {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary", Order=16)]
+        [System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary", Order=19)]
         public byte[] WorkInfoAttachment3Data {
             get {
                 return this.workInfoAttachment3DataField;
