@@ -218,7 +218,7 @@ namespace ARServerStub
             object result;
             lock (store)
             {
-                result = Operations.Execute(operation.Name, service, part.FieldType, input, caller);
+                result = Operations.Execute(operation.Name, service, part.FieldType, input, caller, store);
             }
             Serializer(operation.Response, body.NamespaceURI.Length == 0 ? "" : null).Serialize(writer, new[] { result });
         }

@@ -1,6 +1,7 @@
 // Stand-in for the AR server's SOAP web services (mid-tier): what an operation does with the
 // records of its form (list for a qualification, get by the request's fields, create, set or
-// update), and the copying between records and the add-in's SOAP mapping classes, whose property
+// update, an action run on another form's entry), and the copying between records and the
+// add-in's SOAP mapping classes, whose property
 // names are the AR field names with '_' for spaces.
 using System;
 using System.Collections.Generic;
@@ -15,9 +16,9 @@ namespace ARServerStub
     {
         public const string NoEntry = "ERROR (302): Entry does not exist in database";
 
-        public static object Execute(string operation, Service service, Type response, object input, Caller caller)
+        public static object Execute(string operation, Service service, Type response, object input, Caller caller, Store store)
         {
-            var records = input == null ? new List<Record>() : Apply(operation, service, input, caller);
+            var records = input == null ? new List<Record>() : Act(store, service, input) ?? Apply(operation, service, input, caller);
             if (operation.StartsWith("Get") && operation.EndsWith("Count"))
             {
                 return Count(response, records);
@@ -92,6 +93,33 @@ namespace ARServerStub
             // value); a field the form does not keep is not compared.
             var known = fields.Where(f => form.Records.Any(r => r.Values.ContainsKey(f.Key))).ToList();
             return form.Records.Where(r => known.All(f => Equal(r.Get(f.Key), f.Value is string text ? caller.Expand(text) : f.Value))).ToList();
+        }
+
+        /// <summary>
+        /// An action that a request names and the server's filters run on another form's entry:
+        /// DELETE_ATTACHMENT empties attachment slot Int_01 (name, data and size) of the work log
+        /// whose InstanceId is Char_02. Null when the request names no such action.
+        /// </summary>
+        static List<Record> Act(Store store, Service service, object input)
+        {
+            var fields = new Dictionary<string, object>();
+            Read(input, service, fields, new Dictionary<string, Array>());
+            if (!Equal(Take(fields, "action"), "DELETE_ATTACHMENT"))
+            {
+                return null;
+            }
+            var slot = Qualification.Text(Take(fields, "int_01"));
+            var id = Take(fields, "char_02");
+            var log = id == null ? null : store.Forms.Values.Where(f => f.Sources.Count == 0).SelectMany(f => f.Records).FirstOrDefault(r => Equal(r.Get("instanceid"), id));
+            if (log == null)
+            {
+                return new List<Record>();
+            }
+            foreach (var part in new[] { "name", "data", "origsize" })
+            {
+                log.Values.Remove("workinfoattachment" + slot + part);
+            }
+            return new List<Record> { log };
         }
 
         static Record Create(Form form, Dictionary<string, object> fields, Caller caller)
