@@ -17,7 +17,7 @@ namespace RENVADEX.Tests
     public class ARServerTests : IDisposable
     {
         readonly ARServerStub.ARServer _stub = new ARServerStub.ARServer();
-        readonly RENVADEXServer _server;
+        internal readonly RENVADEXServer _server;
 
         public ARServerTests()
         {
@@ -36,7 +36,7 @@ namespace RENVADEX.Tests
         }
 
         // A saved sign-in, as the credentials prompt keeps it: the proxy signs in with it and asks no one.
-        GetCredentialProxy SignIn(string user, string password)
+        internal GetCredentialProxy SignIn(string user, string password)
         {
             _server.LoginID = user;
             new Credential { Target = _server.Target, Username = user, Password = password }.Save();

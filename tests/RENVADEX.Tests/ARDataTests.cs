@@ -1,0 +1,90 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Threading;
+using Task = System.Threading.Tasks.Task;
+using RENVADEX.Core;
+using RENVADEX.Core.Dynamic;
+using RENVADEX.Core.SOAP;
+using RENVADEX.Core.SOAP.Remedy;
+using RENVADEX.Core.Utilities.Script;
+using RENVADEX.Script;
+using Xunit;
+
+namespace RENVADEX.Tests
+{
+    /// <summary>
+    /// The calls of the ticket jobs against the AR server's replacement. The forms (item view,
+    /// resolve and cancel dialogs) keep WPF fields and do not load under Mono, so their calls run
+    /// here as they make them: the view's properties, each mapped field's value written to the
+    /// update request (ProxyDelegateMapper), then the view's BeforeUpdate scripts (RemedyIncidentVM).
+    /// </summary>
+    public class ARDataTests : IDisposable
+    {
+        // The replacement started on a free port, and the sign-in, as ARServerTests has them.
+        readonly ARServerTests _ar = new ARServerTests();
+        RENVADEXServer _server => _ar._server;
+
+        public void Dispose() => _ar.Dispose();
+
+        GetCredentialProxy SignIn(string user, string password) => _ar.SignIn(user, password);
+
+        async Task Update(string view, string id, Dictionary<string, object> typed)
+        {
+            var proxy = SignIn("allen", "allen-pw");
+            _server.UpdateApplicationProfile(proxy);
+            var incident = _server.GetIncident(proxy, id);
+            var properties = _server.ServiceProvider.GetProperties(_server, proxy, view, "Incident");
+            var scripts = _server.ServiceProvider.GetClientScrips(_server, proxy, view, "Incident") ?? new ClientScript[0];
+            CoreScriptingAPI.BuildScripts(scripts, ex => throw ex);
+            var api = new CoreScriptingAPI(_server, proxy);
+
+            await _server.UpdateAsyncIncident(proxy, async request =>
+            {
+                request.Incident_Number = incident.ID;
+                foreach (var property in properties.Where(p => !string.IsNullOrWhiteSpace(p.MapTo)))
+                {
+                    // A field shows what the user typed, else its binding on the incident, else its default.
+                    var value = typed.TryGetValue(property.OOBFieldName, out var input) ? input : property.Binding != null ? incident.GetDynamicMember(property.Binding) : property.defaultValue;
+                    if (value != null)
+                        request.SetDynamicMember(property.MapTo, value);
+                }
+                foreach (var script in scripts.Where(s => s.Type == "BeforeUpdate").OrderBy(s => s.SortOrder))
+                    await api.RunClientScriptAsync(script, new ScriptingContext(CancellationToken.None, api) { Target = request }, CancellationToken.None);
+            });
+        }
+
+        [Fact]
+        public async Task TheResolveAndCancelDialogsSetTheIncidentsStatus()
+        {
+            await Update("TalreNiaItemView.Done", "INC000000000101", new Dictionary<string, object> { ["Resolution"] = "Paper path cleaned.", ["Status_Reason"] = "No Further Action Required" });
+            await Update("TalreNiaItemView.Cancel", "INC000000000103", new Dictionary<string, object> { ["Resolution"] = "Raised twice.", ["Status_Reason"] = "Request Withdrawn" });
+
+            var proxy = SignIn("allen", "allen-pw");
+            var resolved = _server.GetIncident(proxy, "INC000000000101");
+            Assert.Equal(new[] { "Resolved", "No Further Action Required", "Paper path cleaned." }, new[] { resolved.Status, resolved.Status_Reason, resolved.Resolution });
+            var cancelled = _server.GetIncident(proxy, "INC000000000103");
+            Assert.Equal(new[] { "Cancelled", "Request Withdrawn", "Raised twice." }, new[] { cancelled.Status, cancelled.Status_Reason, cancelled.Resolution });
+        }
+
+        [Fact]
+        public async Task AnInlineEditSendsTheItemViewsFieldsThroughItsBeforeUpdateScript()
+        {
+            await Update("TalreNiaItemView", "INC000000000101", new Dictionary<string, object> { ["Description"] = "Printer on floor 3 jams" });
+
+            var incident = _server.GetIncident(SignIn("allen", "allen-pw"), "INC000000000101");
+            Assert.Equal("Printer on floor 3 jams", incident.Description);
+            // StartWorkOnEdit takes an assigned incident in progress.
+            Assert.Equal("In Progress", incident.Status);
+        }
+
+        [Fact]
+        public void TheOverviewFindsATicketByItsNumber()
+        {
+            var item = _server.GetTalreNiaItem(SignIn("bob", "bob-pw"), "INC000000000102");
+
+            Assert.Equal("INC000000000102", item.ID);
+            Assert.Equal("VPN connection drops every few minutes", item.Description);
+        }
+    }
+}
