@@ -141,7 +141,7 @@ namespace ARServerStub
             byte[] output;
             try
             {
-                output = Write(writer => Answer(context.Request, writer));
+                output = context.Request.HttpMethod == "GET" ? Describe(context.Request) : Write(writer => Answer(context.Request, writer));
                 context.Response.StatusCode = 200;
             }
             catch (Exception ex)
@@ -179,6 +179,24 @@ namespace ARServerStub
                 writer.WriteEndElement();
                 writer.WriteEndElement();
             }
+            return output.ToArray();
+        }
+
+        /// <summary>
+        /// The WSDL of {root}/WSDL/public/{server}/{name}, whose endpoint is under the same root.
+        /// </summary>
+        byte[] Describe(HttpListenerRequest request)
+        {
+            var path = request.Url.AbsolutePath;
+            var at = path.IndexOf("/WSDL/public/", StringComparison.OrdinalIgnoreCase);
+            var names = at < 0 ? new string[0] : path.Substring(at + "/WSDL/public/".Length).Split('/');
+            if (names.Length != 2 || !services.TryGetValue(names[1], out var operations))
+            {
+                throw new ARException($"No web service description at {path}");
+            }
+            var address = $"{request.Url.GetLeftPart(UriPartial.Authority)}{path.Substring(0, at)}/services/ARService?server={names[0]}&webService={names[1]}";
+            var output = new MemoryStream();
+            Wsdl.Describe(names[1], operations.Select(o => (o.Key, o.Value.Name, o.Value.Request, o.Value.Response)), address).Write(output);
             return output.ToArray();
         }
 
@@ -262,24 +280,30 @@ namespace ARServerStub
                 }
                 var field = BodyMember(message);
                 var part = field.GetCustomAttribute<MessageBodyMemberAttribute>();
-                var name = part.Name ?? field.Name;
                 ns = ns ?? part.Namespace;
-                var attributes = new XmlAttributes(field);
-                if (field.FieldType.IsArray && field.FieldType != typeof(byte[]))
-                {
-                    attributes.XmlArray = attributes.XmlArray ?? new XmlArrayAttribute();
-                    attributes.XmlArray.ElementName = name;
-                    attributes.XmlArray.Namespace = ns;
-                }
-                else
-                {
-                    attributes.XmlElements.Clear();
-                    attributes.XmlElements.Add(new XmlElementAttribute(name) { Namespace = ns });
-                }
-                var member = new XmlReflectionMember { MemberName = field.Name, MemberType = field.FieldType, XmlAttributes = attributes };
-                var mapping = new XmlReflectionImporter().ImportMembersMapping(message.Name, ns, new[] { member }, false);
+                var mapping = new XmlReflectionImporter().ImportMembersMapping(message.Name, ns, new[] { Member(field, part.Name ?? field.Name, ns) }, false);
                 return serializers[cacheKey] = XmlSerializer.FromMappings(new[] { mapping })[0];
             }
+        }
+
+        /// <summary>
+        /// A message part as its element: the field's own XML attributes, named name in ns.
+        /// </summary>
+        internal static XmlReflectionMember Member(FieldInfo field, string name, string ns)
+        {
+            var attributes = new XmlAttributes(field);
+            if (field.FieldType.IsArray && field.FieldType != typeof(byte[]))
+            {
+                attributes.XmlArray = attributes.XmlArray ?? new XmlArrayAttribute();
+                attributes.XmlArray.ElementName = name;
+                attributes.XmlArray.Namespace = ns;
+            }
+            else
+            {
+                attributes.XmlElements.Clear();
+                attributes.XmlElements.Add(new XmlElementAttribute(name) { Namespace = ns });
+            }
+            return new XmlReflectionMember { MemberName = field.Name, MemberType = field.FieldType, XmlAttributes = attributes };
         }
     }
 }

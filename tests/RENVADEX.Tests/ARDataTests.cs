@@ -86,5 +86,32 @@ namespace RENVADEX.Tests
             Assert.Equal("INC000000000102", item.ID);
             Assert.Equal("VPN connection drops every few minutes", item.Description);
         }
+
+        /// <summary>
+        /// The server's web-service data providers, called as DynamicProvider calls them: the client is
+        /// built from the WSDL that the replacement serves. Under Mono the build stops past the
+        /// download, where WebServiceInvoker.CreateWsdlImporter reads the WCF configuration
+        /// (Mono's MetadataElement.LoadPolicyImportExtensions throws InvalidCastException).
+        /// </summary>
+        [Fact]
+        public void TheWebServiceProvidersAreCalledThroughTheirWsdl()
+        {
+            var proxy = SignIn("allen", "allen-pw");
+            _server.UpdateApplicationProfile(proxy);
+            var providers = _server.ServiceProvider.GetDataProviders(_server, proxy).Select(p => p.Value).Where(p => p.ProviderTypes == "WebService").ToList();
+
+            Assert.Equal(new[] { "MSO-CTM_Support_Group_Assoc_LookUp", "MSO-CTM_People" }, providers.Select(p => p.WebService));
+            foreach (var provider in providers)
+            {
+                try
+                {
+                    Assert.NotEmpty((IEnumerable<object>)_server.InvokeWebService(proxy, provider.WebService, provider.WebOperationName, new object[] { provider.Qualification, "0", "10" }));
+                }
+                catch (Exception e) when (Type.GetType("Mono.Runtime") != null)
+                {
+                    Assert.Contains("MetadataElement.LoadPolicyImportExtensions", Assert.IsType<InvalidCastException>(e.InnerException).StackTrace);
+                }
+            }
+        }
     }
 }
