@@ -17,7 +17,7 @@ namespace RENVADEX.Tests
     /// The calls of the ticket jobs against the AR server's replacement. The forms (item view,
     /// resolve and cancel dialogs) keep WPF fields and do not load under Mono, so their calls run
     /// here as they make them: the view's properties, each mapped field's value written to the
-    /// update request (ProxyDelegateMapper), then the view's BeforeUpdate scripts (RemedyIncidentVM).
+    /// update request (ProxyDelegateMapper), then the item view's BeforeUpdate scripts (RemedyIncidentVM).
     /// </summary>
     public class ARDataTests : IDisposable
     {
@@ -31,11 +31,12 @@ namespace RENVADEX.Tests
 
         async Task Update(string view, string id, Dictionary<string, object> typed)
         {
-            var proxy = SignIn("allen", "allen-pw");
+            var proxy = SignIn("bob", "bob-pw");
             _server.UpdateApplicationProfile(proxy);
             var incident = _server.GetIncident(proxy, id);
             var properties = _server.ServiceProvider.GetProperties(_server, proxy, view, "Incident");
-            var scripts = _server.ServiceProvider.GetClientScrips(_server, proxy, view, "Incident") ?? new ClientScript[0];
+            // The scripts are the item view's, whose form runs them, in a dialog's update too.
+            var scripts = _server.ServiceProvider.GetClientScrips(_server, proxy, "TalreNiaItemView", "Incident");
             CoreScriptingAPI.BuildScripts(scripts, ex => throw ex);
             var api = new CoreScriptingAPI(_server, proxy);
 
@@ -60,7 +61,7 @@ namespace RENVADEX.Tests
             await Update("TalreNiaItemView.Done", "INC000000000101", new Dictionary<string, object> { ["Resolution"] = "Paper path cleaned.", ["Status_Reason"] = "No Further Action Required" });
             await Update("TalreNiaItemView.Cancel", "INC000000000103", new Dictionary<string, object> { ["Resolution"] = "Raised twice.", ["Status_Reason"] = "Request Withdrawn" });
 
-            var proxy = SignIn("allen", "allen-pw");
+            var proxy = SignIn("bob", "bob-pw");
             var resolved = _server.GetIncident(proxy, "INC000000000101");
             Assert.Equal(new[] { "Resolved", "No Further Action Required", "Paper path cleaned." }, new[] { resolved.Status, resolved.Status_Reason, resolved.Resolution });
             var cancelled = _server.GetIncident(proxy, "INC000000000103");
@@ -72,7 +73,7 @@ namespace RENVADEX.Tests
         {
             await Update("TalreNiaItemView", "INC000000000101", new Dictionary<string, object> { ["Description"] = "Printer on floor 3 jams" });
 
-            var incident = _server.GetIncident(SignIn("allen", "allen-pw"), "INC000000000101");
+            var incident = _server.GetIncident(SignIn("bob", "bob-pw"), "INC000000000101");
             Assert.Equal("Printer on floor 3 jams", incident.Description);
             // StartWorkOnEdit takes an assigned incident in progress.
             Assert.Equal("In Progress", incident.Status);
