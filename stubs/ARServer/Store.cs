@@ -54,8 +54,13 @@ namespace ARServerStub
         readonly List<Record> entries = new List<Record>();
 
         /// <summary>
+        /// The ticket type a union form shows for this form's entries (its TicketType field).
+        /// </summary>
+        public string TicketType { get; set; }
+
+        /// <summary>
         /// The forms a union form (as MSO:Union_OverviewConsole) shows the entries of, each with
-        /// its ID under ID and its form under FORMNAME.
+        /// its ID under ID, its form under FORMNAME and its ticket type under TicketType.
         /// </summary>
         public List<Form> Sources { get; } = new List<Form>();
 
@@ -68,6 +73,7 @@ namespace ARServerStub
             }
             entry.Set("id", record.Get(Key(source.IdField)));
             entry.Set("formname", source.Name);
+            entry.Set("tickettype", source.TicketType);
             return entry;
         })).ToList();
 
@@ -231,7 +237,8 @@ namespace ARServerStub
                     ModifyStamp = List(element, "modifyStamp"),
                     Submitter = List(element, "submitter"),
                     ModifiedBy = List(element, "modifiedBy"),
-                    InstanceIds = List(element, "instanceId")
+                    InstanceIds = List(element, "instanceId"),
+                    TicketType = (string)element.Attribute("ticketType")
                 };
                 foreach (var field in element.Elements("Field"))
                 {

@@ -95,15 +95,14 @@ namespace RENVADEX.Tests
         [Fact]
         public void ASentMailWithATicketIdLandsOnThatTicketAsAnAttachment()
         {
-            _mail.UserProperties.GetProperty("Ticket ID", OlUserPropertyType.olText).Value = "REQ000000000701";
+            _mail.UserProperties.GetProperty("Ticket ID", OlUserPropertyType.olText).Value = "INC000000000102";
 
             // OnMailSent: the ticket named by the mail's Ticket ID, the mail as the dialog's oMail.
             var ticket = _server.GetTalreNiaItem(_proxy, _mail.UserProperties.GetPropertyValue<string>("Ticket ID"));
             var attachments = new ObservableCollection<AttachmentViewModel> { new AttachmentViewModel(_mail) };
             AddWorkInfo(ticket, attachments);
 
-            var request = _server.GetRequest(_proxy, "REQ000000000701");
-            var info = request.WorkInfosSource.Single(w => w.WorkInfoAttachment1Name != null);
+            var info = _server.GetIncident(_proxy, "INC000000000102").WorkInfosSource.Single(w => w.WorkInfoAttachment1Name == "Printer status.msg");
             info.LoadAttachmentData(_server, _proxy);
             Assert.Equal("Printer status.msg", info.WorkInfoAttachment1Name);
             Assert.Equal(Bytes(attachments[0]), info.WorkInfoAttachment1Data);
