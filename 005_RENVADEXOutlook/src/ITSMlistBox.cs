@@ -1,3 +1,4 @@
+using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Data;
@@ -9,9 +10,9 @@ using RENVADEX.Outlook.ViewModel;
 namespace RENVADEX.Outlook
 {
     /// <summary>
-    /// The result list of the side panel: the items of the view model's ItemsView, drawn by the
-    /// server's XAML templates. While a reload runs, FreezeFrame can keep the old picture on
-    /// screen; it goes when ReloadCount changes.
+    /// The result list of the side panel: a ListBox of the view model's ItemsView, its rows drawn
+    /// by the server's ticket template. While a reload runs, FreezeFrame can keep the old picture
+    /// on screen; it goes when ReloadCount changes.
     /// </summary>
     public class ITSMlistBox : UserControl
     {
@@ -24,14 +25,22 @@ namespace RENVADEX.Outlook
         public static readonly DependencyProperty MailTemplateContextMenuProperty =
             DependencyProperty.Register("MailTemplateContextMenu", typeof(ContextMenu), typeof(ITSMlistBox), new PropertyMetadata(null));
 
-        private readonly TreeView tree = new TreeView { ItemTemplateSelector = Xaml.XamlItemTemplateSelector };
+        /// <summary>
+        /// The category of the server's XAML templates that draw a ticket row.
+        /// </summary>
+        internal const string TicketTemplateCategory = "ListItem";
+
+        private readonly ListBox list = new ListBox { ItemTemplateSelector = Xaml.XamlItemTemplateSelector, HorizontalContentAlignment = HorizontalAlignment.Stretch };
         private readonly Image frozenFrame = new Image { Stretch = Stretch.None, HorizontalAlignment = HorizontalAlignment.Left, VerticalAlignment = VerticalAlignment.Top, Visibility = Visibility.Collapsed };
 
         public ITSMlistBox()
         {
-            tree.SetBinding(ItemsControl.ItemsSourceProperty, new Binding(nameof(TalreNiaViewModel.ItemsView)));
+            // The rows are drawn by the template of the server that the items come from.
+            list.SetBinding(ItemsControl.ItemsSourceProperty, new Binding(nameof(TalreNiaViewModel.ItemsView)) { NotifyOnTargetUpdated = true });
+            list.TargetUpdated += (sender, e) => UI.Xaml.SetXamlTemplate(list, TicketTemplate);
+            Loaded += (sender, e) => { if (MailTemplateContextMenu == null) InvalidateMailTemplatesMenu(); };
             var grid = new Grid();
-            grid.Children.Add(tree);
+            grid.Children.Add(list);
             grid.Children.Add(frozenFrame);
             Content = grid;
             ActionButtonLabelVisibility = Settings.Default.DisplayButtonLabel ? Visibility.Visible : Visibility.Collapsed;
@@ -65,11 +74,40 @@ namespace RENVADEX.Outlook
         public double VerticalOffset => GetScrollViewer()?.VerticalOffset ?? 0;
 
         /// <summary>
-        /// Drops the mail template menu, so that it is made again with the current templates.
+        /// The current server's ticket template: the one of its category with the highest Priority.
+        /// </summary>
+        internal static string TicketTemplate => Globals.CurrentServer?.GetXamlTemplates()?
+            .Where(t => t.Categories?.Contains(TicketTemplateCategory) == true).OrderByDescending(t => t.Priority).FirstOrDefault()?.Value;
+
+        /// <summary>
+        /// The ticket template built, as the rows' selector builds and keeps it (a popped-out ticket
+        /// shows the same).
+        /// </summary>
+        internal static DataTemplate TicketDataTemplate
+        {
+            get
+            {
+                var xaml = TicketTemplate;
+                return UI.Xaml.TryGetOrBuildDataTemplate(xaml?.GetHashCode().ToString(), xaml, out DataTemplate template) ? template : null;
+            }
+        }
+
+        /// <summary>
+        /// Makes the mail template menu again from the template folder chosen in the settings: one
+        /// item per template, tagged "EntryID,StoreID", that e-mails the ticket of the row it is
+        /// opened on with that template.
         /// </summary>
         public void InvalidateMailTemplatesMenu()
         {
-            MailTemplateContextMenu = null;
+            var menu = new ContextMenu();
+            foreach (var template in OutlookUtil.GetMailTemplates())
+            {
+                var item = new MenuItem { Header = template.Key, Tag = template.Value };
+                item.CommandParameter = item;
+                item.SetBinding(MenuItem.CommandProperty, new Binding("PlacementTarget.DataContext." + nameof(TalreNiaItemViewModel.Email_MenuItem_Command)) { RelativeSource = new RelativeSource(RelativeSourceMode.FindAncestor, typeof(ContextMenu), 1) });
+                menu.Items.Add(item);
+            }
+            MailTemplateContextMenu = menu.HasItems ? menu : null;
         }
 
         public void ResetActiveItemPosition()
@@ -82,10 +120,10 @@ namespace RENVADEX.Outlook
         /// </summary>
         public void FreezeFrame()
         {
-            if (tree.ActualWidth < 1 || tree.ActualHeight < 1) return;
-            var dpi = VisualTreeHelper.GetDpi(tree);
-            var bitmap = new RenderTargetBitmap((int)(tree.ActualWidth * dpi.DpiScaleX), (int)(tree.ActualHeight * dpi.DpiScaleY), dpi.PixelsPerInchX, dpi.PixelsPerInchY, PixelFormats.Pbgra32);
-            bitmap.Render(tree);
+            if (list.ActualWidth < 1 || list.ActualHeight < 1) return;
+            var dpi = VisualTreeHelper.GetDpi(list);
+            var bitmap = new RenderTargetBitmap((int)(list.ActualWidth * dpi.DpiScaleX), (int)(list.ActualHeight * dpi.DpiScaleY), dpi.PixelsPerInchX, dpi.PixelsPerInchY, PixelFormats.Pbgra32);
+            bitmap.Render(list);
             frozenFrame.Source = bitmap;
             frozenFrame.Visibility = Visibility.Visible;
         }
@@ -98,7 +136,7 @@ namespace RENVADEX.Outlook
 
         private ScrollViewer GetScrollViewer()
         {
-            DependencyObject element = tree;
+            DependencyObject element = list;
             while (element != null && !(element is ScrollViewer))
                 element = VisualTreeHelper.GetChildrenCount(element) > 0 ? VisualTreeHelper.GetChild(element, 0) : null;
             return element as ScrollViewer;

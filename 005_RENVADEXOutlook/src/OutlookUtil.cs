@@ -662,6 +662,36 @@ namespace RENVADEX.Outlook
             return null;
         }
 
+        /// <summary>
+        /// The items of the template folder chosen in the settings, each as its subject and the
+        /// "EntryID,StoreID" tag that GetTemplateFromEntryID reads; none without a folder. The
+        /// folder is released with the items read from it.
+        /// </summary>
+        public static List<KeyValuePair<string, string>> GetMailTemplates()
+        {
+            var templates = new List<KeyValuePair<string, string>>();
+            var settings = Properties.Settings.Default;
+            if (string.IsNullOrWhiteSpace(settings.TemplateFolderEntryID) || string.IsNullOrWhiteSpace(settings.TemplateFolderStoreID))
+                return templates;
+            try
+            {
+                using (var folder = Globals.ThisAddIn.Session.GetFolderFromID(settings.TemplateFolderEntryID, settings.TemplateFolderStoreID))
+                    foreach (object item in folder.Items)
+                    {
+                        if (item is MailItem mail)
+                            templates.Add(new KeyValuePair<string, string>(mail.Subject, mail.EntryID + "," + folder.StoreID));
+                        else if (item is DocumentItem document)
+                            templates.Add(new KeyValuePair<string, string>(document.Subject, document.EntryID + "," + folder.StoreID));
+                    }
+            }
+            catch (Exception ex)
+            {
+                Logger.Write(LogLevel.Error, ex);
+            }
+
+            return templates;
+        }
+
         public static bool IsFileLocked(string Path)
         {
             FileStream stream = null;

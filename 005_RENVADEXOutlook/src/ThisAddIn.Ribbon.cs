@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Reflection;
+using System.Text;
 using NetOffice.OfficeApi;
 using NetOffice.OfficeApi.Native;
 using NetOffice.OutlookApi;
@@ -10,6 +11,7 @@ using NetOffice.WordApi;
 using RENVADEX.Core.SOAP;
 using RENVADEX.Office.Utilities;
 using RENVADEX.Outlook.ViewModel;
+using RENVADEX.Shared.Extensions;
 
 namespace RENVADEX.Outlook
 {
@@ -32,6 +34,11 @@ namespace RENVADEX.Outlook
         };
 
         private const string RecentSearchTemplate = "<button id=\"{0}\" label=\"{1}\" tag=\"{2}\" screentip=\"{3}\" onAction=\"RecentSearch_OnAction\" />";
+
+        /// <summary>
+        /// A mail of the template folder: {0} id, {1} subject, {2} its "EntryID,StoreID".
+        /// </summary>
+        private const string ReplyWithTemplateTemplate = "<button id=\"{0}\" label=\"{1}\" tag=\"{2}\" onAction=\"ReplyWithTemplate_OnAction\" />";
 
         public string GetCustomUI(string RibbonID)
         {
@@ -84,21 +91,45 @@ namespace RENVADEX.Outlook
             }
         }
 
-        /// <summary>
-        /// Answers all with the tags of the mail's record and sender filled in.
-        /// </summary>
         public void RENVADEXMagicReply_OnAction(IRibbonControl control)
+        {
+            ReplyToAll(control, null);
+        }
+
+        /// <summary>
+        /// Answers all to the selected mail, from the template of the tag when there is one, with
+        /// the tags of the mail's record and sender filled in.
+        /// </summary>
+        private static void ReplyToAll(IRibbonControl control, string templateTag)
         {
             using (var comTracker = new DisposableTracker())
             {
                 var oMail = Util.GetOlItem(comTracker, control) as MailItem;
-                var reply = OutlookUtil.GetReplyToAll(comTracker, oMail);
+                var template = templateTag == null ? null : OutlookUtil.GetTemplateFromEntryID(comTracker, templateTag);
+                var reply = OutlookUtil.GetReplyToAll(comTracker, oMail, template);
                 if (reply == null) return;
                 var sender = oMail.Sender?.GetExchangeUser();
                 comTracker.Add(sender);
                 Util.TagLookup(comTracker, (ITalreNiaItem)null, reply, sender);
                 reply.Display();
             }
+        }
+
+        /// <summary>
+        /// One button per mail of the template folder chosen in the settings.
+        /// </summary>
+        public string ReplyWithTemplateMenu_GetContent(IRibbonControl control)
+        {
+            var content = new StringBuilder("<menu xmlns=\"http://schemas.microsoft.com/office/2006/01/customui\">");
+            var templates = OutlookUtil.GetMailTemplates();
+            for (var i = 0; i < templates.Count; i++)
+                content.AppendFormat(ReplyWithTemplateTemplate, "ReplyWithTemplate" + i, templates[i].Key.XmlEncode(), templates[i].Value.XmlEncode());
+            return content.Append("</menu>").ToString();
+        }
+
+        public void ReplyWithTemplate_OnAction(IRibbonControl control)
+        {
+            ReplyToAll(control, control.Tag);
         }
 
         public bool SRCH_Tab_GetVisible(IRibbonControl control)

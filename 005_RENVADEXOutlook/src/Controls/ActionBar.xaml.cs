@@ -199,13 +199,15 @@ namespace RENVADEX.Outlook.Controls
             try
             {
                 this.QuickAccessSupportGroups.Clear();
+                // The groups to transfer to are the user's support groups, as the pane keeps them.
+                SupportGroupsSource = new ObservableRangeCollection<object>(Globals.MainViewModel.UserGroups ?? Enumerable.Empty<object>());
                 // Clearing happens first, so an empty or missing source leaves the quick access
                 // list empty.
                 if ((SupportGroupsSource == null) || (!SupportGroupsSource.Any()))
                     return;
                 int count = 0;
                 // The history of transferred groups is read in occurrence order and capped by the
-                // MenuHistory setting.
+                // MenuHistory setting: the groups transferred to most come first, then the others.
                 var result = WorkGroupHits.getByOccurrence();
                 foreach (string SG in result)
                 {
@@ -213,7 +215,13 @@ namespace RENVADEX.Outlook.Controls
                     {
                         break;
                     }
+                    var group = SupportGroupsSource.FirstOrDefault(g => SG == ((dynamic)g).Support_Group_ID);
+                    if (group == null) continue;
+                    this.QuickAccessSupportGroups.Add(group);
+                    count++;
                 }
+                foreach (var group in SupportGroupsSource.Except(this.QuickAccessSupportGroups).ToList())
+                    this.QuickAccessSupportGroups.Add(group);
             }
             catch (Exception ex)
             {

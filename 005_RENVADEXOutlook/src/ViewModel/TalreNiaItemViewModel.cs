@@ -2264,6 +2264,7 @@ namespace RENVADEX.Outlook.ViewModel
                 StandaloneView rv = new StandaloneView()
                 {
                     DataContext = vm,
+                    ContentTemplate = ITSMlistBox.TicketDataTemplate,
                 };
 
                 PinnableWindow w = new PinnableWindow()
