@@ -64,10 +64,12 @@ namespace RENVADEX.Tests
             Assert.Contains("RENVADEXMagicReply", _host.RibbonUI.InvalidatedControls);
 
             // The button asks Util whether a sent or received mail is selected; under Mono, Util
-            // (which keeps a WPF resource dictionary) stops at PresentationFramework.
+            // (which keeps a WPF resource dictionary) stops at PresentationFramework. Once another
+            // test has met that in this process, the callback's tracker speaks last: its Dispose
+            // queues on a dispatcher overload that Mono lacks.
             _host.Click("SubmitRecordButton");
             if (!_host.HasWpf)
-                Assert.Contains("MailItem_GetEnabled: System.TypeLoadException", _output.ToString());
+                Assert.Matches("MailItem_GetEnabled: System\\.(TypeLoadException|NotImplementedException)", _output.ToString());
         }
 
         [Fact]
