@@ -200,6 +200,8 @@ namespace RENVADEX.Outlook
                         SetValue(UserGroupsProperty, value);
                     });
                 }
+                // The ticket view models take the user's groups from the main view model.
+                Globals.MainViewModel.UserGroups = value;
             }
         }
 

@@ -862,6 +862,23 @@ namespace RENVADEX.Core.SOAP.Remedy.CTM {
             }
         }
         
+        private bool isCheckedField = true;
+        
+        /// <summary>
+        /// Checked in the console's group filter (every group at first, as a reset of the filters
+        /// leaves them); not part of the web service's data.
+        /// </summary>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool IsChecked {
+            get {
+                return this.isCheckedField;
+            }
+            set {
+                this.isCheckedField = value;
+                this.RaisePropertyChanged("IsChecked");
+            }
+        }
+        
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
