@@ -328,10 +328,11 @@ namespace RENVADEX.Outlook
                         // The first call after startup waits two seconds. StartUpCall is then
                         // cleared, so this happens once per instance.
                         if (StartUpCall) { await Task.Delay(2000); StartUpCall = false; }
-                        // If the server GUID has not changed, nothing is done. This makes repeated
-                        // property-change notifications cheap.
-                        if (currentServerGUID == Globals.CurrentServer?.GUID) return;
-                        currentServerGUID = (Globals.CurrentServer?.GUID);
+                        // If the GUID of the initialized server has not changed, nothing is done.
+                        // This makes repeated property-change notifications cheap, and the views
+                        // are built once the add-in has initialized the server.
+                        if (currentServerGUID == Globals.GetCurrentServer()?.GUID) return;
+                        currentServerGUID = (Globals.GetCurrentServer()?.GUID);
 
                         UserGroups?.Clear();
                         UserGroups = null;
@@ -340,7 +341,7 @@ namespace RENVADEX.Outlook
                         bool isValidServer = true;
                         try
                         {
-                            if (Globals.CurrentServer != null && VM != null)
+                            if (Globals.GetCurrentServer() != null && VM != null)
                             {
                                 isValidServer &= await VM.OnServerChanged(Globals.CurrentServer).ConfigureAwait(false);
                                 isValidServer &= await LoadViews(Globals.CurrentServer).ConfigureAwait(false);

@@ -55,6 +55,36 @@ namespace RENVADEX.Outlook
             servers.ToList().ForEach(s => s.CacheDirectory = RENVADEX.Shared.Globals.GlobalConfigFolder);
             if (!string.IsNullOrWhiteSpace(Settings.Default.RENVADEXServerInstance_GUID))
                 Globals.CurrentServer = servers[Settings.Default.RENVADEXServerInstance_GUID];
+            InitCurrentServerAsync();
+        }
+
+        /// <summary>
+        /// The current server signs in and fetches its lists before the add-in calls it initialized;
+        /// then the calendar's appointments follow the schedules of their tickets.
+        /// </summary>
+        internal async void InitCurrentServerAsync()
+        {
+            var server = Globals.CurrentServer;
+            if (server == null) return;
+            try
+            {
+                // A prompt for the sign-in is owned by the active explorer.
+                var credentialProxy = RENVADEX.Office.Credentials.GetCredentialProxy(() => Helpers.GetOwnerHandle(Application.ActiveExplorer()), server, server.Name);
+                await server.ServiceProvider.InitCheckAsync(server, credentialProxy);
+                await System.Threading.Tasks.Task.Run(() => server.ServiceProvider.PreFetch(server, credentialProxy));
+                Dispatcher.BeginInvoke(System.Windows.Threading.DispatcherPriority.Normal, new Action(() =>
+                {
+                    if (Globals.CurrentServer != server) return;
+                    Globals.CurrentServerInitialized = true;
+                    var calendarSync = new Services.CalendarSync();
+                    System.Threading.Tasks.Task.Run(calendarSync.SyncCalendar).ContinueWith(t => Logger.Error(t.Exception), System.Threading.Tasks.TaskContinuationOptions.OnlyOnFaulted);
+                }));
+            }
+            catch (Exception e)
+            {
+                Logger.Error(e);
+                GalaSoft.MvvmLight.Messaging.Messenger.Default.Send(new RENVADEX.Error.ErrorMessage(this, null, e));
+            }
         }
 
         /// <summary>

@@ -1015,6 +1015,7 @@ namespace RENVADEX.Outlook
                     // pressed.
                     Globals.CurrentServer = renvadexServer;
                     renvadexServer.LoginID = tb_LoginID.Text;
+                    Globals.ThisAddIn.InitCurrentServerAsync();
                 }
                 else Properties.Settings.Default.RENVADEXServerInstance_GUID = null;
 

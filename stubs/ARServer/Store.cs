@@ -59,6 +59,12 @@ namespace ARServerStub
         /// </summary>
         public List<Form> Sources { get; } = new List<Form>();
 
+        /// <summary>
+        /// Values a union form gives every entry of one of its forms (the ticket type, which the
+        /// AR server's union form sets for each form it joins), by form name.
+        /// </summary>
+        public Dictionary<string, Record> SourceValues { get; } = new Dictionary<string, Record>(StringComparer.OrdinalIgnoreCase);
+
         public List<Record> Records => Sources.Count == 0 ? entries : Sources.SelectMany(source => source.Records.Select(record =>
         {
             var entry = new Record();
@@ -68,6 +74,13 @@ namespace ARServerStub
             }
             entry.Set("id", record.Get(Key(source.IdField)));
             entry.Set("formname", source.Name);
+            if (SourceValues.TryGetValue(source.Name, out var values))
+            {
+                foreach (var value in values.Values)
+                {
+                    entry.Set(value.Key, value.Value);
+                }
+            }
             return entry;
         })).ToList();
 
@@ -269,6 +282,15 @@ namespace ARServerStub
             foreach (var element in root.Elements("Form"))
             {
                 store.Forms[(string)element.Attribute("name")].Sources.AddRange(((string)element.Attribute("union") ?? "").Split(new[] { ';' }, StringSplitOptions.RemoveEmptyEntries).Select(name => store.Forms[name]));
+                foreach (var source in element.Elements("Source"))
+                {
+                    var values = new Record();
+                    foreach (var attribute in source.Attributes().Where(a => a.Name.LocalName != "form"))
+                    {
+                        values.Set(Form.Key(attribute.Name.LocalName), attribute.Value);
+                    }
+                    store.Forms[(string)element.Attribute("name")].SourceValues[(string)source.Attribute("form")] = values;
+                }
                 foreach (var child in element.Elements("Child"))
                 {
                     var link = ((string)child.Attribute("link")).Split('=');

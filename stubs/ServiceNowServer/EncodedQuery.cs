@@ -22,7 +22,7 @@ namespace ServiceNowStub
     /// and puts "NOT " before a clause or group. In "=" and "!=" a value holding '*' is a pattern in
     /// which '*' and '%' match any text. Text compares without regard to case; a reference or choice
     /// matches on its value or its display value; "<", ">", "<=", ">=" compare dates, then numbers,
-    /// then text.
+    /// then text. A condition on a field the table lacks adds no condition.
     /// </summary>
     public class EncodedQuery
     {
@@ -282,7 +282,11 @@ namespace ServiceNowStub
             }
             if (store.Resolve(table, field) == null)
             {
-                throw Bad($"Invalid field '{field}' for table '{table.Name}'");
+                // As ServiceNow does by default (glide.invalid_query.returns_no_rows false), a
+                // condition on a field the table lacks is left out of the query.
+                pos = end;
+                ReadValue();
+                return null;
             }
             pos = end;
             var value = op == "ISEMPTY" || op == "ISNOTEMPTY" ? "" : ReadValue();
