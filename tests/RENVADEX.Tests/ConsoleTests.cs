@@ -157,6 +157,13 @@ namespace RENVADEX.Tests
             await _server.GetSearchFieldsAsync(Proxy, null);
             Assert.Equal(new[] { "Request", "Incident", "Infrastructure Change", "Problem Investigation", "Known Error", "Work Order", "Task" }, items.Single(i => i.MenuName == "TicketType").Values.Select(v => v.Label));
             Assert.Equal("Priority", items.Single(i => i.MenuName == "Priority").MenuLabel);
+
+            // Its toggles write these aliases into the search.
+            var qual = await _server.Build(Proxy, new ViewItem { SearchQual = "CreatedDate:ThisYear LastModifiedDate:ThisYear TargetResolutionDate:ThisYear Impact:\"4-Minor/Localized\"" });
+            Assert.Contains("'Submit_Date'>=", qual);
+            Assert.Contains("'Last_Modified_Date'>=", qual);
+            Assert.Contains("'Estimated_Resolution_Date'>=", qual);
+            Assert.Contains("'Impact'=\"4-Minor/Localized\"", qual);
         }
     }
 }
