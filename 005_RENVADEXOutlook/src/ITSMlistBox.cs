@@ -38,6 +38,8 @@ namespace RENVADEX.Outlook
             // The rows are drawn by the template of the server that the items come from.
             list.SetBinding(ItemsControl.ItemsSourceProperty, new Binding(nameof(TalreNiaViewModel.ItemsView)) { NotifyOnTargetUpdated = true });
             list.TargetUpdated += (sender, e) => UI.Xaml.SetXamlTemplate(list, TicketTemplate);
+            // A selected row is the pane's active ticket, which loads its work infos.
+            list.SelectionChanged += (sender, e) => (list.SelectedItem as IActivable)?.Activate();
             Loaded += (sender, e) => { if (MailTemplateContextMenu == null) InvalidateMailTemplatesMenu(); };
             var grid = new Grid();
             grid.Children.Add(list);

@@ -157,6 +157,9 @@ namespace RENVADEX.Tests
             await _server.GetSearchFieldsAsync(Proxy, null);
             Assert.Equal(new[] { "Request", "Incident", "Infrastructure Change", "Problem Investigation", "Known Error", "Work Order", "Task" }, items.Single(i => i.MenuName == "TicketType").Values.Select(v => v.Label));
             Assert.Equal("Priority", items.Single(i => i.MenuName == "Priority").MenuLabel);
+            // Every menu of the tab (SRCH_Menu_GetContent names it by its control id) has items.
+            var menus = System.Xml.Linq.XDocument.Parse(Globals.ThisAddIn.GetCustomUI("Microsoft.Outlook.Explorer")).Descendants().Where(e => e.Name.LocalName == "dynamicMenu" && e.Attribute("getContent")?.Value == "SRCH_Menu_GetContent");
+            Assert.All(menus.Select(m => m.Attribute("id").Value.Substring("SRCH_".Length)), name => Assert.Contains(items, i => i.MenuName == name && i.Values?.Any() == true));
 
             // Its toggles write these aliases into the search.
             var qual = await _server.Build(Proxy, new ViewItem { SearchQual = "CreatedDate:ThisYear LastModifiedDate:ThisYear TargetResolutionDate:ThisYear Impact:\"4-Minor/Localized\"" });
