@@ -101,6 +101,14 @@ namespace RENVADEX.Outlook
         /// </summary>
         public void InvalidateMailTemplatesMenu()
         {
+            MailTemplateContextMenu = MailTemplatesMenu();
+        }
+
+        /// <summary>
+        /// The mail template menu, null when the template folder holds none.
+        /// </summary>
+        internal static ContextMenu MailTemplatesMenu()
+        {
             var menu = new ContextMenu();
             foreach (var template in OutlookUtil.GetMailTemplates())
             {
@@ -109,7 +117,7 @@ namespace RENVADEX.Outlook
                 item.SetBinding(MenuItem.CommandProperty, new Binding("PlacementTarget.DataContext." + nameof(TalreNiaItemViewModel.Email_MenuItem_Command)) { RelativeSource = new RelativeSource(RelativeSourceMode.FindAncestor, typeof(ContextMenu), 1) });
                 menu.Items.Add(item);
             }
-            MailTemplateContextMenu = menu.HasItems ? menu : null;
+            return menu.HasItems ? menu : null;
         }
 
         public void ResetActiveItemPosition()

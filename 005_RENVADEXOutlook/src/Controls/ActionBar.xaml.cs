@@ -148,6 +148,8 @@ namespace RENVADEX.Outlook.Controls
                     return;
                 Logger.OnError(LogLevel.Error, ex);
             }
+            // Outside the list (a popped-out ticket) the bar makes its own mail template menu.
+            Loaded += (sender, e) => { if (MailTemplateContextMenu == null) SetCurrentValue(MailTemplateContextMenuProperty, ITSMlistBox.MailTemplatesMenu()); };
         }
 
         private void Transfert_Click(object sender, RoutedEventArgs e)
