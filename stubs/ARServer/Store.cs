@@ -54,19 +54,14 @@ namespace ARServerStub
         readonly List<Record> entries = new List<Record>();
 
         /// <summary>
-        /// The ticket type a union form shows for this form's entries (its TicketType field).
-        /// </summary>
-        public string TicketType { get; set; }
-
-        /// <summary>
         /// The forms a union form (as MSO:Union_OverviewConsole) shows the entries of, each with
-        /// its ID under ID, its form under FORMNAME and its ticket type under TicketType.
+        /// its ID under ID and its form under FORMNAME.
         /// </summary>
         public List<Form> Sources { get; } = new List<Form>();
 
         /// <summary>
-        /// Further values a union form gives every entry of one of its forms (the ticket type code
-        /// that the console's views filter on), by form name.
+        /// Further values a union form gives every entry of one of its forms (the ticket type and
+        /// the ticket type code that the console's views filter on), by form name.
         /// </summary>
         public Dictionary<string, Record> SourceValues { get; } = new Dictionary<string, Record>(StringComparer.OrdinalIgnoreCase);
 
@@ -79,7 +74,6 @@ namespace ARServerStub
             }
             entry.Set("id", record.Get(Key(source.IdField)));
             entry.Set("formname", source.Name);
-            entry.Set("tickettype", source.TicketType);
             if (SourceValues.TryGetValue(source.Name, out var values))
             {
                 foreach (var value in values.Values)
@@ -250,8 +244,7 @@ namespace ARServerStub
                     ModifyStamp = List(element, "modifyStamp"),
                     Submitter = List(element, "submitter"),
                     ModifiedBy = List(element, "modifiedBy"),
-                    InstanceIds = List(element, "instanceId"),
-                    TicketType = (string)element.Attribute("ticketType")
+                    InstanceIds = List(element, "instanceId")
                 };
                 foreach (var field in element.Elements("Field"))
                 {
