@@ -52,6 +52,26 @@ namespace RENVADEX.Tests
         }
 
         [Fact]
+        public void ADelayedCollectionAnnouncesEachCopyOfAnItemAddedTwiceWhilePending()
+        {
+            var items = new ObservableDelayedCollection<string>(new[] { "a" }, 100);
+            var events = new List<string>();
+            var done = new ManualResetEventSlim();
+            items.CollectionChanged += (s, e) =>
+            {
+                lock (events) events.Add(e.Action + " " + e.NewStartingIndex + " " + e.NewItems[0]);
+                if (events.Count == 2) done.Set();
+            };
+
+            items.Add("x");
+            items.Add("x");
+            done.Wait(2000);
+            Thread.Sleep(200);
+
+            lock (events) Assert.Equal("Add 1 x, Add 2 x", string.Join(", ", events));
+        }
+
+        [Fact]
         public void ADelayedActionRunsOnlyTheLastRequestAndNotAfterCancel()
         {
             var token = new DelayedActionToken();

@@ -93,7 +93,9 @@ namespace UI.Collections
                     {
                         OnPropertyChanged(new PropertyChangedEventArgs("Count"));
                         OnPropertyChanged(new PropertyChangedEventArgs("Item[]"));
-                        OnCollectionChanged(new NotifyCollectionChangedEventArgs(NotifyCollectionChangedAction.Add, item, Items.IndexOf(item)));
+                        for (int i = 0; i < Items.Count; i++)
+                            if (System.Collections.Generic.EqualityComparer<T>.Default.Equals(Items[i], item))
+                                OnCollectionChanged(new NotifyCollectionChangedEventArgs(NotifyCollectionChangedAction.Add, item, i));
 
                         DelayedActionToken tt;
                         _pendingCallbacks.TryRemove(item, out tt);
