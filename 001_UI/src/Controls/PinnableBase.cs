@@ -97,6 +97,7 @@ namespace UI.Controls
 			Loaded += OnLoaded;
 			MouseDoubleClick += OnMouseDoubleClick;
 			Closed += OnClosed;
+			LayoutUpdated += OnLayoutUpdated;
 		}
 
 		private void OnLayoutUpdated(object sender, EventArgs e)
