@@ -378,8 +378,14 @@ namespace UI.Controls
             DebugHelpers.Assert(!double.IsNaN(offset), "CloseButtonVerticalOffset is not a number");
             PinnablePopup popup = DebugHelpers.AssertCastNotNull<PinnablePopup>(obj);
             Thickness margin = new Thickness(0d, offset, 0d, 0d);
-            popup._closeButton.Margin = margin;
-            popup._pinButton.Margin = margin;
+            if (popup._closeButton != null)
+            {
+                popup._closeButton.Margin = margin;
+            }
+            if (popup._pinButton != null)
+            {
+                popup._pinButton.Margin = margin;
+            }
             popup.OnCloseButtonVerticalOffsetPropertyChanged((double)e.OldValue, (double)e.NewValue);
         }
 
@@ -703,16 +709,19 @@ namespace UI.Controls
                 if (clone != null && dataContext != null && clone is FrameworkElement)
                 {
                     ((FrameworkElement)clone).DataContext = dataContext;
-                    if (sourceElement != null)
-                    {
-                        sourceElement.DataContext = dataContext;
-                    }
                 }
                 return clone;
             }
             catch (Exception ex)
             {
                 Logger.OnError(LogLevel.Error, ex);
+            }
+            finally
+            {
+                if (sourceElement != null && dataContext != null)
+                {
+                    sourceElement.DataContext = dataContext;
+                }
             }
             return null;
         }
@@ -958,7 +967,10 @@ namespace UI.Controls
         /// </summary>
         private void OnCloseButtonVerticalOffsetPropertyChanged(double oldValue, double newValue)
         {
-            DebugHelpers.Assert(_containerWindow != null, "_containerWindow must not be null");
+            if (_containerWindow == null)
+            {
+                return;
+            }
             double top = _containerWindow.Top + oldValue - newValue;
             Point position = new Point(_containerWindow.Left, top);
             SetPosition(position);
