@@ -559,13 +559,34 @@ namespace UI.Controls
       // current text is returned.
       if (textRange.Text.Length >= index + length)
       {
-        var start = textRange.Start.GetPositionAtOffset(index, LogicalDirection.Forward);
-        var end = textRange.Start.GetPositionAtOffset(index + length, LogicalDirection.Backward);
+        var start = GetPositionAtCharOffset(textRange.Start, index, LogicalDirection.Forward);
+        var end = GetPositionAtCharOffset(textRange.Start, index + length, LogicalDirection.Backward);
 
         Selection.Select(start, end);
       }
 
       return Selection.Text;
+    }
+
+    private TextPointer GetPositionAtCharOffset(TextPointer start, int offset, LogicalDirection direction)
+    {
+      TextPointer navigator = start;
+      int remaining = offset;
+      while (navigator != null && navigator.CompareTo(Document.ContentEnd) < 0)
+      {
+        if (navigator.GetPointerContext(LogicalDirection.Forward) == TextPointerContext.Text)
+        {
+          int runLength = navigator.GetTextRunLength(LogicalDirection.Forward);
+          if (remaining < runLength || (remaining == runLength && direction == LogicalDirection.Backward))
+          {
+            return navigator.GetPositionAtOffset(remaining, direction);
+          }
+          remaining -= runLength;
+        }
+        navigator = navigator.GetNextContextPosition(LogicalDirection.Forward);
+      }
+
+      return Document.ContentEnd;
     }
 
     protected override void OnTextChanged(TextChangedEventArgs e)
