@@ -127,9 +127,9 @@ namespace UI.Dpi
                     var f = appropriats.First();
                     return f.Value;
                 }
-                // Keys are sorted as strings, not numerically, so "save_8x8" sorts before
-                // "save_32x32".
-                var sorted = appropriats.OrderByDescending(e => e.Key);
+                // Keys are sorted by their numeric width, largest first, so "save_32x32" sorts
+                // before "save_8x8".
+                var sorted = appropriats.OrderByDescending(e => ResourceWidth(e.Key));
                 var first = sorted.First();
                 Bitmap result = first.Value;
                 int wi, he;
@@ -160,6 +160,12 @@ namespace UI.Dpi
             }
 
             return null;
+        }
+        private static int ResourceWidth(string key)
+        {
+            var i = key.IndexOf('_') + 1;
+            var x = key.IndexOf('x', i);
+            return x > i && int.TryParse(key.Substring(i, x - i), out int w) ? w : 0;
         }
         public static void SetResourceImage(this System.Windows.FrameworkElement element, string name, string fileName)
         {
