@@ -16,7 +16,9 @@ namespace UI
 		{
 			if (value == null) return string.Empty;
 
-			System.Xml.Serialization.XmlEnumAttribute[] attributes = (System.Xml.Serialization.XmlEnumAttribute[])value.GetType().GetField(value.ToString()).GetCustomAttributes(typeof(System.Xml.Serialization.XmlEnumAttribute), false);
+			FieldInfo field = value.GetType().GetField(value.ToString());
+			if (field == null) return value.ToString();
+			System.Xml.Serialization.XmlEnumAttribute[] attributes = (System.Xml.Serialization.XmlEnumAttribute[])field.GetCustomAttributes(typeof(System.Xml.Serialization.XmlEnumAttribute), false);
 
 			return attributes.Length > 0 ? attributes[0].Name : value.ToString();
 		}
