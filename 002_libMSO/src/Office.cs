@@ -135,7 +135,7 @@ namespace libMSO
                 // source picture is changed.
                 RGBQUAD* pRGBQUAD = (RGBQUAD*)dibSection.dsBm.bmBits;
 
-                for (int i = 0; i < dibSection.dsBmih.biWidth; i++)
+                for (int i = 0; dibSection.dsBmih.biBitCount == 32 && i < dibSection.dsBmih.biWidth; i++)
                 {
                     for (int j = 0; j < dibSection.dsBmih.biHeight; j++)
                     {
@@ -204,11 +204,11 @@ namespace libMSO
 
             unsafe
             {
-                // DIB rows are usually stored bottom-up when biHeight is positive, and j is used
-                // directly as the target row.
+                // DIB rows are usually stored bottom-up when biHeight is positive, so source row j
+                // goes to target row biHeight - 1 - j.
                 RGBQUAD* pRGBQUAD = (RGBQUAD*)dibSection.dsBm.bmBits;
 
-                for (int i = 0; i < dibSection.dsBmih.biWidth; i++)
+                for (int i = 0; dibSection.dsBmih.biBitCount == 32 && i < dibSection.dsBmih.biWidth; i++)
                 {
                     for (int j = 0; j < dibSection.dsBmih.biHeight; j++)
                     {
@@ -218,7 +218,7 @@ namespace libMSO
 
                         // The reserved byte is taken as alpha, so a pixel with alpha 128 and red
                         // 255 becomes ARGB(128,255,0,0).
-                        bm.SetPixel(i, j, Color.FromArgb(pRGBQUAD[idx].rgbReserved,
+                        bm.SetPixel(i, dibSection.dsBmih.biHeight - 1 - j, Color.FromArgb(pRGBQUAD[idx].rgbReserved,
                                                         pRGBQUAD[idx].rgbRed,
                                                         pRGBQUAD[idx].rgbGreen,
                                                         pRGBQUAD[idx].rgbBlue));
