@@ -86,6 +86,16 @@ namespace RENVADEX.Tests
         }
 
         [Fact]
+        public void AScopeDownScriptThatDoesNotCompileFailsInsteadOfLiftingTheScope()
+        {
+            var type = typeof(ARQualBuilder).Assembly.GetType("RENVADEX.Core.DORVIMEX.AR.QualBuilderService");
+            var service = Activator.CreateInstance(type, new ARQualBuilder());
+            var provider = new RenvadexProvider { ProviderName = "Company scope", Qualification = "PARSE(return \"'Company' = \" + ;)" };
+            var scopeDown = (Task<string>)type.GetMethod("GetScopeDown").Invoke(service, new object[] { Server(), null, provider });
+            Assert.Contains("[Script Error]", Assert.ThrowsAny<Exception>(() => scopeDown.GetAwaiter().GetResult()).Message);
+        }
+
+        [Fact]
         public void AQuickSearchBecomesAServiceNowQuery()
         {
             var server = new RENVADEXServer { ServerType = ServerTypes.ServiceNow, URL = "sn.example.com" };

@@ -448,11 +448,12 @@ namespace RENVADEX.Core.DORVIMEX.AR
                     return await provider.QualRunner(CoreScriptingContextFactory.GetContext(CancellationToken.None, server, new CoreScriptingAPI(server, credentialProxy), null, null, null, null, null)).ConfigureAwait(false);
                 }
             }
-            catch (OperationCanceledException) { }
+            catch (OperationCanceledException) { throw; }
             catch (Exception ex)
             {
                 var exception = new PrivateInnerException($"[Execution Error] Provider Qual '{(provider?.ProviderName)}' failed with: {ex.Message}", ex);
                 Logger.Write(LogLevel.Error, exception);
+                throw;
             }
 
             return null;
@@ -507,8 +508,8 @@ namespace RENVADEX.Core.DORVIMEX.AR
                         var inner = new PrivateInnerException($"[Script Error] Unable to complile client script '{provider.ProviderName}'", ex);
                         Logger.WriteExtended(LogLevel.Warn, scriptBody, inner);
 
-                        //Removed the script from the provider so further attempts are not carried out.
-                        provider.Qualification = null;
+                        //Give the provider a runner that fails so further compile attempts are not carried out.
+                        provider.QualRunner = (globals, token) => System.Threading.Tasks.Task.FromException<string>(inner);
                     }
                     finally
                     {
