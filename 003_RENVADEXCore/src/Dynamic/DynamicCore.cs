@@ -26,12 +26,11 @@ namespace RENVADEX.Core.Dynamic
 			// Set the property by name for Newtonsoft JObject
 			if (obj is Newtonsoft.Json.Linq.JObject json)
 			{
-				// Either branch stores a JProperty as the value under this key rather than the
-				// bare value.
+				// Either branch stores the value as a token under this key.
 				if (json.ContainsKey(memberName))
-					json[memberName] = new Newtonsoft.Json.Linq.JProperty(memberName, value);
+					json[memberName] = value == null ? JValue.CreateNull() : JToken.FromObject(value);
 				else
-					json.Add(memberName, new Newtonsoft.Json.Linq.JProperty(memberName, value));
+					json.Add(memberName, value == null ? JValue.CreateNull() : JToken.FromObject(value));
 				return;
 			}
 
@@ -137,9 +136,8 @@ namespace RENVADEX.Core.Dynamic
 			Type type = obj.GetType();
 			var key = type.AssemblyQualifiedName + "__" + memberName;
 
-			// The throw flag is captured by whichever call first creates the cached getter; later
-			// calls with a different flag get the same behaviour.
-			var getter = getters.GetOrAdd(key, k =>
+			// The throw flag is part of the cache key, so each flag value gets its own cached getter.
+			var getter = getters.GetOrAdd(key + "__" + throwMissingMemberException, k =>
 			{
 				try
 				{
@@ -172,7 +170,7 @@ namespace RENVADEX.Core.Dynamic
 		}
 
 		/// <summary>
-		/// Strings and objects convert directly; other tokens whose text parses as a date become
+		/// Strings and objects convert directly; other non-numeric tokens whose text parses as a date become
 		/// UTC DateTime, and anything else or any failure returns the token itself.
 		/// </summary>
 		static object Output(JToken jt)
@@ -183,7 +181,7 @@ namespace RENVADEX.Core.Dynamic
 					return jt.ToObject<string>();
 				else if (jt.Type == JTokenType.Object)
 					return jt.ToObject<System.Dynamic.ExpandoObject>();
-				else if(DateTimeOffset.TryParse(jt.ToString(), out var result)) 
+				else if(jt.Type != JTokenType.Integer && jt.Type != JTokenType.Float && DateTimeOffset.TryParse(jt.ToString(), out var result)) 
 					return result.UtcDateTime;
 			}
 			catch { }
