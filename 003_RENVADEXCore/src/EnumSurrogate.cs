@@ -50,6 +50,7 @@ namespace RENVADEX.Core
                 if (enumType == null)
                 {
                     Logger.Write(LogLevel.Warning, "Unable to Deserialize Object: unknown Type in assemblies '{0}'", surrogate.EnumType);
+                    return null;
                 }
                 // Parses the numeric text, so Value 2 yields the member with value 2, or a plain
                 // value 2 if no member has it.

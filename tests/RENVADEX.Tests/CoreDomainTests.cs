@@ -128,6 +128,23 @@ namespace RENVADEX.Tests
         }
 
         [Fact]
+        public void ASavedViewWhoseEnumTypeIsGoneStillLoads()
+        {
+            var path = Path.Combine(Path.GetTempPath(), "renvadex-tests-" + Guid.NewGuid().ToString("N"));
+            File.WriteAllText(path, "{\"Label\":\"Mine\",\"Submitters\":[{\"__type\":\"Enum:#RENVADEX.Core\",\"EnumType\":\"RENVADEX.Core.Gone,RENVADEX.Core\",\"Value\":1},\"bob\"]}");
+            try
+            {
+                var view = RENVADEX.Outlook.ViewItem.Load(path);
+                Assert.Equal("Mine", view.Label);
+                Assert.Equal(new object[] { null, "bob" }, view.Submitters);
+            }
+            finally
+            {
+                File.Delete(path);
+            }
+        }
+
+        [Fact]
         public void ASimpleTagTakesTheValueOfItsVariable()
         {
             var context = new TagContext();
