@@ -10,8 +10,8 @@ namespace RENVADEX.Core {
     #region InnerCache
     /// <summary>
     /// Keyed store with on-demand loading. The sync members share a ReaderWriterLockSlim.
-    /// GetValuesAsync uses an AsyncLock instead, because ReaderWriterLockSlim is thread-affine and
-    /// cannot be held across an await.
+    /// GetValuesAsync also uses an AsyncLock and takes the ReaderWriterLockSlim only between awaits,
+    /// because ReaderWriterLockSlim is thread-affine and cannot be held across an await.
     /// </summary>
     [DataContract]
     public class InnerCache<T, TDerived> where TDerived : CacheBase<TDerived> {
@@ -152,13 +152,27 @@ namespace RENVADEX.Core {
 
         public async Task<T> GetValuesAsync(string key, Func<Task<T>> GetValuesProxy) {
             using (await _asyncLock.LockAsync()) {
-                if (!_innerCache.ContainsKey(key)) {
-                    _innerCache.Add(key, await GetValuesProxy().ConfigureAwait(false));
-                    if (!IsVolatile) {
-                        this.Parent.Invalidate();
+                _cacheLock.EnterReadLock();
+                try {
+                    if (_innerCache.ContainsKey(key)) {
+                        return _innerCache[key];
                     }
+                } finally {
+                    _cacheLock.ExitReadLock();
                 }
-                return _innerCache[key];
+                var loaded = await GetValuesProxy().ConfigureAwait(false);
+                _cacheLock.EnterWriteLock();
+                try {
+                    if (!_innerCache.ContainsKey(key)) {
+                        _innerCache.Add(key, loaded);
+                        if (!IsVolatile) {
+                            this.Parent.Invalidate();
+                        }
+                    }
+                    return _innerCache[key];
+                } finally {
+                    _cacheLock.ExitWriteLock();
+                }
             }
         }
 
