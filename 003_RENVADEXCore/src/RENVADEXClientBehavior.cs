@@ -49,6 +49,7 @@ namespace RENVADEX.Core
                 if (!reader.Read()) return null;
 
                 NetDataContractSerializer serializer = new NetDataContractSerializer();
+                serializer.Binder = new FaultTypeBinder();
                 try
                 {
                     return serializer.ReadObject(reader);
@@ -57,6 +58,24 @@ namespace RENVADEX.Core
                 {
                     return new CommunicationException("SerializationException", se);
                 }
+            }
+        }
+
+        private sealed class FaultTypeBinder : SerializationBinder
+        {
+            public override Type BindToType(string assemblyName, string typeName)
+            {
+                // The serializer names mscorlib "0", and writes an exception's string and number
+                // members with their types.
+                Type type = assemblyName == "0" ? typeof(object).Assembly.GetType(typeName, false) : Type.GetType(typeName + ", " + assemblyName, false);
+                if (type != null &&
+                    (typeof(Exception).IsAssignableFrom(type) || type.IsPrimitive || type == typeof(string) || type == typeof(byte[]) ||
+                     (type.Assembly == typeof(object).Assembly &&
+                      type.FullName.StartsWith("System.Collections.ListDictionaryInternal", StringComparison.Ordinal))))
+                {
+                    return type;
+                }
+                throw new SerializationException("Type not permitted in fault detail: " + typeName);
             }
         }
     }
