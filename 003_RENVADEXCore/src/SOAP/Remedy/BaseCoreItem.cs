@@ -286,8 +286,10 @@ namespace RENVADEX.Core.SOAP.Remedy
             // The start element's name is taken before the first Read moves past it. It is then
             // used to spot the matching end tag.
             var initName = reader.Name;
-            while (reader.Read())
+            var skipRead = false;
+            while (skipRead || reader.Read())
             {
+                skipRead = false;
                 //Check for end element
                 if (reader.NodeType == XmlNodeType.EndElement && reader.Name == initName)
                 {
@@ -318,6 +320,7 @@ namespace RENVADEX.Core.SOAP.Remedy
                                 // Reading the content also moves the reader past this element's
                                 // end tag.
                                 value = reader.ReadElementContentAsObject();
+                                skipRead = true;
                             }
                             if (!membermap.ContainsKey(name))
                             {
@@ -338,6 +341,7 @@ namespace RENVADEX.Core.SOAP.Remedy
                                 reader.ReadStartElement();
                                 prop.SetValue(this, new XmlSerializer(prop.PropertyType).Deserialize(reader));
                                 reader.ReadEndElement();
+                                skipRead = true;
                             }
                             else
                             {
@@ -347,6 +351,7 @@ namespace RENVADEX.Core.SOAP.Remedy
                                 if (!isEmptyElement)
                                 {
                                     value = reader.ReadElementContentAs(prop.PropertyType, null);
+                                    skipRead = true;
                                 }
                                 prop.SetValue(this, value);
                             }
@@ -370,8 +375,11 @@ namespace RENVADEX.Core.SOAP.Remedy
             foreach (var member in membermap)
             {
                 writer.WriteStartElement(member.Key);
-                var serializer = new XmlSerializer(member.Value.GetType());
-                serializer.Serialize(writer, member.Value);
+                if (member.Value != null)
+                {
+                    var serializer = new XmlSerializer(member.Value.GetType());
+                    serializer.Serialize(writer, member.Value);
+                }
                 writer.WriteEndElement();
             }
         }
