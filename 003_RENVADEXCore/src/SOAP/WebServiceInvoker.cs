@@ -73,10 +73,9 @@ namespace RENVADEX.Core.SOAP
             {
                 if (p.Name.EndsWith("PortType"))
                 {
-                    // The filter compares each type's name with itself, so every exported type
-                    // ending in "Client" matches and every port type is paired with the first such
-                    // client, not one derived from the port's own name.
-                    IEnumerable<Type> clients = exportedTypes.Where(t => t.Name.StartsWith(t.Name) && t.Name.EndsWith("Client"));
+                    // Each port type is paired with the first exported type whose name starts
+                    // with the port type's name and ends in "Client".
+                    IEnumerable<Type> clients = exportedTypes.Where(t => t.Name.StartsWith(p.Name) && t.Name.EndsWith("Client"));
                     if (clients.Any())
                     {
                         // Ports.Add throws if two exported types share a simple name ending in
@@ -147,13 +146,15 @@ namespace RENVADEX.Core.SOAP
         /// </summary>
         public object InvokeMethod(string serviceName, string methodName, params object[] args)
         {            
-            // Without credentials the binding sends plain, unauthenticated SOAP over HTTP.
-            Binding binding = new BasicHttpBinding(BasicHttpSecurityMode.None);
+            bool useTransportSecurity = string.Equals(webServiceUri.Scheme, Uri.UriSchemeHttps, StringComparison.OrdinalIgnoreCase);
+            // Without credentials the binding sends unauthenticated SOAP over HTTP, or over TLS
+            // for HTTPS addresses.
+            Binding binding = new BasicHttpBinding(useTransportSecurity ? BasicHttpSecurityMode.Transport : BasicHttpSecurityMode.None);
             // With credentials the transport authenticates with NTLM while the message itself
             // stays unsecured.
             if (credentials != null)
             {
-                ((BasicHttpBinding)binding).Security.Mode = BasicHttpSecurityMode.TransportCredentialOnly;
+                ((BasicHttpBinding)binding).Security.Mode = useTransportSecurity ? BasicHttpSecurityMode.Transport : BasicHttpSecurityMode.TransportCredentialOnly;
                 ((BasicHttpBinding)binding).Security.Transport.ClientCredentialType = HttpClientCredentialType.Ntlm;
             }
             // CreateInstance with ignoreCase false needs the exact full type name; a name that
@@ -819,6 +820,23 @@ namespace RENVADEX.Core.SOAP
             return Guid.NewGuid().ToString().GetHashCode().ToString("x");
         }
 
+        private static bool HasSameParameterTypes(CodeDomProvider codeProvider, CodeMemberMethod a, CodeMemberMethod b)
+        {
+            if (a.Parameters.Count != b.Parameters.Count)
+            {
+                return false;
+            }
+            for (int i = 0; i < a.Parameters.Count; i++)
+            {
+                if (codeProvider.GetTypeOutput(a.Parameters[i].Type) != codeProvider.GetTypeOutput(b.Parameters[i].Type)
+                    || (a.Parameters[i].Direction == FieldDirection.In) != (b.Parameters[i].Direction == FieldDirection.In))
+                {
+                    return false;
+                }
+            }
+            return true;
+        }
+
         /// <summary>
         /// For each public client operation whose first parameter is not named "request", adds up
         /// to two overloads: one taking the wrapped fields directly and one taking delegates that
@@ -943,8 +961,8 @@ namespace RENVADEX.Core.SOAP
                                     if (Param.Direction == FieldDirection.Out)
                                     {
                                         // The out argument goes through a local copy; the
-                                        // copy-back statements in assignments are never added to
-                                        // the method.
+                                        // copy-back statements in assignments are added after
+                                        // the call.
                                         derivedMethod.Statements.Add(new CodeAssignStatement(new CodeParameterDeclarationExpression(Param.Type, "_"+variable), new CodeDefaultValueExpression(Param.Type)));
                                         parameters.Add("out _"+variable);
                                         assignments.Add(new CodeAssignStatement(new CodeVariableReferenceExpression(variable), new CodeVariableReferenceExpression("_"+variable)));
@@ -967,10 +985,11 @@ namespace RENVADEX.Core.SOAP
                         // A wrapper is added only with more than one argument, so a
                         // single-argument operation gets no extra overload and cannot clash with
                         // the original signature.
-                        if (parameters.Count > 1)
+                        if (parameters.Count > 1 && !HasSameParameterTypes(codeProvider, method, derivedMethod))
                         {
                             CodeMethodInvokeExpression invokeExpression = new CodeMethodInvokeExpression(new CodeThisReferenceExpression(), method.Name, parameters.Select(p => new CodeVariableReferenceExpression(p)).ToArray());
                             derivedMethod.Statements.Add(new CodeVariableDeclarationStatement(returnType, retValName, invokeExpression));
+                            derivedMethod.Statements.AddRange(assignments.ToArray());
                             returnTypeOutput = ProcessReturnCode(codeProvider, asyncTaskBaseMethod, derivedMethod, returnType, retValName) ?? returnTypeOutput;
                             newMethods.Add(derivedMethod);
                         }
