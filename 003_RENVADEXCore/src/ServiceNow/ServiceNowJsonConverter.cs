@@ -112,7 +112,7 @@ namespace RENVADEX.Core.ServiceNow
                         {
                             //Check if value and display value have same format
                             if (DateTimeOffset.TryParseExact(val.Value.ToString(), dateFormatString,
-                                CultureInfo.InvariantCulture, DateTimeStyles.None, out DateTimeOffset valDT))
+                                CultureInfo.InvariantCulture, DateTimeStyles.AssumeUniversal, out DateTimeOffset valDT))
                             {
                                 // Both sides parse in the same format, so the pair collapses to
                                 // the UTC value, e.g. "2020-01-02 03:04:05" in both gives that
