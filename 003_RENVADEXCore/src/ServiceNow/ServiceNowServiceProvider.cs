@@ -357,7 +357,7 @@ namespace RENVADEX.Core.ServiceNow
                     return;
                 });
 
-                if (jsonData != null)
+                if (jsonData != null && jsonData.result.First != null)
                 {
                     // The first membership returned becomes the default group.
                     server.CurrentUser.DefaultGroup_ID = jsonData.result.First.group.value;
