@@ -154,6 +154,15 @@ namespace RENVADEX.Tests
         }
 
         [Fact]
+        public void ATagListsAVariablesNumbersAndReadsAMemberOfAString()
+        {
+            var context = new TagContext();
+            context.SetVariable("Counts", new[] { 1, 2 });
+            context.SetVariable("Name", "Alice");
+            Assert.Equal("1" + Environment.NewLine + "2 / 5", context.ExpandTags("<$Counts> / <$Name.Length>"));
+        }
+
+        [Fact]
         public void ATicketOpensInTheMidTier()
         {
             // The root comes from the server's provider; the AR one is still out of the build, so

@@ -228,9 +228,9 @@ namespace RENVADEX.Core.Tags
                 else if (typeof(IEnumerable).IsAssignableFrom(obj.GetType()))
                 {
 
-                    // Any non-string enumerable is joined one item per line; the cast to
-                    // IEnumerable<object> fails for value-type sequences such as int arrays.
-                    return string.Join(Environment.NewLine, ((IEnumerable<object>)obj).Select(x =>
+                    // Any non-string enumerable is joined one item per line, including value-type
+                    // sequences such as int arrays.
+                    return string.Join(Environment.NewLine, ((IEnumerable)obj).Cast<object>().Select(x =>
                      {
                          return ToString(x, StringFormat);
                      }));
@@ -262,7 +262,7 @@ namespace RENVADEX.Core.Tags
         {
             // The XmlEnum name is preferred so text matches the serialized form; otherwise the
             // enum member name is used.
-            XmlEnumAttribute[] attributes = (XmlEnumAttribute[])value.GetType().GetField(value.ToString()).GetCustomAttributes(typeof(XmlEnumAttribute), false);
+            XmlEnumAttribute[] attributes = (XmlEnumAttribute[])value.GetType().GetField(value.ToString())?.GetCustomAttributes(typeof(XmlEnumAttribute), false);
             if (attributes?.Length > 0)
             {
                 return attributes[0].Name;
@@ -361,9 +361,9 @@ namespace RENVADEX.Core.Tags
 
                 // For an enumerable source the member is applied to every element and an array of
                 // results comes back.
-                if (typeof(IEnumerable).IsAssignableFrom(Type))
+                if (!(Source is string) && typeof(IEnumerable).IsAssignableFrom(Type))
                 {
-                    return ((IEnumerable<object>)Source).Select(x =>
+                    return ((IEnumerable)Source).Cast<object>().Select(x =>
                     {
                         return GetValue(x, Member);
                     }).ToArray();
@@ -386,7 +386,7 @@ namespace RENVADEX.Core.Tags
                     // so only string-parameter overloads match.
                     var M = Type.GetMethod(Member.Name, Member.ParamsTypes);
                     if (M != null)
-                        return M.Invoke(Source, Member.Params) as string;
+                        return M.Invoke(Source, Member.Params);
                 }
             }
             return null;
