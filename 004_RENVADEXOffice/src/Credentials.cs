@@ -102,6 +102,7 @@ namespace RENVADEX.Office
             return delegate (CredentialDelegate target)
             {
                 var retry = 0;
+                var retriedAfterIgnore = false;
                 // Cancel is kept as it is, so a cancel by the user also stops threads that call
                 // later. Any other leftover result is cleared before this attempt.
                 if (server.CredentialDialogResult != DialogResult.Cancel) server.ResetCredentialDialogResult();
@@ -189,7 +190,7 @@ namespace RENVADEX.Office
                                 }
 
                                 //2- Seems we don't have cached credentials, we need to get them first. (Login First Time || Retry)
-                                if (!server.CredentialLock.IsWriteLockHeld)
+                                if (!server.CredentialLock.IsWriteLockHeld && !server.CredentialLock.IsUpgradeableReadLockHeld)
                                 {
                                     //Sec: Defer session credentials to negotiate (Cookie, Token, etc.)
                                     TraceLock("WAIT", "Entering Upgradeable READ Lock");
@@ -374,21 +375,24 @@ namespace RENVADEX.Office
                                     server.CredentialLock.EnterWriteLock();
                                     TraceLock("ACTIVE|FAIL", "WRITE Lock Held");
                                 }
-                                // After Cancel or Abort the loop ends. The delegate then returns
-                                // without running the target and without throwing.
+                                // After Cancel or Abort the loop ends and the failure is thrown
+                                // to the caller.
                                 if (server.CredentialDialogResult == DialogResult.Abort || server.CredentialDialogResult == DialogResult.Cancel)
                                 {
                                     TraceLock("ACTIVE|ABORT", "Authentication Cancelled!!!");
-                                    // User didn't provide proper credential, break;
-                                    break;
+                                    // User didn't provide proper credential, stop here.
+                                    if (server.CredentialDialogResult == DialogResult.Cancel) throw new OperationCanceledException("Canceled by User");
+                                    ex.Catchable = false;
+                                    throw;
                                 }
                                 // Another thread has already refreshed the session, so this thread
-                                // loops again without increasing retry. It releases the write lock
-                                // first so readers can proceed.
-                                if (server.CredentialDialogResult == DialogResult.Ignore || server.CredentialDialogResult == DialogResult.Retry)
+                                // loops again once without increasing retry. It releases the write
+                                // lock first so readers can proceed.
+                                if (!retriedAfterIgnore && (server.CredentialDialogResult == DialogResult.Ignore || server.CredentialDialogResult == DialogResult.Retry))
                                 {
                                     //Data was accessed by other thread, no need to retry again.
                                     TraceLock("ACTIVE|Ignore", "Retrying Authentication.");
+                                    retriedAfterIgnore = true;
                                     if (server.CredentialLock.IsWriteLockHeld) //Only set to WritePromoted if Cached rollback, otherwise, keep this thread with the lock to avoid deadlock
                                     {
                                         server.CredentialLock.ExitWriteLock();

@@ -35,6 +35,32 @@ namespace RENVADEX.Tests
         }
 
         [Fact]
+        public void ACancelEndsTheSignInAlsoWhenTheCachedSessionFails()
+        {
+            var proxy = Office.Credentials.GetCredentialProxy(null, _server, "Sign in");
+            proxy((c, t) => { });
+            _server.CredentialDialogResult = System.Windows.Forms.DialogResult.Cancel;
+            Assert.Throws<OperationCanceledException>(() => proxy((c, t) => throw new AuthenticationFailedException()));
+        }
+
+        [Fact]
+        public void ACachedSessionThatKeepsFailingIsRetriedOnlyOnceAfterAnotherThreadsSignIn()
+        {
+            var proxy = Office.Credentials.GetCredentialProxy(null, _server, "Sign in");
+            proxy((c, t) => { });
+            var calls = 0;
+            // The target fails as another thread's sign-in completes, which leaves Ignore.
+            var run = System.Threading.Tasks.Task.Run(() => Assert.Throws<AuthenticationFailedException>(() => proxy((c, t) =>
+            {
+                calls++;
+                _server.CredentialDialogResult = System.Windows.Forms.DialogResult.Ignore;
+                throw new AuthenticationFailedException { Catchable = false };
+            })));
+            Assert.True(run.Wait(TimeSpan.FromSeconds(10)));
+            Assert.Equal(2, calls);
+        }
+
+        [Fact]
         public void ACancelOrAFailureNotToRetryEndsTheSignIn()
         {
             var calls = 0;
