@@ -292,10 +292,13 @@ namespace RENVADEX.Outlook.Api
             // Get active explorer
             unregisterMe = Invoker.Default.MethodReturn(Globals.ThisAddIn?.Application, "ActiveExplorer");
 
-            dispose = () =>
+            if (unregisterMe != null)
             {
-              Marshal.ReleaseComObject(unregisterMe);
-            };
+              dispose = () =>
+              {
+                Marshal.ReleaseComObject(unregisterMe);
+              };
+            }
           }
         }
         catch(Exception e)
