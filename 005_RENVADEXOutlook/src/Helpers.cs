@@ -279,14 +279,15 @@ namespace RENVADEX.Outlook {
           Response = Runner();
         } catch (Exception ex) {
           Logger.OnError(LogLevel.Fatal, ex);
+          throw;
         }
       };
       w.RunWorkerAsync();
       // ShowDialog blocks this thread while the worker runs; RunWorkerCompleted closes the dialog,
       // so control returns here only after the work has finished.
       loader.ShowDialog(owner);
-      // Runner exceptions are caught and logged inside DoWork, so e.Error stays null for them and
-      // this rethrow does not surface them; on such a failure the caller gets default(T).
+      // Runner exceptions are logged inside DoWork and rethrown, so e.Error carries them and this
+      // rethrow surfaces them to the caller.
       if (Error != null) throw Error;
       return Response;
     }
@@ -308,12 +309,13 @@ namespace RENVADEX.Outlook {
           Runner();
         } catch (Exception ex) {
           Logger.OnError(LogLevel.Fatal, ex);
+          throw;
         }
       };
       w.RunWorkerAsync();
       loader.ShowDialog(owner);
-      // Runner exceptions are logged inside DoWork and not rethrown here, so the caller cannot
-      // tell that the work failed.
+      // Runner exceptions are logged inside DoWork and rethrown, so e.Error carries them and the
+      // caller sees that the work failed.
       if (Error != null) throw Error;
     }
   }
