@@ -51,7 +51,7 @@ namespace RENVADEX.Outlook
             long read = this.Read(pv, 0, cb);
 
             if (pcbRead != IntPtr.Zero)
-                Marshal.WriteInt64(pcbRead, read);
+                Marshal.WriteInt32(pcbRead, (int)read);
         }
 
         // Used for transactioned streams, so we do not need it.
@@ -106,7 +106,7 @@ namespace RENVADEX.Outlook
 
             // MemoryStream writes all of cb or throws, so cb is reported as the count written.
             if (pcbWritten != IntPtr.Zero)
-                Marshal.WriteInt64(pcbWritten, cb);
+                Marshal.WriteInt32(pcbWritten, cb);
         }
     }
 }
