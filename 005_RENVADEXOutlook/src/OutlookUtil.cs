@@ -86,7 +86,7 @@ namespace RENVADEX.Outlook
             {
                 // A property missing from the mail is created by GetProperty; an existing property
                 // of another type makes GetProperty return null, and this returns false.
-                var oUserProperty = properties.GetProperty(name, OlUserPropertyType.olText);
+                var oUserProperty = properties.GetProperty(name, Type);
                 if (oUserProperty != null)
                 {
                     oUserProperty.Value = value;
@@ -545,8 +545,8 @@ namespace RENVADEX.Outlook
                     var entryID = folder.EntryID;
                     foreach (AddressList alist in Globals.ThisAddIn.Session.AddressLists)
                     {
-                        // A list without a contacts folder ends the whole search with an error
-                        // message, even if a later list would match.
+                        // A list without a contacts folder is skipped, so a later list can still
+                        // match.
                         if (alist.GetContactsFolder() != null)
                         {
                             if (Globals.ThisAddIn.Session.CompareEntryIDs(alist.GetContactsFolder().EntryID,
@@ -558,12 +558,17 @@ namespace RENVADEX.Outlook
                         }
                         else
                         {
-                            System.Windows.Forms.MessageBox.Show("Could not find Contacts Address Book.",
-                                        "Lookup Error",
-                                        MessageBoxButtons.OK, MessageBoxIcon.Error);
-
-                            return null;
+                            continue;
                         }
+                    }
+
+                    if (oAddyList == null)
+                    {
+                        System.Windows.Forms.MessageBox.Show("Could not find Contacts Address Book.",
+                                    "Lookup Error",
+                                    MessageBoxButtons.OK, MessageBoxIcon.Error);
+
+                        return null;
                     }
                 }
                 else
