@@ -89,6 +89,21 @@ namespace RENVADEX.Tests
         }
 
         /// <summary>
+        /// A provider's key, value and filter members may be numbers, as a row's ID is.
+        /// </summary>
+        [Fact]
+        public void AProviderReadsNumericMembersOfItsRows()
+        {
+            var provider = new RENVADEX.Outlook.Providers.DynamicProvider();
+            var status = new RenvadexProvider { ProviderName = "Status", KeyMember = "ID", ValueMember = "SortOrder", Filter = "Value\r\nID" };
+            var row = new RenvadexEnum(2, "Pending") { SortOrder = 20 };
+
+            Assert.Equal(2, provider.GetKey(status, row));
+            Assert.Equal(20, provider.GetValue(status, row));
+            Assert.True(provider.ItemFilter(row, "Pend", status, UI.MatchType.StartingWith));
+        }
+
+        /// <summary>
         /// The server's web-service data providers, called as DynamicProvider calls them: the client is
         /// built from the WSDL that the replacement serves. Under Mono the build stops past the
         /// download, where WebServiceInvoker.CreateWsdlImporter reads the WCF configuration

@@ -422,7 +422,7 @@ namespace RENVADEX.Outlook.Providers
 		{
 			ParameterExpression item = Expression.Parameter(typeof(object), "obj");
 			return Expression.Lambda<Func<object, TResult>>(
-				Expression.Property(Expression.Convert(item, type), key), item)
+				Expression.Convert(Expression.Property(Expression.Convert(item, type), key), typeof(TResult)), item)
 				.Compile();
 		}
 
@@ -524,7 +524,7 @@ namespace RENVADEX.Outlook.Providers
 				List<Expression> bodies = new List<Expression>();
 				foreach (var property in properties)
 				{
-					bodies.Add(Expression.Property(Expression.Convert(item, type), property));
+					bodies.Add(Expression.Convert(Expression.Property(Expression.Convert(item, type), property), typeof(object)));
 				}
 				var paramValues = Expression.NewArrayInit(typeof(object), bodies);
 				return Expression.Lambda<Func<object, string, UI.MatchType, bool>>(Expression.Invoke(Expression.Constant(multiDel), paramValues, paramFilter, paramMatch), item, paramFilter, paramMatch).Compile();
