@@ -43,9 +43,10 @@ namespace RENVADEX.Outlook.Providers
                 hasMulti = true;
             }
 
-            // qual is a format string: "Name LIKE '{0}%'" with filter "ab" gives "Name LIKE
-            // 'ab%'". Braces without a number make String.Format throw.
-            var formattedQual = String.Format(qual, filter);
+            // qual is a format string: 'Name' LIKE "{0}%" with filter ab gives 'Name' LIKE "ab%"; a
+            // double quote in the filter is doubled, as in an AR string. Braces without a number
+            // make String.Format throw.
+            var formattedQual = String.Format(qual, filter?.Replace("\"", "\"\""));
             var comparer = GetDistinctComparer(providerDef);
 
             // The cache key uses the raw qual, not the formatted one, so all filter values share
