@@ -15,7 +15,7 @@ namespace RENVADEX.Outlook.Providers
     /// </summary>
     public class HyperLinksFormatter : StringFormatter
     {
-        private static readonly Regex UrlRegex = new Regex(@"((?#Protocol)(?:(?:ht|f)tp(?:s?)\:\/\/|~/|/)?(?#Username:Password)(?:\w+:\w+@)?(?#Subdomains)(?:(?:[-\w]+\.)+(?#TopLevel Domains)(?:[a-z]+))(?#Port)(?::[\d]{1,5})?(?#Directories)(?:(?:(?:/(?:[-\w~!$+|.,=]|%[a-f\d]{2})+)+|/)+|\?|#)?(?#Query)(?:(?:\?(?:[-\w~!$+|.,*:]|%[a-f\d{2}])+=(?:[-\w~!$+|.,*:=]|%[a-f\d]{2})*)(?:(&|&amp;)(?:[-\w~!$+|.,*:{}]|%[a-f\d{2}])+=(?:[-\w~!$+|.,*:={}@]|%[a-f\d]{2}|(&#?\w+;))*)*)*(?#Anchor)(?:#(?:[-\w~!$+|.,*:={}@]|%[a-f\d]{2}|(&#?\w+;))*)?)", RegexOptions.IgnoreCase);
+        private static readonly Regex UrlRegex = new Regex(@"((?#Protocol)(?:(?:ht|f)tp(?:s?)\:\/\/|~/|/)?(?#Username:Password)(?:\w+:\w+@)?(?#Subdomains)(?:(?:[-\w]+\.)+(?#TopLevel Domains)(?:[a-z]+))(?#Port)(?::[\d]{1,5})?(?#Directories)(?:(?:(?:/(?:[-\w~!$+|.,=]|%[a-f\d]{2})+)+|/)+|\?|#)?(?#Query)(?:(?:\?(?:[-\w~!$+|.,*:]|%[a-f\d{2}])+=(?:[-\w~!$+|.,*:=]|%[a-f\d]{2})*)(?:(?:&|&amp;)(?:[-\w~!$+|.,*:{}]|%[a-f\d{2}])+=(?:[-\w~!$+|.,*:={}@]|%[a-f\d]{2}|(?:&#?\w+;))*)*)*(?#Anchor)(?:#(?:[-\w~!$+|.,*:={}@]|%[a-f\d]{2}|(?:&#?\w+;))*)?)", RegexOptions.IgnoreCase);
 
         public override string GetText(FlowDocument document)
         {
@@ -34,7 +34,7 @@ namespace RENVADEX.Outlook.Providers
                 var paragraph = new Paragraph();
                 document.Blocks.Add(paragraph);
 
-                // Split returns the captured groups as extra entries alongside the text between
+                // Split returns each captured URL as an extra entry alongside the text between
                 // matches, so each piece is checked against the full match list.
                 var parts = UrlRegex.Split(text);
                 for (var i = 0; i < parts.Length; i++)
