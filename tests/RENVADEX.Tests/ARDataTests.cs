@@ -104,6 +104,19 @@ namespace RENVADEX.Tests
         }
 
         /// <summary>
+        /// A person that the server finds for a name typed with a capital stays among the
+        /// suggestions that the people provider filters on the client.
+        /// </summary>
+        [Fact]
+        public void APersonFoundForACapitalisedNameStaysInThePeopleSuggestions()
+        {
+            var people = _server.GetPeopleLight(SignIn("bob", "bob-pw"), "'Full Name' LIKE \"%Bob%\"", "0", "10");
+
+            Assert.Equal(new[] { "Bob Baxter" }, people.Select(p => p.Full_Name));
+            Assert.True(new RENVADEX.Outlook.Providers.PeopleSuggestionProvider().ItemFilter(people.Single(), "Bob", null, UI.MatchType.Contains));
+        }
+
+        /// <summary>
         /// The server's web-service data providers, called as DynamicProvider calls them: the client is
         /// built from the WSDL that the replacement serves. Under Mono the build stops past the
         /// download, where WebServiceInvoker.CreateWsdlImporter reads the WCF configuration

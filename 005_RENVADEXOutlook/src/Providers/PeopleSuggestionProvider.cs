@@ -101,8 +101,8 @@ namespace RENVADEX.Outlook.Providers
 
         /// <summary>
         /// Client-side match against an item already loaded. Without an "@", only the part before
-        /// "@" of the e-mail and login is searched. The person fields are lowercased but the filter
-        /// is not, so a filter with capitals matches nothing.
+        /// "@" of the e-mail and login is searched. The person fields and the filter are both
+        /// lowercased, so the match ignores case.
         /// </summary>
         public override bool ItemFilter(object item, string filter, object parameter, MatchType matchType)
         {
@@ -112,6 +112,7 @@ namespace RENVADEX.Outlook.Providers
 
             if (!string.IsNullOrWhiteSpace(filter))
             {
+                filter = filter.ToLower();
                 if (filter.Contains("@"))
                 {
                     if (!string.IsNullOrWhiteSpace(p.Email) && p.Email.ToLower().Contains(filter))
