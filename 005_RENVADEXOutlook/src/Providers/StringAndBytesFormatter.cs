@@ -74,8 +74,8 @@ namespace RENVADEX.Outlook.Providers
                 return 0;
             }
 
-            // Line breaks are removed before measuring and added back at NewLine.Length each. With
-            // "\n" instead of "\r\n", "a\r\nb" counts as 2 + 1 = 3.
+            // Line breaks are removed before measuring and added back at the length of NewLine in
+            // LengthUnits each. With "\n" instead of "\r\n", "a\r\nb" counts as 2 + 1 = 3.
             int newLines = 0;
             var noNewLine = text;
             if (_normalizeNewLine)
@@ -100,7 +100,7 @@ namespace RENVADEX.Outlook.Providers
             {
                 if (newLines > 0)
                 {
-                    length += (newLines * NewLine.Length);
+                    length += (newLines * (LengthUnits == LengthUnits.Bytes ? Encoding.GetByteCount(NewLine) : NewLine.Length));
                 }
             }
 
