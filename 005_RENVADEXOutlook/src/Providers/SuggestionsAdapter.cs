@@ -172,6 +172,17 @@ namespace RENVADEX.Outlook.Providers
 
 						lock (this.Field.ItemsSourceLock)
 						{
+							// Visibility left from the previous filter is cleared first so that it
+							// does not count toward searchLimit in this pass.
+							foreach (var item in source.ToList())
+							{
+								if (item != null && VisibilityIndex[item.GetHashCode()])
+								{
+									VisibilityIndex[item.GetHashCode()] = false;
+									refreshSource = true;
+								}
+							}
+
 							// The loop walks a copy made under ItemsSourceLock and checks the
 							// token before and after each item, so a newer search stops this pass
 							// early.
