@@ -281,6 +281,7 @@ namespace RENVADEX.Outlook
                 BindingOperations.SetBinding(this, CurrentQueryProperty, bndCurrentQuery);
 
                 ErrorMessages = new ObservableCollection<ErrorMessage>();
+                ViewItemsSource = new ObservableRangeCollection<ViewItem>();
                 ResultStack = new ObservableStack<NavItem>() { Name = "ResultStack" };
                 SearchStack = new ObservableStack<NavItem>() { Name = "SearchStack" };
                 HistoryNavControl.ItemsSource = CurrentStack = ResultStack;
@@ -451,6 +452,12 @@ namespace RENVADEX.Outlook
                 _Timer.Tick += TickHandler;
                 _Timer.Interval = TimeSpan.FromSeconds(1);
                 ControlLoaded = true;
+                Messenger.Default.Unregister<ErrorMessage>(this);
+                Messenger.Default.Register<ErrorMessage>(this, msg =>
+                  {
+                      if (msg?.IsTargetOrNotSpecified(this) == true)
+                          PublishError(msg);
+                  }, false);
                 Globals.GlobalPropertyChanged += HandleGlobalPropertyChanged;
                 // A search requested before Loaded is replayed here, once.
                 if (IsSearchEventPending)
@@ -1967,9 +1974,9 @@ namespace RENVADEX.Outlook
         {
             try
             {
-                if (UIHelpers.DataContextAs<KeyValuePair<string, QueryBundle>>(e.Source, out KeyValuePair<string, QueryBundle> navItem))
+                if (UIHelpers.DataContextAs<NavItem>(e.Source, out NavItem navItem))
                 {
-                    NavigateTo(navItem.Key);
+                    NavigateTo(navItem.Name);
                 }
                 else
                 {
