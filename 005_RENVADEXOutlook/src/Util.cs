@@ -989,6 +989,12 @@ namespace RENVADEX.Outlook
                         MyRange.Find.Execute(Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value);
                     }
 
+                    // Blocks inside the quoted original message are not run.
+                    if (WordDoc.Bookmarks.Exists("_MailOriginal")) {
+                        int originalStart = WordDoc.Bookmarks["_MailOriginal"].Range.Start;
+                        PowerShellTags.RemoveAll(r => r.Start >= originalStart);
+                    }
+
                     // Simple tags are replaced before any PowerShell block runs, so scripts see
                     // the document with merge values already filled in.
                     foreach (WdRange wRange in Tags)
