@@ -66,6 +66,8 @@ namespace RENVADEX.Outlook.Utilities
                     {
                         using (var zipStream = zipArchive.CreateEntry(Attachment.FileName).Open())
                         {
+                            if (Attachment.filestream.CanSeek)
+                                Attachment.filestream.Position = 0;
                             Attachment.filestream.CopyTo(zipStream);
                         }
                     }
