@@ -23,7 +23,7 @@ namespace RENVADEX.Outlook.Utilities
                 Target = target,
                 @this = @this,
                 Mode = mode,
-                FieldList = form.Fields,
+                FieldList = form?.Fields,
                 DefaultSupportGroupID = Settings.Default.DefaultGroupID,
                 DefaultSupportCompany = Settings.Default.SupportCompany,
                 DefaultSupportOrganization = Settings.Default.SettingSupportOrganization,
