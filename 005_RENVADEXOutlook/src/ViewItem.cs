@@ -59,8 +59,8 @@ namespace RENVADEX.Outlook
 
         /// <summary>
         /// A DataContract deserializer does not run constructors or field initializers. The indexes
-        /// are recreated here when the stored data lacked them, and Init is called so
-        /// property-change handling gets wired up as it is for a new view.
+        /// are recreated here when the stored data lacked them, and property-change handling is
+        /// wired up as it is for a new view, without applying defaults over the stored choices.
         /// </summary>
         [OnDeserialized]
         public void OnDeserialized(StreamingContext ctx)
@@ -73,7 +73,8 @@ namespace RENVADEX.Outlook
             {
                 this.IsEnabledIndex = new Dictionary<string, bool>();
             }
-            this.Init();
+            UseEnumSurrogate = true;
+            PropertyChanged += new PropertyChangedEventHandler(OnPropertyChanged);
         }
 
         #endregion Filtering properties
@@ -663,7 +664,7 @@ namespace RENVADEX.Outlook
 
         #endregion Filtering properties
         /// <summary>
-        /// This is async void, so the constructor and OnDeserialized do not wait for it. Defaults
+        /// This is async void, so the constructor does not wait for it. Defaults
         /// are applied while construction continues, and errors are only logged. PostInit is
         /// skipped here because DefaultAll is passed false.
         /// </summary>

@@ -149,6 +149,27 @@ namespace RENVADEX.Tests
         }
 
         [Fact]
+        public async Task AViewsSavedTypeChoiceIsKeptWhenTheNextStartLoadsIt()
+        {
+            Start("ar");
+            // A user's view whose Incident box is flipped: the change saves it to its file.
+            var view = await new ViewItem { GUID = Guid.NewGuid().ToString(), Label = "Assigned To My Groups", Type = ViewType.Default, Mode = ViewMode.Assignee, AssignedToMySelectedGroups = true }.PostInit();
+            var incident = !view.Incident_IsChecked;
+            view.Incident_IsChecked = incident;
+            var path = Path.Combine(RENVADEX.Shared.Globals.ViewFolder, view.GUID);
+            for (var end = DateTime.Now.AddSeconds(15); !File.Exists(path) && DateTime.Now < end; Thread.Sleep(100)) { }
+            try
+            {
+                // LoadViews at the next start.
+                Assert.Equal(incident, (await ViewItem.Load(path).PostInit()).Incident_IsChecked);
+            }
+            finally
+            {
+                File.Delete(path);
+            }
+        }
+
+        [Fact]
         public async Task TheSearchTabsMenusComeFromTheInitializedServer()
         {
             Start("ar");
