@@ -323,22 +323,25 @@ namespace RENVADEX.Outlook.ViewModel
         {
             // Each message is stored at most once per property. Re-adding it with the same
             // severity raises nothing, and a different severity updates the entry in place.
-            if (!_validationErrors.ContainsKey(propertyName))
-                _validationErrors[propertyName] = new List<FieldErrorType>();
-
-            var existingMessage = _validationErrors[propertyName].Where(e => string.Equals(e.ValidationMessage, validationMessage));
-            if (existingMessage.Any())
+            lock (_validationErrorsLock)
             {
-                if (existingMessage.First().Severity != severity)
+                if (!_validationErrors.ContainsKey(propertyName))
+                    _validationErrors[propertyName] = new List<FieldErrorType>();
+
+                var existingMessage = _validationErrors[propertyName].Where(e => string.Equals(e.ValidationMessage, validationMessage));
+                if (existingMessage.Any())
                 {
-                    existingMessage.First().Severity = severity;
+                    if (existingMessage.First().Severity != severity)
+                    {
+                        existingMessage.First().Severity = severity;
+                        RaiseErrorsChanged(propertyName);
+                    }
+                }
+                else
+                {
+                    _validationErrors[propertyName].Add(new FieldErrorType(validationMessage, severity));
                     RaiseErrorsChanged(propertyName);
                 }
-            }
-            else
-            {
-                _validationErrors[propertyName].Add(new FieldErrorType(validationMessage, severity));
-                RaiseErrorsChanged(propertyName);
             }
         }
 
@@ -349,6 +352,7 @@ namespace RENVADEX.Outlook.ViewModel
         /// <param name="validationMessage"></param>
         public void RemoveError(string propertyName, string validationMessage)
         {
+            lock (_validationErrorsLock)
             if (_validationErrors.ContainsKey(propertyName))
             {
                 // Removes every entry with this message. ErrorsChanged is raised even if none
@@ -370,6 +374,7 @@ namespace RENVADEX.Outlook.ViewModel
         /// <param name="propertyName"></param>
         public void RemoveAllErrors(string propertyName)
         {
+            lock (_validationErrorsLock)
             if (_validationErrors.ContainsKey(propertyName))
             {
                 _validationErrors.Remove(propertyName);
@@ -390,6 +395,7 @@ namespace RENVADEX.Outlook.ViewModel
         }
 
         private Dictionary<string, List<FieldErrorType>> _validationErrors = new Dictionary<string, List<FieldErrorType>>();
+        private readonly object _validationErrorsLock = new object();
 
         /// <summary>
         /// Sets and gets the IsReadOnly property.
@@ -1826,7 +1832,10 @@ namespace RENVADEX.Outlook.ViewModel
                 RemoveError(SelectedItemPropertyName, ErrorMessages.NoMatchFound);
             }
 
-            Form?.UpdateFieldValidationStatus(this, _validationErrors.SelectMany(v => v.Value).ToList());
+            List<FieldErrorType> errors;
+            lock (_validationErrorsLock)
+                errors = _validationErrors.SelectMany(v => v.Value).ToList();
+            Form?.UpdateFieldValidationStatus(this, errors);
         }
 
         #region INotifyPropertyChanged
@@ -1845,10 +1854,18 @@ namespace RENVADEX.Outlook.ViewModel
         {
             // A null or empty name returns null, so no object-level errors are reported. An
             // unknown property also gives null.
-            return string.IsNullOrEmpty(propertyName) || !_validationErrors.ContainsKey(propertyName) ? null : _validationErrors[propertyName];
+            lock (_validationErrorsLock)
+                return string.IsNullOrEmpty(propertyName) || !_validationErrors.ContainsKey(propertyName) ? null : _validationErrors[propertyName].ToList();
         }
 
-        public bool HasErrors => _validationErrors.Count > 0;
+        public bool HasErrors
+        {
+            get
+            {
+                lock (_validationErrorsLock)
+                    return _validationErrors.Count > 0;
+            }
+        }
 
         #endregion
 
