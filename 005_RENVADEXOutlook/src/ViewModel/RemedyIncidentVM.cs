@@ -153,12 +153,16 @@ namespace RENVADEX.Outlook.ViewModel
         public override bool CanResolve => UnderlyingItem.IsActive && string.Equals(UnderlyingItem.Assignee_LoginID, RenvadexUtil.GetLoginID());
         protected override bool ExecuteResolve(string Resolution, string Status_Reason)
         {
-            Globals.CurrentServer.UpdateIncident(Credentials, new SetInputMapUpdateProxy(updateRequest =>
+            var result = Globals.CurrentServer.UpdateIncident(Credentials, new SetInputMapUpdateProxy(updateRequest =>
             {
                 updateRequest.Incident_Number = UnderlyingItem.ID;
                 updateRequest.Status = "Resolved";
                 //Note that Status_Reason is not allowed when status is resolved
             }));
+            if (result == null)
+            {
+                return false;
+            }
             // The resolution text goes into a work info entry, not onto the update request.
             UnderlyingItem.AddWorkInfo(Globals.CurrentServer, Credentials, null, "Resolved by " + RenvadexUtil.GetUserName(), Resolution, "Email", "Resolution Communications", true, null, null, null);
             return true;
