@@ -38,7 +38,7 @@ namespace RENVADEX.Outlook.ViewModel
                 // A missing handle provider yields IntPtr.Zero, so the dialog gets no owner
                 // window.
                 bool? dialogResult = dlg.ShowDialog(msg.GetHandle?.Invoke() ?? IntPtr.Zero);
-                msg?.Execute(dialogResult!);
+                msg?.Execute(dialogResult == true ? MessageBoxResult.OK : dialogResult == false ? MessageBoxResult.Cancel : MessageBoxResult.None);
             }, false);
         }
     }
