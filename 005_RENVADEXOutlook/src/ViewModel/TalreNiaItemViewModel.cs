@@ -738,6 +738,8 @@ namespace RENVADEX.Outlook.ViewModel
                         {
                             try
                             {
+                                lock (_slmSourceLock)
+                                {
                                 // Cleared only when the query returned rows. An empty or null
                                 // result leaves the previous SLM entries on screen.
                                 SLMSource.Clear();
@@ -750,6 +752,7 @@ namespace RENVADEX.Outlook.ViewModel
                                 slms.OrderBy(slm => (slm.SVTDueDate.HasValue ? (slm.SVTDueDate.Value - DateTime.Now) : TimeSpan.MinValue))
                                     .OrderBy(slm => Get_SLM_Order(slm))
                                     .ToList().ForEach(slm => SLMSource.Add(slm));
+                                }
                             }
                             catch (Exception e)
                             {
