@@ -1099,6 +1099,7 @@ namespace RENVADEX.Outlook
             // Any typed change to the login clears the assignment until the server is validated
             // again.
             ResetFields();
+            InvalidateSettings();
         }
 
 
