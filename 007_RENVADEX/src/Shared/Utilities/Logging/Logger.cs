@@ -320,7 +320,12 @@ namespace RENVADEX.Shared.Utilities.Logging
         /// </summary>
         private static void WritePrivate(LogEntry logEntry)
         {
-            foreach (var p in _preProcessors)
+            IPreProcessor[] preProcessors;
+            lock (_listenersLock)
+            {
+                preProcessors = _preProcessors.ToArray();
+            }
+            foreach (var p in preProcessors)
             {
                 try
                 {
@@ -411,7 +416,12 @@ namespace RENVADEX.Shared.Utilities.Logging
 
         private static void OnErrorPrivate(LogEntry logEntry)
         {
-            foreach (var p in _preProcessors)
+            IPreProcessor[] preProcessors;
+            lock (_listenersLock)
+            {
+                preProcessors = _preProcessors.ToArray();
+            }
+            foreach (var p in preProcessors)
             {
                 try
                 {
