@@ -1012,12 +1012,12 @@ namespace RENVADEX.Outlook
                                 {
                                     // An empty array clears the tag text rather than leaving the
                                     // raw tag in the cell.
-                                    if (((IEnumerable<object>)MyTagValue).Any())
+                                    if (((IEnumerable)MyTagValue).Cast<object>().Any())
                                     {
                                         NetOffice.WordApi.Table table = wRange.Tables.First();
                                         int columnIndex = wRange.Columns.First.Index;
                                         int rowIndex = wRange.Rows.First.Index;
-                                        foreach (object item in (IEnumerable<object>)MyTagValue) {
+                                        foreach (object item in (IEnumerable)MyTagValue) {
                                             if (table.Rows.Count < rowIndex) {
                                                 table.Rows.Add();
                                             }
