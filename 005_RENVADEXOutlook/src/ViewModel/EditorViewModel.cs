@@ -538,13 +538,12 @@ namespace RENVADEX.Outlook.ViewModel
                         return;
 
                     // With no filter text, rows are hidden only by the in-view-only switch. Name
-                    // matches ignore case, id matches are substring matches, and the tag test
-                    // lowercases the tags but not the filter text.
+                    // and tag matches ignore case, and id matches are substring matches.
                     if (FilterText == null)
                         item.IsFiltered = ShowInViewOnly && !item.IsInView;
                     else if ((item.FieldName != null && item.FieldName.ToLower().Contains(FilterText.ToLower()))
                     || item.FieldId.ToString().Contains(FilterText)
-                    || (item?.Properties?.Tags?.ToLower()?.Contains(FilterText) == true))
+                    || (item?.Properties?.Tags?.ToLower()?.Contains(FilterText.ToLower()) == true))
                         item.IsFiltered = ShowInViewOnly && !item.IsInView;
                     else
                         item.IsFiltered = true;
