@@ -492,7 +492,6 @@ namespace RENVADEX.Outlook
                 systemIdleTimer.OnEnterIdleState -= OnEnterIdleState;
                 systemIdleTimer.OnExitIdleState -= OnExitIdleState;
             }
-            VM?.Cleanup();
         }
 
         private void CleanStack(ObservableStack<NavItem> stack)
