@@ -989,6 +989,12 @@ namespace RENVADEX.Outlook
                         MyRange.Find.Execute(Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value);
                     }
 
+                    // Blocks inside the quoted original message are not run.
+                    if (WordDoc.Bookmarks.Exists("_MailOriginal")) {
+                        int originalStart = WordDoc.Bookmarks["_MailOriginal"].Range.Start;
+                        PowerShellTags.RemoveAll(r => r.Start >= originalStart);
+                    }
+
                     // Simple tags are replaced before any PowerShell block runs, so scripts see
                     // the document with merge values already filled in.
                     foreach (WdRange wRange in Tags)
@@ -1006,12 +1012,12 @@ namespace RENVADEX.Outlook
                                 {
                                     // An empty array clears the tag text rather than leaving the
                                     // raw tag in the cell.
-                                    if (((IEnumerable<object>)MyTagValue).Any())
+                                    if (((IEnumerable)MyTagValue).Cast<object>().Any())
                                     {
                                         NetOffice.WordApi.Table table = wRange.Tables.First();
                                         int columnIndex = wRange.Columns.First.Index;
                                         int rowIndex = wRange.Rows.First.Index;
-                                        foreach (object item in (IEnumerable<object>)MyTagValue) {
+                                        foreach (object item in (IEnumerable)MyTagValue) {
                                             if (table.Rows.Count < rowIndex) {
                                                 table.Rows.Add();
                                             }

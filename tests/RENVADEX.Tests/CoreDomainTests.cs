@@ -86,6 +86,16 @@ namespace RENVADEX.Tests
         }
 
         [Fact]
+        public void AScopeDownScriptThatDoesNotCompileFailsInsteadOfLiftingTheScope()
+        {
+            var type = typeof(ARQualBuilder).Assembly.GetType("RENVADEX.Core.DORVIMEX.AR.QualBuilderService");
+            var service = Activator.CreateInstance(type, new ARQualBuilder());
+            var provider = new RenvadexProvider { ProviderName = "Company scope", Qualification = "PARSE(return \"'Company' = \" + ;)" };
+            var scopeDown = (Task<string>)type.GetMethod("GetScopeDown").Invoke(service, new object[] { Server(), null, provider });
+            Assert.Contains("[Script Error]", Assert.ThrowsAny<Exception>(() => scopeDown.GetAwaiter().GetResult()).Message);
+        }
+
+        [Fact]
         public void AQuickSearchBecomesAServiceNowQuery()
         {
             var server = new RENVADEXServer { ServerType = ServerTypes.ServiceNow, URL = "sn.example.com" };
@@ -118,12 +128,38 @@ namespace RENVADEX.Tests
         }
 
         [Fact]
+        public void ASavedViewWhoseEnumTypeIsGoneStillLoads()
+        {
+            var path = Path.Combine(Path.GetTempPath(), "renvadex-tests-" + Guid.NewGuid().ToString("N"));
+            File.WriteAllText(path, "{\"Label\":\"Mine\",\"Submitters\":[{\"__type\":\"Enum:#RENVADEX.Core\",\"EnumType\":\"RENVADEX.Core.Gone,RENVADEX.Core\",\"Value\":1},\"bob\"]}");
+            try
+            {
+                var view = RENVADEX.Outlook.ViewItem.Load(path);
+                Assert.Equal("Mine", view.Label);
+                Assert.Equal(new object[] { null, "bob" }, view.Submitters);
+            }
+            finally
+            {
+                File.Delete(path);
+            }
+        }
+
+        [Fact]
         public void ASimpleTagTakesTheValueOfItsVariable()
         {
             var context = new TagContext();
             context.SetVariable("Source", () => new { Summary = "Printer jam", ID = "INC000000000123" });
             // Angle brackets that name no variable, as around an address, stay as written.
             Assert.Equal("RE: Printer jam [INC000000000123] to Alice <alice@example.com>", context.ExpandTags("RE: <$Source.Summary> [<$Source.ID>] to Alice <alice@example.com>"));
+        }
+
+        [Fact]
+        public void ATagListsAVariablesNumbersAndReadsAMemberOfAString()
+        {
+            var context = new TagContext();
+            context.SetVariable("Counts", new[] { 1, 2 });
+            context.SetVariable("Name", "Alice");
+            Assert.Equal("1" + Environment.NewLine + "2 / 5", context.ExpandTags("<$Counts> / <$Name.Length>"));
         }
 
         [Fact]
