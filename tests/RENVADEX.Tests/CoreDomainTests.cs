@@ -33,7 +33,7 @@ namespace RENVADEX.Tests
             public override void SetIsChecked(string key, bool value) { }
         }
 
-        // QualBuilderService is internal; RemedyServiceProvider, which builds it, is still out of the build.
+        // QualBuilderService is internal: it is made here by reflection, as RemedyServiceProvider makes it.
         static Task<RenvadexQuery<View>> QuickSearch(RENVADEXServer server, string expression)
         {
             var type = typeof(ARQualBuilder).Assembly.GetType("RENVADEX.Core.DORVIMEX.AR.QualBuilderService");
@@ -165,8 +165,8 @@ namespace RENVADEX.Tests
         [Fact]
         public void ATicketOpensInTheMidTier()
         {
-            // The root comes from the server's provider; the AR one is still out of the build, so
-            // the URL carries its path as an AR server's would be written.
+            // The root comes from the server's provider; the server here is a ServiceNow one whose
+            // URL carries its path as an AR server's would be written.
             var server = Server();
             server.ServerType = ServerTypes.ServiceNow;
             server.URL = "midtier.example.com/arsys";
