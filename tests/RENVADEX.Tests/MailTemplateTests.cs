@@ -13,14 +13,14 @@ namespace RENVADEX.Tests
     /// Replying with a mail template, as Outlook's ribbon offers it: the templates are the mails of
     /// the folder chosen in the add-in's settings (kept in memory only).
     /// </summary>
-    public class TicketViewTests : IDisposable
+    public class MailTemplateTests : IDisposable
     {
         readonly ApplicationSettingsBase _settings = (ApplicationSettingsBase)typeof(ThisAddIn).Assembly.GetType("RENVADEX.Outlook.Properties.Settings").GetProperty("Default").GetValue(null);
         readonly object _savedEntryID, _savedStoreID, _savedPaneVisible;
         readonly StringWriter _output = new StringWriter();
         readonly OutlookHost.Host _host;
 
-        public TicketViewTests()
+        public MailTemplateTests()
         {
             _host = new OutlookHost.Host(_output);
             _savedEntryID = _settings["TemplateFolderEntryID"];

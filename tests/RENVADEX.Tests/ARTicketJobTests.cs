@@ -19,7 +19,7 @@ namespace RENVADEX.Tests
     /// here as they make them: the view's properties, each mapped field's value written to the
     /// update request (ProxyDelegateMapper), then the item view's BeforeUpdate scripts (RemedyIncidentVM).
     /// </summary>
-    public class ARDataTests : IDisposable
+    public class ARTicketJobTests : IDisposable
     {
         // The replacement started on a free port, and the sign-in, as ARServerTests has them.
         readonly ARServerTests _ar = new ARServerTests();
