@@ -54,43 +54,43 @@ namespace RENVADEX.Core.SOAP.Remedy
         /// <summary>
         /// Reads one task with its work log but without relationships.
         /// </summary>
-        private static async Task<RENVADEX.Core.SOAP.Remedy.TMS.Task> Task_watch(this RENVADEXServer server, NetworkCredential credential, string authentication, string TaskID)
+        private static async Task<RENVADEX.Core.SOAP.Remedy.TMS.Task> Task_ReadWorkInfo(this RENVADEXServer server, NetworkCredential credential, string authentication, string TaskID)
         {
             var _authenticationInfo = new AuthenticationInfo();
             _authenticationInfo.userName = credential.UserName;
             _authenticationInfo.password = credential.Password;
             _authenticationInfo.authentication = authentication;
 
-            var QueryTaskPlusRelationshipsResponse = await server.Call<TMS.TMS_TaskInterfacePortTypeClient, TMS.TMS_TaskInterfacePortType, Task<TMS.QueryTaskPlusWorkInfoResponse>>(credential, authentication, (RENVADEXService) =>
+            var QueryTaskPlusWorkInfoResponse = await server.Call<TMS.TMS_TaskInterfacePortTypeClient, TMS.TMS_TaskInterfacePortType, Task<TMS.QueryTaskPlusWorkInfoResponse>>(credential, authentication, (RENVADEXService) =>
              {
                  return RENVADEXService.QueryTaskPlusWorkInfoAsync(_authenticationInfo, new TMS.InputMapping1() { TaskID = TaskID });
              });
 
-            return QueryTaskPlusRelationshipsResponse?.QueryTaskPlusWorkInfoResponse1?.Task;
+            return QueryTaskPlusWorkInfoResponse?.QueryTaskPlusWorkInfoResponse1?.Task;
         }
         /// <summary>
         /// Reads the task record alone, without relationships or work log.
         /// </summary>
-        private static async Task<RENVADEX.Core.SOAP.Remedy.TMS.Task> Task_Watcher(this RENVADEXServer server, NetworkCredential credential, string authentication, string TaskID)
+        private static async Task<RENVADEX.Core.SOAP.Remedy.TMS.Task> Task_ReadOnly(this RENVADEXServer server, NetworkCredential credential, string authentication, string TaskID)
         {
             var _authenticationInfo = new AuthenticationInfo();
             _authenticationInfo.userName = credential.UserName;
             _authenticationInfo.password = credential.Password;
             _authenticationInfo.authentication = authentication;
 
-            var QueryTaskPlusRelationshipsResponse = await server.Call<TMS.TMS_TaskInterfacePortTypeClient, TMS.TMS_TaskInterfacePortType, Task<TMS.QueryTaskOnlyResponse>>(credential, authentication, (RENVADEXService) =>
+            var QueryTaskOnlyResponse = await server.Call<TMS.TMS_TaskInterfacePortTypeClient, TMS.TMS_TaskInterfacePortType, Task<TMS.QueryTaskOnlyResponse>>(credential, authentication, (RENVADEXService) =>
              {
                  return RENVADEXService.QueryTaskOnlyAsync(_authenticationInfo, new TMS.InputMapping4() { TaskID = TaskID });
              });
 
-            return QueryTaskPlusRelationshipsResponse?.QueryTaskOnlyResponse1?.Task;
+            return QueryTaskOnlyResponse?.QueryTaskOnlyResponse1?.Task;
         }
         /// <summary>
         /// Lists tasks matching the qualification; startRecord and maxLimit are passed through as
         /// strings for the service to interpret as paging. Returns null rather than an empty array
         /// when no task list comes back.
         /// </summary>
-        private static async Task<RENVADEX.Core.SOAP.Remedy.TMS.Task[]> Task_Wnkls(this RENVADEXServer server, NetworkCredential credential, string authentication, string Qualification, string startRecord, string maxLimit)
+        private static async Task<RENVADEX.Core.SOAP.Remedy.TMS.Task[]> Task_List(this RENVADEXServer server, NetworkCredential credential, string authentication, string Qualification, string startRecord, string maxLimit)
         {
             var _authenticationInfo = new AuthenticationInfo();
             _authenticationInfo.userName = credential.UserName;

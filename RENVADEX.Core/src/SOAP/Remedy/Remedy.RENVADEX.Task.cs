@@ -45,7 +45,7 @@ namespace RENVADEX.Core.SOAP.Remedy
         /// </summary>
         public static async Task<Task> QueryTaskOnlyAsync(this RENVADEXServer server, GetCredentialProxy credentialProxy, string TaskID)
         {
-            return (await BaseWS.GetResponse<string, Task<Task>>(Task_Watcher, server, credentialProxy, TaskID, true));
+            return (await BaseWS.GetResponse<string, Task<Task>>(Task_ReadOnly, server, credentialProxy, TaskID, true));
         }
 
         /// <summary>
@@ -92,7 +92,7 @@ namespace RENVADEX.Core.SOAP.Remedy
         /// </summary>
         public static async Task<Task[]> GetTaskListAsync(this RENVADEXServer server, GetCredentialProxy credentialProxy, string Qualification, string startRecord, string maxLimit)
         {
-            return (await BaseWS.GetResponse<string, string, string, Task<Task[]>>(Task_Wnkls, server, credentialProxy, Qualification, startRecord, maxLimit, true));
+            return (await BaseWS.GetResponse<string, string, string, Task<Task[]>>(Task_List, server, credentialProxy, Qualification, startRecord, maxLimit, true));
         }
     }
 }
