@@ -556,10 +556,6 @@ namespace RENVADEX.Outlook
                                 break;
                             }
                         }
-                        else
-                        {
-                            continue;
-                        }
                     }
 
                     if (oAddyList == null)
