@@ -121,8 +121,8 @@ namespace RENVADEX.Core
             public int End { get; set; }
 
             /// <summary>
-            /// The clone gets a new GroupID. FieldConjunction and the position values are not
-            /// copied and keep their defaults.
+            /// The clone gets a new GroupID. The position values are not copied and keep their
+            /// defaults.
             /// </summary>
             public FieldMatch Clone()
             {
@@ -131,7 +131,8 @@ namespace RENVADEX.Core
                     Resolver = this.Resolver,
                     CustomOutput = this.CustomOutput,
                     Values = this.Values,
-                    IsDefault = this.IsDefault
+                    IsDefault = this.IsDefault,
+                    FieldConjunction = this.FieldConjunction
                 };
             }
         }
@@ -542,14 +543,14 @@ namespace RENVADEX.Core
                     }
                 }
 
-                // The NOT slot is added only when there is output, so an excluded term with no
-                // condition gives an empty string and not a stray "NOT ".
+                // NOT is added only when there is output, so an excluded term with no condition
+                // gives an empty string and not a stray "NOT ".
                 if (!string.IsNullOrWhiteSpace(outputNode))
                 {
-                    outputNode = "{0}" + outputNode;
+                    outputNode = (Exclude ? "NOT " : string.Empty) + outputNode;
                 }
 
-                return string.Format(outputNode, Exclude ? "NOT " : string.Empty);
+                return outputNode;
 
             }
         }
@@ -588,7 +589,8 @@ namespace RENVADEX.Core
         }
 
         /// <summary>
-        /// Any character here ends a word, and ParseNode skips punctuation that it does not handle.
+        /// Any character here ends a word, except a hyphen inside a word, and ParseNode skips
+        /// punctuation that it does not handle.
         /// </summary>
         public const string Punctuation = "~\"`!%*@#$^&()-+=[]{}\\|;:,.<>?/";
         public HashSet<string> StopWords { get; set; }
@@ -698,7 +700,8 @@ namespace RENVADEX.Core
                 {
                     int wordStart = parser.Position;
                     parser.MoveAhead();
-                    while (!parser.EndOfText && !Punctuation.Contains(parser.Peek()) && !char.IsWhiteSpace(parser.Peek()))
+                    // A hyphen followed by more of the word, as in "e-mail", stays in the word.
+                    while (!parser.EndOfText && (!Punctuation.Contains(parser.Peek()) || parser.Peek() == '-' && parser.Remaining > 1 && !Punctuation.Contains(parser.Peek(1)) && !char.IsWhiteSpace(parser.Peek(1))) && !char.IsWhiteSpace(parser.Peek()))
                     {
                         parser.MoveAhead();
                     }
@@ -949,14 +952,15 @@ namespace RENVADEX.Core
 
         /// <summary>
         /// Nodes are chained to the left with no precedence: "a OR b AND c" becomes "(a OR b) AND
-        /// c". Grouping, exclusion and span set here replace any earlier values on the node.
+        /// c". Grouping and span set here replace any earlier values on the node; a group's
+        /// exclusion is combined with the one inside it by XOR, so two NOTs cancel out.
         /// </summary>
         protected INode AddNode(INode root, INode node, ConjunctionTypes conjunction, bool group, bool exclude, int start, int end)
         {
             if (node != null)
             {
                 node.Grouped = group;
-                node.Exclude = exclude;
+                node.Exclude = group ? node.Exclude ^ exclude : exclude;
                 node.Start = start;
                 node.End = end;
 

@@ -23,7 +23,8 @@ namespace RENVADEX.Tests
         }
 
         // The AR fields of a form as the server describes them; "Summary" is the default one.
-        static readonly FieldMatch[] Fields = { new FieldMatch("HPD:Help Desk", "Summary", new[] { "Description" }), new FieldMatch("HPD:Help Desk", "status", new[] { "Status" }) };
+        static readonly FieldMatch[] Fields = { new FieldMatch("HPD:Help Desk", "Summary", new[] { "Description" }), new FieldMatch("HPD:Help Desk", "status", new[] { "Status" }),
+            new FieldMatch("HPD:Help Desk", "name", new[] { "First_Name", "Last_Name" }) { FieldConjunction = ConjunctionTypes.And } };
 
         class View : QueryViewBase<View>
         {
@@ -72,6 +73,11 @@ namespace RENVADEX.Tests
             Assert.Equal("'Description'LIKE\"%printer%\" AND NOT 'Status'=\"Closed\"", new ARQualBuilder().CompileQual("printer -status:=Closed", Fields));
             // A pair joined otherwise than its parent keeps its order in the output.
             Assert.Equal("('Description'LIKE\"%printer%\" OR 'Description'LIKE\"%scanner%\") AND 'Status'=\"New\"", new ARQualBuilder().CompileQual("printer OR scanner status:=New", Fields));
+            // A hyphen inside a word, a brace in a quoted term, a NOT alone in a group and the AND of a field's columns stay as typed.
+            Assert.Equal("'Description'LIKE\"%e-mail%\"", new ARQualBuilder().CompileQual("e-mail", Fields));
+            Assert.Equal("'Description'LIKE\"%{x} lost%\"", new ARQualBuilder().CompileQual("\"{x} lost\"", Fields));
+            Assert.Equal("NOT 'Description'LIKE\"%printer%\"", new ARQualBuilder().CompileQual("(NOT printer)", Fields));
+            Assert.Equal("('First_Name'LIKE\"%smith%\" AND 'Last_Name'LIKE\"%smith%\")", new ARQualBuilder().CompileQual("name:smith", Fields));
         }
 
         [Fact]
