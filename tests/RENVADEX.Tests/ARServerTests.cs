@@ -145,6 +145,8 @@ namespace RENVADEX.Tests
         {
             await Assert.ThrowsAsync<NoDatabaseEntryException>(() =>
                 _server.GetIncidentListAsync(new NetworkCredential("allen", "allen-pw"), null, "'Status' = \"Nonexistent\"", "0", "10"));
+            await Assert.ThrowsAsync<NoDatabaseEntryException>(() =>
+                _server.GetKnownErrorListAsync(new NetworkCredential("allen", "allen-pw"), null, "'Status' = \"Nonexistent\"", "0", "10"));
         }
 
         [Fact]

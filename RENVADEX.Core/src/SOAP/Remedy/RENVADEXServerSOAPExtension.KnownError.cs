@@ -89,13 +89,15 @@ namespace RENVADEX.Core.SOAP.Remedy
                     ).ConfigureAwait(false))?.GetResponse1);
             // The first continuation copies the service result into the captured outputData, and
             // the second runs after it and reads that variable, so the result is taken from
-            // outputData rather than from the task passed to it.
+            // outputData rather than from the task passed to it. Each rethrows a failed or cancelled
+            // call as it came, and no output gives null.
             return await t.ContinueWith(new Action<Task<OutputMapping21>>((i) =>
             {
-                outputData = i.Result;
+                outputData = i.GetAwaiter().GetResult();
             })).ContinueWith(task =>
              {
-                 return outputData.KnownError;
+                 task.GetAwaiter().GetResult();
+                 return outputData?.KnownError;
              }).ConfigureAwait(false);
         }
 
@@ -166,10 +168,11 @@ namespace RENVADEX.Core.SOAP.Remedy
             // after the first continuation has stored it.
             return await t.ContinueWith(new Action<Task<OutputMapping51>>((i) =>
             {
-                outputData = i.Result;
+                outputData = i.GetAwaiter().GetResult();
             })).ContinueWith(task =>
              {
-                 return outputData.KnownErrors;
+                 task.GetAwaiter().GetResult();
+                 return outputData?.KnownErrors;
              }).ConfigureAwait(false);
         }
 
@@ -241,10 +244,11 @@ namespace RENVADEX.Core.SOAP.Remedy
             // Returns the Known_Error_ID that the service reports after it has applied the update.
             return await t.ContinueWith(new Action<Task<PBM.OutputMapping3>>((i) =>
             {
-                outputData = i.Result;
+                outputData = i.GetAwaiter().GetResult();
             })).ContinueWith(task =>
              {
-                 return outputData.Known_Error_ID;
+                 task.GetAwaiter().GetResult();
+                 return outputData?.Known_Error_ID;
              }).ConfigureAwait(false);
         }
 
@@ -314,10 +318,11 @@ namespace RENVADEX.Core.SOAP.Remedy
                     ).ConfigureAwait(false))?.GetLastModifyDateResponse);
             return await t.ContinueWith(new Action<Task<OutputMapping61>>((i) =>
             {
-                outputData = i.Result;
+                outputData = i.GetAwaiter().GetResult();
             })).ContinueWith(task =>
              {
-                 return outputData.BaseKnownError;
+                 task.GetAwaiter().GetResult();
+                 return outputData?.BaseKnownError;
              }).ConfigureAwait(false);
         }
 
@@ -386,10 +391,11 @@ namespace RENVADEX.Core.SOAP.Remedy
                     ).ConfigureAwait(false))?.GetWorkLogResponse);
             return await t.ContinueWith(new Action<Task<OutputMapping52>>((i) =>
             {
-                outputData = i.Result;
+                outputData = i.GetAwaiter().GetResult();
             })).ContinueWith(task =>
              {
-                 return outputData.WorkInfos;
+                 task.GetAwaiter().GetResult();
+                 return outputData?.WorkInfos;
              }).ConfigureAwait(false);
         }
 
@@ -459,11 +465,12 @@ namespace RENVADEX.Core.SOAP.Remedy
                     ).ConfigureAwait(false))?.CreateWorkLogResponse);
             return await t.ContinueWith(new Action<Task<OutputMapping62>>((i) =>
             {
-                outputData = i.Result;
+                outputData = i.GetAwaiter().GetResult();
             })).ContinueWith(task =>
              {
                  // The Work_Log_ID is read from the result stored by the first continuation.
-                 return outputData.Work_Log_ID;
+                 task.GetAwaiter().GetResult();
+                 return outputData?.Work_Log_ID;
              }).ConfigureAwait(false);
         }
 
@@ -531,11 +538,12 @@ namespace RENVADEX.Core.SOAP.Remedy
                     ).ConfigureAwait(false))?.SetWorkLogResponse);
             return await t.ContinueWith(new Action<Task<OutputMapping71>>((i) =>
             {
-                outputData = i.Result;
+                outputData = i.GetAwaiter().GetResult();
             })).ContinueWith(task =>
              {
                  // Returns the InstanceId from the stored service response.
-                 return outputData.InstanceId;
+                 task.GetAwaiter().GetResult();
+                 return outputData?.InstanceId;
              }).ConfigureAwait(false);
         }
 
