@@ -52,6 +52,12 @@ namespace RENVADEX.Tests
             Assert.Contains("[Info] [Mapping] info in a listed category", log);
             Assert.DoesNotContain("below the level", log);
             Assert.DoesNotContain("category not listed", log);
+
+            // Entries still queued when the logger stops are written before it ends.
+            for (int i = 0; i < 200; i++)
+                Logger.Write(LogLevel.Info, "Mapping", "queued " + i);
+            _errorManager.StopLoggerThread();
+            Assert.Contains("queued 199", File.ReadAllText(_errorManager.LogFile));
         }
 
         [Fact]

@@ -37,7 +37,8 @@ namespace RENVADEX.Error
         /// </summary>
         private readonly BlockingCollection<LogEntry> _logMessages = new BlockingCollection<LogEntry>();
         /// <summary>
-        /// Cancelled once by StopLoggerThread and never replaced.
+        /// Never replaced and not cancelled: StopLoggerThread completes the queue instead, so the
+        /// entries still queued are written before the thread ends.
         /// </summary>
         private readonly CancellationTokenSource crs = new CancellationTokenSource();
 
@@ -469,9 +470,7 @@ namespace RENVADEX.Error
                 {
                     try
                     {
-                        // Ends when the queue is completed or crs is cancelled. Cancellation
-                        // throws OperationCanceledException, which the catch passes to
-                        // LogInternal, where IsRelevant drops it unless a message was set.
+                        // Ends when the queue is completed and every entry in it is written.
                         foreach (LogEntry logEntry in _logMessages.GetConsumingEnumerable(crs.Token))
                         {
                             LogInternal(logEntry);
@@ -518,11 +517,11 @@ namespace RENVADEX.Error
                 if (thread != null)
                 {
                     _logMessages.CompleteAdding();
-                    crs.Cancel();
                 }
             }
 
-            // Joined outside the lock: the logger thread takes it as it ends.
+            // Joined outside the lock: the logger thread writes what is queued and takes the lock
+            // as it ends.
             thread?.Join();
             lock (_threadLock)
             {
