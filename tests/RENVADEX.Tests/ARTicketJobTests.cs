@@ -104,6 +104,18 @@ namespace RENVADEX.Tests
         }
 
         /// <summary>
+        /// A field of the view editor keeps its edited properties to save when it is renamed
+        /// outside a view.
+        /// </summary>
+        [Fact]
+        public void AnEditedFieldRenamedOutsideAViewIsStillSaved()
+        {
+            var field = new RENVADEX.Outlook.ViewModel.EditorFieldViewModel { IsEnabled = true };
+            field.FieldName = "Summary";
+            Assert.True(field.IsDirty);
+        }
+
+        /// <summary>
         /// A person that the server finds for a name typed with a capital stays among the
         /// suggestions that the people provider filters on the client.
         /// </summary>

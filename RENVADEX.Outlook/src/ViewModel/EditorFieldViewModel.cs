@@ -195,11 +195,9 @@ namespace RENVADEX.Outlook.ViewModel
                 _fieldName = value;
 
                 // A rename matters only when the field is in a view; otherwise a pending dirty
-                // flag is cleared too, even one set by property edits.
+                // flag, set by property edits, stays.
                 if (IsInView)
                     IsDirty = true;
-                else
-                    IsDirty = false;
 
                 RaisePropertyChanged(nameof(FieldName));
             }
