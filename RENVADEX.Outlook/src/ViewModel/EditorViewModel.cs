@@ -412,10 +412,11 @@ namespace RENVADEX.Outlook.ViewModel
 
             // One field id can exist on several forms. Each id is shown once, and the copy on the
             // base form is preferred.
-            arFields
+            var fieldVMs = arFields
                 .GroupBy(f => f.fieldId)
                 .Select(g => GetValueOrDefault(g, SelectedView.BaseForm))
-                .ToList()
+                .ToList();
+            fieldVMs
                 .ForEach(f =>
                 {
                     Dispatcher.BeginInvoke(new Action(() => ArFields.Add(f)));
@@ -427,9 +428,9 @@ namespace RENVADEX.Outlook.ViewModel
             var properties = Globals.CurrentServer.GetArPropertyList(credential, $"'ClientView' = \"{SelectedView.ViewName}\"" + " AND " + $"'TicketType' = \"{SelectedView.TicketType}\"", "0", "1000");
             if (properties != null)
             {
-                // This join reads ArFields while the Add calls queued above may not have run yet.
-                // Only fields already present at this point are marked as in the view.
-                ArFields
+                // The join reads the loaded fields themselves, as the Add calls queued above may
+                // not have run yet.
+                fieldVMs
                     .Join(properties, f => f.FieldId, p => p.FieldId, (f, p) => new { f, p })
                     .ToList()
                     .ForEach(j =>
@@ -443,7 +444,7 @@ namespace RENVADEX.Outlook.ViewModel
                 // saved entries stay visible and editable even when their field is not in the
                 // forms list.
                 properties
-                    .Except(ArFields
+                    .Except(fieldVMs
                         .Where(f => f.Properties != null)
                         .Select(f => f.Properties))
                     .ToList()
@@ -460,8 +461,9 @@ namespace RENVADEX.Outlook.ViewModel
                     }))));
             }
 
-            // Reapplies the current text and in-view filter to the reloaded rows.
-            Filter();
+            // Reapplies the current text and in-view filter to the reloaded rows, once the queued
+            // Adds have run.
+            Dispatcher.BeginInvoke(new Action(Filter));
 
             return true;
         }
