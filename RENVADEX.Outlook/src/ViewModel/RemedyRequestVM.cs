@@ -86,7 +86,7 @@ namespace RENVADEX.Outlook.ViewModel
         {
             return RENVADEXServerSOAPExtension.SetRequest(Globals.CurrentServer, Credentials, (updateRequest) =>
             {
-                updateRequest.Status = UnderlyingRequest.ID;
+                updateRequest.Request_ID = UnderlyingRequest.ID;
 
             }) != null;
 
@@ -97,7 +97,7 @@ namespace RENVADEX.Outlook.ViewModel
         {
             return RENVADEXServerSOAPExtension.SetRequest(Globals.CurrentServer, Credentials, (updateRequest) =>
             {
-                updateRequest.Status = UnderlyingRequest.ID;
+                updateRequest.Request_ID = UnderlyingRequest.ID;
             }) != null;
         }
 
@@ -106,7 +106,7 @@ namespace RENVADEX.Outlook.ViewModel
         {
             return RENVADEXServerSOAPExtension.SetRequest(Globals.CurrentServer, Credentials, (updateRequest) =>
             {
-                updateRequest.Status = UnderlyingRequest.ID;
+                updateRequest.Request_ID = UnderlyingRequest.ID;
             }) != null;
         }
 
@@ -115,7 +115,7 @@ namespace RENVADEX.Outlook.ViewModel
         {
             RENVADEXServerSOAPExtension.SetRequest(Globals.CurrentServer, Credentials, (updateRequest) =>
             {
-                updateRequest.Status = UnderlyingRequest.ID;
+                updateRequest.Request_ID = UnderlyingRequest.ID;
             });
 
             // The work entry is added whether or not the update above returned a result, and the
