@@ -387,12 +387,12 @@ namespace RENVADEX.Outlook.Providers
                         if (GetKeySelector(providerDef, out Func<object, object> selector3))
                         {
                             allResults = allResults.GroupBy(providerDef.KeySelector)
-                                                   .FirstOrDefault();
+                                                   .Select(item => item.First());
                         }
                         else
                         {
                             allResults = allResults.GroupBy(item => item, comparer)
-                                                   .FirstOrDefault();
+                                                   .Select(item => item.First());
                         }
                     }
                 }
