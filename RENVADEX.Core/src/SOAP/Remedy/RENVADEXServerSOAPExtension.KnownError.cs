@@ -89,8 +89,8 @@ namespace RENVADEX.Core.SOAP.Remedy
                     ).ConfigureAwait(false))?.GetResponse1);
             // The first continuation copies the service result into the captured outputData, and
             // the second runs after it and reads that variable, so the result is taken from
-            // outputData rather than from the task passed to it. Each rethrows a failed or cancelled
-            // call as it came, and no output gives null.
+            // outputData rather than from the task passed to it. Each rethrows a failed or
+            // cancelled call as it came, and no output gives null.
             return await t.ContinueWith(new Action<Task<OutputMapping21>>((i) =>
             {
                 outputData = i.GetAwaiter().GetResult();
@@ -468,8 +468,8 @@ namespace RENVADEX.Core.SOAP.Remedy
                 outputData = i.GetAwaiter().GetResult();
             })).ContinueWith(task =>
              {
-                 // The Work_Log_ID is read from the result stored by the first continuation.
                  task.GetAwaiter().GetResult();
+                 // The Work_Log_ID is read from the result stored by the first continuation.
                  return outputData?.Work_Log_ID;
              }).ConfigureAwait(false);
         }
@@ -541,8 +541,8 @@ namespace RENVADEX.Core.SOAP.Remedy
                 outputData = i.GetAwaiter().GetResult();
             })).ContinueWith(task =>
              {
-                 // Returns the InstanceId from the stored service response.
                  task.GetAwaiter().GetResult();
+                 // Returns the InstanceId from the stored service response.
                  return outputData?.InstanceId;
              }).ConfigureAwait(false);
         }
